@@ -1,0 +1,396 @@
+using Binding = clojure.lang.Runtime.Binding;
+using ClojureContext = clojure.lang.Runtime.ClojureContext;
+using ILookupSite = clojure.lang.ILookupSite;
+using ILookupThunk = clojure.lang.ILookupThunk;
+using Keyword = clojure.lang.Keyword;
+using KeywordLookupSite = clojure.lang.KeywordLookupSite;
+using LazySeq = clojure.lang.LazySeq;
+using RT = clojure.lang.RT;
+using System;
+using System.Runtime.CompilerServices;
+
+using clojure.lang;
+#pragma warning disable 109
+/// <summary>
+/// Holds the dynamic call site for the SetBlendShapeWeight member call used by the chunked path. It
+/// is created once in the static constructor, so every call shares one binder cache.
+/// </summary>
+public class __InternalDynamicExpressionInits_231465
+{
+  public static CallSite<SetBlendShapeWeightDelegate> SetBlendShapeWeightSite;
+  static __InternalDynamicExpressionInits_231465()
+  {
+    sf0_setter();
+  }
+
+  /// <summary>
+  /// Rebuilds the site with a member binder that takes three arguments: target, index and weight.
+  /// </summary>
+  public static CallSite<SetBlendShapeWeightDelegate> sf0_setter()
+  {
+    return SetBlendShapeWeightSite = CallSite<SetBlendShapeWeightDelegate>.Create(Binding.ClojureInvokeMemberBinder.CreateMe(ClojureContext.Default, "SetBlendShapeWeight", 3, false));
+  }
+
+}
+
+/// <summary>
+/// Body of one chunk step of the lazy sequence over blend-shape indices. Its constants name srand,
+/// a 0.8 value, -&gt;skinned and 100, the pieces used to set one random weight per shape.
+/// </summary>
+[global::System.Serializable]
+public class ShapeChunkBuilder : AFunction
+{
+  protected internal static Var const__0 = RT.var("clojure.core", "int");
+
+  protected internal static object const__1 = (object) (long) 0;
+
+  protected internal static Var const__2 = RT.var("clojure.core", "<");
+
+  protected internal static Var const__3 = RT.var("clojure.core", "chunk-append");
+
+  protected internal static Var const__4 = RT.var("hard.seed", "srand");
+
+  protected internal static object const__5 = (object) 0.8;
+
+  protected internal static Var const__6 = RT.var("human.core", "->skinned");
+
+  protected internal static object const__7 = (object) (long) 100;
+
+  protected internal static Var const__8 = RT.var("clojure.core", "unchecked-inc");
+
+  public IChunk chunk;
+
+  public object mesh;
+
+  public int size;
+
+  public ChunkBuffer buffer;
+
+  public ShapeChunkBuilder(object chunk, object mesh, int size, object buffer)
+  {
+    this.chunk = (IChunk) chunk;
+    this.mesh = mesh;
+    this.size = size;
+    this.buffer = (ChunkBuffer) buffer;
+  }
+
+  /// <summary>
+  /// Dispatches SetBlendShapeWeight on the runtime type of target. The index is passed as an int,
+  /// so callers must narrow the long from range first.
+  /// </summary>
+  public static object InteropSetBlendShapeWeight(object target, int index, object weight)
+  {
+    CallSite<SetBlendShapeWeightDelegate> site = __InternalDynamicExpressionInits_231465.SetBlendShapeWeightSite;
+    CallSite<SetBlendShapeWeightDelegate> callSite = site;
+    return site.Target(callSite, target, index, weight);
+  }
+
+  public override bool HasArity(int arity)
+  {
+    if (arity != 0)
+    {
+      return false;
+    }
+    else
+      return true;
+  }
+
+}
+
+/// <summary>
+/// A second, separate call site for the same member, used by the unchunked path.
+/// </summary>
+public class __InternalDynamicExpressionInits_231470
+{
+  public static CallSite<SetBlendShapeWeightCallDelegate> SetBlendShapeWeightLazySite;
+  static __InternalDynamicExpressionInits_231470()
+  {
+    sf0_setter();
+  }
+
+  public static CallSite<SetBlendShapeWeightCallDelegate> sf0_setter()
+  {
+    return SetBlendShapeWeightLazySite = CallSite<SetBlendShapeWeightCallDelegate>.Create(Binding.ClojureInvokeMemberBinder.CreateMe(ClojureContext.Default, "SetBlendShapeWeight", 3, false));
+  }
+
+}
+
+/// <summary>
+/// Builds one step of the lazy sequence: a chunked input is handled a whole chunk at a time through
+/// chunk-buffer and chunk-cons, anything else one element at a time through first, cons and rest.
+/// </summary>
+[global::System.Serializable]
+public class ShapeSeqBuilder : AFunction
+{
+  protected internal static Var const__0 = RT.var("clojure.core", "seq");
+
+  protected internal static Var const__1 = RT.var("clojure.core", "chunked-seq?");
+
+  protected internal static Var const__2 = RT.var("clojure.core", "chunk-first");
+
+  protected internal static Var const__3 = RT.var("clojure.core", "int");
+
+  protected internal static Var const__4 = RT.var("clojure.core", "count");
+
+  protected internal static Var const__5 = RT.var("clojure.core", "chunk-buffer");
+
+  protected internal static Var const__6 = RT.var("clojure.core", "chunk-cons");
+
+  protected internal static Var const__7 = RT.var("clojure.core", "chunk");
+
+  protected internal static Var const__8 = RT.var("clojure.core", "chunk-rest");
+
+  protected internal static Var const__9 = RT.var("clojure.core", "first");
+
+  protected internal static Var const__10 = RT.var("clojure.core", "cons");
+
+  protected internal static Var const__11 = RT.var("clojure.core", "<");
+
+  protected internal static Var const__12 = RT.var("hard.seed", "srand");
+
+  protected internal static object const__13 = (object) 0.8;
+
+  protected internal static Var const__14 = RT.var("human.core", "->skinned");
+
+  protected internal static object const__15 = (object) (long) 100;
+
+  protected internal static Var const__16 = RT.var("clojure.core", "rest");
+
+  public object mesh;
+
+  public object iter;
+
+  public object seq;
+
+  public ShapeSeqBuilder(object mesh, object iter, object seq)
+  {
+    this.mesh = mesh;
+    this.iter = iter;
+    this.seq = seq;
+  }
+
+  public static object InteropSetBlendShapeWeight(object target, int index, object weight)
+  {
+    CallSite<SetBlendShapeWeightCallDelegate> site = __InternalDynamicExpressionInits_231470.SetBlendShapeWeightLazySite;
+    CallSite<SetBlendShapeWeightCallDelegate> callSite = site;
+    return site.Target(callSite, target, index, weight);
+  }
+
+  public override bool HasArity(int arity)
+  {
+    if (arity != 0)
+    {
+      return false;
+    }
+    else
+      return true;
+  }
+
+}
+
+[global::System.Serializable]
+public class ShapeSequenceFn : AFunction
+{
+  public object mesh;
+
+  public ShapeSequenceFn(object mesh)
+  {
+    this.mesh = mesh;
+  }
+
+  /// <summary>
+  /// Returns a lazy sequence, so no weight is set until something walks it.
+  /// </summary>
+  public override object invoke(object seq)
+  {
+    return new LazySeq(((IFn) new ShapeSeqBuilder(mesh, this, seq)));
+  }
+
+  public override bool HasArity(int arity)
+  {
+    if (arity != 1)
+    {
+      return false;
+    }
+    else
+      return true;
+  }
+
+}
+
+/// <summary>
+/// Sets a weight for every blend shape of mesh, indices 0 up to shape-count exclusive. dorun forces
+/// the lazy sequence for its side effects and drops the results; a count of zero sets nothing.
+/// </summary>
+[global::System.Serializable]
+public class ShapeCountRunner : AFunction
+{
+  protected internal static Var const__0 = RT.var("clojure.core", "dorun");
+
+  protected internal static Var const__1 = RT.var("clojure.core", "range");
+
+  protected internal static Var const__2 = RT.var("human.core", "shape-count");
+
+  public override object invoke(object mesh)
+  {
+    return ((IFn) const__0.getRawRoot()).invoke(((IFn) new ShapeSequenceFn(mesh)).invoke(((IFn) const__1.getRawRoot()).invoke(((IFn) const__2.getRawRoot()).invoke(mesh))));
+  }
+
+  public override bool HasArity(int arity)
+  {
+    if (arity != 1)
+    {
+      return false;
+    }
+    else
+      return true;
+  }
+
+}
+
+/// <summary>
+/// Builds one randomized human head. The zero-argument form uses the current random state; the
+/// one-argument form seeds it first.
+/// </summary>
+[global::System.Serializable]
+public class HumanFactory : AFunction
+{
+  protected internal static Var const__0 = RT.var("hard.seed", "seed!");
+
+  protected internal static Var const__1 = RT.var("human.core", "make-head");
+
+  protected internal static Var const__2 = RT.var("human.core", "make-dna");
+
+  protected internal static Var const__3 = RT.var("clojure.core", "deref");
+
+  protected internal static Var const__4 = RT.var("game.data", "seed");
+
+  protected internal static Var const__5 = RT.var("hard.core", "clone!");
+
+  protected internal static Keyword const__6 = RT.keyword("humans", "infihead");
+
+  protected internal static Var const__7 = RT.var("hard.core", "child-named");
+
+  protected internal static Keyword const__8 = RT.keyword((string) null, "hair");
+
+  protected internal static Var const__9 = RT.var("hard.mesh", "material-color!");
+
+  protected internal static Keyword const__10 = RT.keyword((string) null, "skin-color");
+
+  protected internal static Var const__11 = RT.var("clojure.core", "reset!");
+
+  protected internal static Var const__12 = RT.var("game.data", "skin-color");
+
+  protected internal static Keyword const__13 = RT.keyword((string) null, "hair-color");
+
+  protected internal static Var const__14 = RT.var("hard.core", "parent!");
+
+  protected internal static Var const__15 = RT.var("hard.core", "local-scale!");
+
+  protected internal static Var const__16 = RT.var("hard.core", "->v3");
+
+  protected internal static object const__17 = (object) 0.5;
+
+  protected internal static Var const__18 = RT.var("human.core", "rand-blend");
+
+  protected internal static Var const__19 = RT.var("hard.animation", "cross-fade");
+
+  protected internal static Var const__20 = RT.var("clojure.core", "str");
+
+  protected internal static Var const__21 = RT.var("hard.seed", "srand-nth");
+
+  protected internal static Var const__22 = RT.var("human.core", "emotions");
+
+  protected internal static object const__23 = (object) (double) 1;
+
+  protected internal static KeywordLookupSite __site__0__ = new KeywordLookupSite(RT.keyword((string) null, "hair"));
+
+  protected internal static ILookupThunk __thunk__0__ = (ILookupThunk) HumanFactory.__site__0__;
+
+  protected internal static KeywordLookupSite __site__1__ = new KeywordLookupSite(RT.keyword((string) null, "skin-color"));
+
+  protected internal static ILookupThunk __thunk__1__ = (ILookupThunk) HumanFactory.__site__1__;
+
+  protected internal static KeywordLookupSite __site__2__ = new KeywordLookupSite(RT.keyword((string) null, "skin-color"));
+
+  protected internal static ILookupThunk __thunk__2__ = (ILookupThunk) HumanFactory.__site__2__;
+
+  protected internal static KeywordLookupSite __site__3__ = new KeywordLookupSite(RT.keyword((string) null, "hair-color"));
+
+  protected internal static ILookupThunk __thunk__3__ = (ILookupThunk) HumanFactory.__site__3__;
+
+  /// <summary>
+  /// The one-argument form reseeds the shared random source with s and then builds a head, so
+  /// calling it with the same s repeats the same draws in the zero-argument form that follows.
+  /// </summary>
+  public override object invoke(object s)
+  {
+    ((IFn) const__0.getRawRoot()).invoke(s);
+    return ((IFn) const__1.getRawRoot()).invoke();
+  }
+
+  public override object invoke()
+  {
+    // The profile comes from the current value of the game's seed atom, so the same seed yields
+    // the same profile only if nothing reads the random source between seeding and this call.
+    object seed = ((IFn) const__2.getRawRoot()).invoke(((IFn) const__3.getRawRoot()).invoke(const__4.getRawRoot()));
+    // The clone is the root that is returned, and hair is parented under it.
+    object human = ((IFn) const__5.getRawRoot()).invoke(const__6);
+    // The child is looked up by its literal name, so renaming the mesh inside the cloned head
+    // breaks this lookup.
+    object headmesh = ((IFn) const__7.getRawRoot()).invoke(human, "infihead-mesh");
+    IFn cloneFn = (IFn) const__5.getRawRoot();
+    ILookupThunk hairThunk = __thunk__0__;
+    object hairSource = seed;
+    object hairFresh = hairThunk.get(hairSource);
+    // Keyword lookup through a cached thunk: when the thunk returns itself, the cached path does
+    // not apply to this map, so the site is faulted, a new thunk is stored in the static field and
+    // the lookup is retried. The same pattern repeats for each seed key below.
+    object hair = cloneFn.invoke(((object) hairThunk != hairFresh ? hairFresh : (__thunk__0__ = ((ILookupSite) __site__0__).fault(hairSource)).get(hairSource)));
+    IFn source0 = (IFn) const__9.getRawRoot();
+    object headTarget = headmesh;
+    ILookupThunk skinThunk = __thunk__1__;
+    object skinSource = seed;
+    object skinFresh = skinThunk.get(skinSource);
+    // Colouring happens on the head mesh child, not on the root clone.
+    source0.invoke(headTarget, ((object) skinThunk != skinFresh ? skinFresh : (__thunk__1__ = ((ILookupSite) __site__1__).fault(skinSource)).get(skinSource)));
+    IFn source1 = (IFn) const__11.getRawRoot();
+    object skinColorTarget = const__12.getRawRoot();
+    ILookupThunk storedSkinThunk = __thunk__2__;
+    object storedSkinSource = seed;
+    object storedSkinFresh = storedSkinThunk.get(storedSkinSource);
+    // The skin colour is stored in the shared game data atom as well as applied to the mesh, so
+    // other code can read the colour of the last head built; each new head overwrites it.
+    source1.invoke(skinColorTarget, ((object) storedSkinThunk != storedSkinFresh ? storedSkinFresh : (__thunk__2__ = ((ILookupSite) __site__2__).fault(storedSkinSource)).get(storedSkinSource)));
+    IFn source3 = (IFn) const__9.getRawRoot();
+    object hairTarget = hair;
+    ILookupThunk hairColorThunk = __thunk__3__;
+    object hairColorSource = seed;
+    object hairColorFresh = hairColorThunk.get(hairColorSource);
+    // Hair is coloured before it is parented, so this colouring touches only the hair clone's own
+    // materials.
+    source3.invoke(hairTarget, ((object) hairColorThunk != hairColorFresh ? hairColorFresh : (__thunk__3__ = ((ILookupSite) __site__3__).fault(hairColorSource)).get(hairColorSource)));
+    ((IFn) const__14.getRawRoot()).invoke(hair, human);
+    ((IFn) const__15.getRawRoot()).invoke(human, ((IFn) const__16.getRawRoot()).invoke(const__17));
+    ((IFn) const__18.getRawRoot()).invoke(headmesh);
+    ((IFn) const__18.getRawRoot()).invoke(hair);
+    ((IFn) const__19.getRawRoot()).invoke(human, ((IFn) const__20.getRawRoot()).invoke(((IFn) const__21.getRawRoot()).invoke(const__22.getRawRoot())), const__23);
+    return human;
+  }
+
+  public override bool HasArity(int arity)
+  {
+    // Only zero or one argument is accepted.
+    if (arity != 1 && arity != 0)
+    {
+      return false;
+    }
+    else
+      return true;
+  }
+
+}
+
+public delegate object SetBlendShapeWeightDelegate(CallSite site, object target, int index, object weight);
+
+public delegate object SetBlendShapeWeightCallDelegate(CallSite site, object target, int index, object weight);

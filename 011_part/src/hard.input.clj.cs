@@ -1,0 +1,73 @@
+using System.Runtime.CompilerServices;
+using clojure.lang;
+public class __InternalDynamicExpressionInits_59472 {
+    /// <summary>
+    /// The site caches the rules found for earlier argument types, so repeated calls with the same
+    /// types skip rebinding.
+    /// </summary>
+    public static CallSite<UnityEngine.Input__GetKeyDown__callsite_t> sf0;
+    /// <summary>
+    /// The static constructor fills sf0 before any member of this class is first used, so callers
+    /// can read the field without a null check.
+    /// </summary>
+    static __InternalDynamicExpressionInits_59472() {
+        sf0_setter();
+    }
+    /// <summary>
+    /// Each call builds a new call site and replaces sf0, which drops the rules it had cached, and
+    /// returns the same site it stored.
+    /// </summary>
+    public static CallSite<UnityEngine.Input__GetKeyDown__callsite_t> sf0_setter() {
+        // Binding is by member name at run time, so a misspelled "GetKeyDown" still builds and
+        // only fails when the site is first invoked.
+        return sf0 = CallSite<UnityEngine.Input__GetKeyDown__callsite_t>.Create(clojure.lang.Runtime.Binding.ClojureInvokeMemberBinder.CreateMe(
+                                                                                    clojure.lang.Runtime.ClojureContext.Default,
+                                                                                    "GetKeyDown",
+                                                                                    2,
+                                                                                    true));
+    }
+}
+public class __InternalDynamicExpressionInits_59480 {
+    public static CallSite<UnityEngine.Input__GetKey__callsite_t> sf0;
+    static __InternalDynamicExpressionInits_59480() {
+        sf0_setter();
+    }
+    public static CallSite<UnityEngine.Input__GetKey__callsite_t> sf0_setter() {
+        return sf0 = CallSite<UnityEngine.Input__GetKey__callsite_t>.Create(clojure.lang.Runtime.Binding.ClojureInvokeMemberBinder.CreateMe(
+                                                                                 clojure.lang.Runtime.ClojureContext.Default,
+                                                                                 "GetKey",
+                                                                                 2,
+                                                                                 true));
+    }
+}
+public class __InternalDynamicExpressionInits_59488 {
+    public static CallSite<UnityEngine.Input__GetKeyUp__callsite_t> sf0;
+    static __InternalDynamicExpressionInits_59488() {
+        sf0_setter();
+    }
+    public static CallSite<UnityEngine.Input__GetKeyUp__callsite_t> sf0_setter() {
+        return sf0 = CallSite<UnityEngine.Input__GetKeyUp__callsite_t>.Create(clojure.lang.Runtime.Binding.ClojureInvokeMemberBinder.CreateMe(
+                                                                                  clojure.lang.Runtime.ClojureContext.Default,
+                                                                                  "GetKeyUp",
+                                                                                  2,
+                                                                                  true));
+    }
+}
+public class __InternalDynamicExpressionInits_59581 {
+    /// <summary>
+    /// The delegate type fixes the call signature, so it must match how scripts call GetAxis.
+    /// </summary>
+    public static CallSite<UnityEngine.Input__GetAxis__callsite_t> sf0;
+    static __InternalDynamicExpressionInits_59581() {
+        sf0_setter();
+    }
+    public static CallSite<UnityEngine.Input__GetAxis__callsite_t> sf0_setter() {
+        // The 10 differs from the 2 given for the key queries; it is passed unchanged to the
+        // binder.
+        return sf0 = CallSite<UnityEngine.Input__GetAxis__callsite_t>.Create(clojure.lang.Runtime.Binding.ClojureInvokeMemberBinder.CreateMe(
+                                                                                 clojure.lang.Runtime.ClojureContext.Default,
+                                                                                 "GetAxis",
+                                                                                 10,
+                                                                                 true));
+    }
+}

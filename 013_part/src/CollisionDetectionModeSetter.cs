@@ -1,0 +1,42 @@
+using System;
+using System.Reflection;
+using clojure.lang;
+
+/// <summary>
+/// A reduce-kv step function. It writes a map's :value__ entry into the boxed target through
+/// reflection and ignores every other key.
+/// </summary>
+[Serializable]
+public class CollisionDetectionModeSetter : clojure.lang.AFunction {
+  protected internal static clojure.lang.Keyword ValueKeyword;
+  public object FieldInfo_for_value__11570;
+  static CollisionDetectionModeSetter() {
+    ValueKeyword = Keyword.intern(null, "value__");
+  }
+  public CollisionDetectionModeSetter(object FieldInfo_for_value__11570) {
+    this.FieldInfo_for_value__11570 = FieldInfo_for_value__11570;
+  }
+  public override object invoke(object target, object key, object value) {
+    // Switching on the hash first skips the reference check for most keys. The reference check
+    // settles any hash collision.
+    switch (Util.hash(key)) {
+      case 847938644:
+        // Keywords are interned, so a :value__ key from a map is the same object as ValueKeyword.
+        if (object.ReferenceEquals(key, ValueKeyword)) {
+          ((FieldInfo)FieldInfo_for_value__11570).SetValue(target, value);
+        }
+        break;
+    }
+    // The target is always returned, even when the key was ignored, so the reduce-kv chain keeps
+    // the same box.
+    return target;
+  }
+  public override bool HasArity(int arity) {
+    switch (arity) {
+      case 3:
+        return true;
+      default:
+        return false;
+    }
+  }
+}

@@ -1,0 +1,19 @@
+[System.Serializable]
+public class ConnectionTesterStatusFieldSetter : clojure.lang.AFunction
+{
+    protected internal static clojure.lang.Keyword ValueKeyword = clojure.lang.RT.keyword(null, "value__");
+    public object ValueField;
+    public ConnectionTesterStatusFieldSetter(object valueField) {ValueField=valueField;
+}
+        public override object invoke(object target, object key, object value) {
+switch(clojure.lang.Util.hash(key)){
+case 847938644:
+         if (key == ValueKeyword)
+        ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
+break;
+}
+            return target;
+}
+    public override bool HasArity(int arity) {
+if (arity == 3) return true;
+return false;}}

@@ -1,0 +1,43 @@
+using System;
+using clojure.lang;
+
+/// <summary>
+/// Used as the reduce-kv step function when a DeviceOrientation is built from a map. Only the
+/// :value__ key writes anything, and every other key is ignored.
+/// </summary>
+[System.Serializable]
+public class DeviceOrientationFieldSetter : clojure.lang.AFunction {
+protected internal static clojure.lang.Keyword const__0;
+public object FieldInfo_for_value__10898;
+static DeviceOrientationFieldSetter(){
+const__0 = clojure.lang.RT.keyword(null, "value__");
+}
+public DeviceOrientationFieldSetter(object fieldInfo){
+this.FieldInfo_for_value__10898 = fieldInfo;
+}
+/// <summary>
+/// Returns target in every case, so reduce-kv carries the same boxed value on to the next key.
+/// </summary>
+public override object invoke(object target, object key, object value){
+switch(clojure.lang.Util.hash(key))
+{
+// The hash lookup only narrows the choice. The identity check below is what confirms the key,
+// because interned keywords are compared by reference.
+case 847938644:
+if(key == (object)const__0)
+{
+((System.Reflection.FieldInfo)this.FieldInfo_for_value__10898).SetValue(target, value);
+}
+break;
+}
+return target;
+}
+public override bool HasArity(int arity){
+switch(arity){
+default:
+return false;
+case 3:
+
+return true;
+}
+}}

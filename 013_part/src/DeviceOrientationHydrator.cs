@@ -1,0 +1,120 @@
+using System;
+using clojure.lang;
+
+/// <summary>
+/// Turns a spec into a DeviceOrientation. The spec may be an existing value, an empty vector, or a
+/// map of field values.
+/// </summary>
+[System.Serializable]
+public class DeviceOrientationHydrator : clojure.lang.AFunction {
+protected internal static clojure.lang.Var const__0;
+protected internal static object const__1;
+protected internal static clojure.lang.Var const__2;
+protected internal static clojure.lang.Var const__3;
+protected internal static object const__4;
+protected internal static clojure.lang.Var const__5;
+protected internal static clojure.lang.Var const__6;
+protected internal static object const__7;
+protected internal static clojure.lang.Var const__8;
+protected internal static clojure.lang.Keyword const__9;
+public object FieldInfo_for_value__10898;
+static DeviceOrientationHydrator(){
+const__0 = clojure.lang.RT.var("clojure.core", "instance?");
+const__1 = typeof(UnityEngine.DeviceOrientation);
+const__2 = clojure.lang.RT.var("clojure.core", "vector?");
+const__3 = clojure.lang.RT.var("clojure.core", "count");
+const__4 = 0;
+const__5 = clojure.lang.RT.var("clojure.core", "map?");
+const__6 = clojure.lang.RT.var("unity.hydrate", "constructor-vec");
+const__7 = 0;
+const__8 = clojure.lang.RT.var("clojure.core", "reduce-kv");
+const__9 = clojure.lang.RT.keyword(null, "else");
+}
+public DeviceOrientationHydrator(object fieldInfo){
+this.FieldInfo_for_value__10898 = fieldInfo;
+}
+/// <summary>
+/// Each test below uses Clojure truthiness: a result counts as true unless it is null or boolean
+/// false.
+/// </summary>
+public override object invoke(object spec){
+object result;
+// A value that is already a DeviceOrientation is returned unchanged. It is not copied and not
+// re-validated.
+if(spec is UnityEngine.DeviceOrientation)
+{
+result = spec;
+}
+else
+{
+object isVector;
+if((isVector = ((clojure.lang.IFn)(object)const__2.getRawRoot()).invoke(spec)) != null && (!(isVector is bool) || (bool)isVector))
+{
+// The enum is built only with zero arguments. Any other argument count throws, so [] gives the
+// zero value.
+int argCount = RT.count(spec);
+switch(argCount)
+{
+case 0:
+result = new UnityEngine.DeviceOrientation();
+break;
+default:
+throw new System.Exception("Unsupported constructor arity");
+}
+}
+else
+{
+object isMap;
+if((isMap = ((clojure.lang.IFn)(object)const__5.getRawRoot()).invoke(spec)) != null && (!(isMap is bool) || (bool)isMap))
+{
+// constructor-vec may return a vector of arguments. When it returns nil or false, the zero-valued
+// enum is used as the starting point.
+object constructorVec = ((clojure.lang.IFn)(object)const__6.getRawRoot()).invoke(spec);
+if(constructorVec != null && (!(constructorVec is bool) || (bool)constructorVec))
+{
+int constructorArgCount = RT.count(constructorVec);
+switch(constructorArgCount)
+{
+case 0:
+result = new UnityEngine.DeviceOrientation();
+break;
+default:
+throw new System.Exception("Unsupported constructor arity");
+}
+}
+else
+{
+result = new UnityEngine.DeviceOrientation();
+}
+// Each map entry is then folded over the new value. A :value__ entry writes the enum's backing
+// field through reflection.
+result = ((clojure.lang.IFn)(object)const__8.getRawRoot()).invoke(new DeviceOrientationFieldSetter(this.FieldInfo_for_value__10898), result, spec);
+}
+else
+{
+// The :else keyword is never null, so any spec that is not a matching instance, vector or map
+// throws here.
+clojure.lang.Keyword elseKey = const__9;
+object elseTest = elseKey;
+if((object)elseKey != null && (!(elseTest is bool) || (bool)elseTest))
+{
+throw new System.Exception("Unsupported hydration spec");
+}
+else
+{
+result = null;
+}
+}
+}
+}
+return result;
+}
+public override bool HasArity(int arity){
+switch(arity){
+default:
+return false;
+case 1:
+
+return true;
+}
+}}

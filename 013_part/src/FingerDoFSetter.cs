@@ -1,0 +1,41 @@
+using System;
+using System.Reflection;
+using clojure.lang;
+
+/// <summary>
+/// A reduce-kv step function. Only the :value__ key is written into the target. Other keys leave
+/// the target unchanged.
+/// </summary>
+[Serializable]
+public class FingerDoFSetter : clojure.lang.AFunction {
+  protected internal static clojure.lang.Keyword ValueKeyword;
+  public object FieldInfo_for_value__10792;
+  static FingerDoFSetter() {
+    ValueKeyword = Keyword.intern(null, "value__");
+  }
+  public FingerDoFSetter(object FieldInfo_for_value__10792) {
+    this.FieldInfo_for_value__10792 = FieldInfo_for_value__10792;
+  }
+  public override object invoke(object target, object key, object value) {
+    // The hash decides the branch quickly. ReferenceEquals on the interned keyword then confirms
+    // the exact key.
+    switch (Util.hash(key)) {
+      case 847938644:
+        if (object.ReferenceEquals(key, ValueKeyword)) {
+          ((FieldInfo)FieldInfo_for_value__10792).SetValue(target, value);
+        }
+        break;
+    }
+    // The same target goes back to reduce-kv every time, so repeated keys simply overwrite the
+    // field.
+    return target;
+  }
+  public override bool HasArity(int arity) {
+    switch (arity) {
+      case 3:
+        return true;
+      default:
+        return false;
+    }
+  }
+}

@@ -1,0 +1,50 @@
+using System;
+using clojure.lang;
+
+
+/// <summary>
+/// Reducing function for reduce-kv: it writes the :value__ entry into a FullScreenMovieScalingMode
+/// through reflection and returns the value.
+/// </summary>
+[Serializable]
+public class FullScreenMovieScalingModeValueSetter : AFunction
+{
+  protected internal static Keyword ValueKeyword;
+  public object FieldInfo_for_value__10219;
+
+
+  static FullScreenMovieScalingModeValueSetter()
+  {
+    ValueKeyword = RT.keyword((String) null, "value__");
+  }
+
+  public FullScreenMovieScalingModeValueSetter(object fieldInfo)
+  {
+    FieldInfo_for_value__10219 = fieldInfo;
+  }
+
+  public override object invoke(object instance, object key, object value)
+  {
+    int hash = Util.hash(key);
+    switch (hash)
+    {
+      // The hash selects the case and the identity test confirms the key; any other key leaves the
+      // value unchanged.
+      case 847938644:
+        if (key == ValueKeyword)
+        {
+          ((System.Reflection.FieldInfo) FieldInfo_for_value__10219).SetValue(instance, value);
+        }
+        break;
+    }
+    return instance;
+  }
+
+  public override bool HasArity(int arity)
+  {
+    // Only the three-argument call that reduce-kv makes is accepted.
+    if (arity != 3)
+      return false;
+    return true;
+  }
+}

@@ -1,0 +1,33 @@
+using clojure.lang;
+
+/// <summary>
+/// Applies a map to a boxed iPhoneGeneration. Only the :value__ key has any effect.
+/// </summary>
+[System.Serializable]
+public class GenerationReduceSetter : AFunction
+{
+
+    public object ValueField;
+
+    public GenerationReduceSetter(object valueField)
+    {
+        ValueField = valueField;
+    }
+
+    protected internal static Var ReduceKvVar;
+
+    static GenerationReduceSetter() => ReduceKvVar = RT.var("clojure.core", "reduce-kv");
+    /// <summary>
+    /// A fresh setter is built for each call, and the original target is returned after all
+    /// entries.
+    /// </summary>
+    public override object invoke(object target, object properties) => ((IFn)ReduceKvVar.getRawRoot()).invoke(new GenerationSetter(this.ValueField), target, properties);
+
+    public override bool HasArity(int arity)
+    {
+        if (arity != 2)
+            return false;
+
+        return true;
+    }
+}

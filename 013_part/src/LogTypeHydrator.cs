@@ -1,0 +1,124 @@
+using System;
+using UnityEngine;
+using clojure.lang;
+
+
+/// <summary>
+/// Builds a LogType from an instance, an empty vector, or a map of field values; any other spec
+/// throws.
+/// </summary>
+[Serializable]
+public class LogTypeHydrator : AFunction
+{
+  protected internal static Var InstancePredicate;
+  protected internal static object LogTypeType;
+  protected internal static Var VectorPredicate;
+  protected internal static Var CountFunction;
+  protected internal static object ZeroArity;
+  protected internal static Var MapPredicate;
+  protected internal static Var ConstructorVecFunction;
+  protected internal static object ZeroArityAlt;
+  protected internal static Var ReduceKvFunction;
+  protected internal static Keyword ElseKeyword;
+  public object FieldInfo_for_value__9842;
+
+
+  static LogTypeHydrator()
+  {
+    InstancePredicate = (Var) RT.@var("clojure.core", "instance?");
+    LogTypeType = (object) typeof (LogType);
+    VectorPredicate = (Var) RT.@var("clojure.core", "vector?");
+    CountFunction = (Var) RT.@var("clojure.core", "count");
+    ZeroArity = (object) 0;
+    MapPredicate = (Var) RT.@var("clojure.core", "map?");
+    ConstructorVecFunction = (Var) RT.@var("unity.hydrate", "constructor-vec");
+    ZeroArityAlt = (object) 0;
+    ReduceKvFunction = (Var) RT.@var("clojure.core", "reduce-kv");
+    ElseKeyword = RT.keyword((String) null, "else");
+  }
+
+  public LogTypeHydrator(object fieldInfo)
+  {
+    FieldInfo_for_value__9842 = fieldInfo;
+  }
+
+  public override object invoke(object spec)
+  {
+    object result;
+    object created;
+    if ((object) spec is LogType)
+    {
+      result = spec;
+    }
+    else
+    {
+      object isVector;
+      if ((isVector = (object) ((IFn) (object) VectorPredicate.getRawRoot()).invoke(spec)) != null && (!(isVector is bool) || (bool) isVector))
+      {
+        int count = RT.count(spec);
+        // [] gives the default value, which is zero; any non-empty vector throws an arity error.
+        switch (count - (int) ZeroArity)
+        {
+          case 0:
+            LogType logType = new LogType();
+            result = (object) logType;
+            break;
+          default:
+            throw new Exception("Unsupported constructor arity");
+        }
+      }
+      else
+      {
+        object isMap;
+        if ((isMap = (object) ((IFn) (object) MapPredicate.getRawRoot()).invoke(spec)) != null && (!(isMap is bool) || (bool) isMap))
+        {
+          // A null or false result from constructor-vec means the default constructor is used.
+          object ctorArgs = ((IFn) (object) ConstructorVecFunction.getRawRoot()).invoke(spec);
+          object test;
+          if ((test = ctorArgs) != null && (!(test is bool) || (bool) test))
+          {
+            int count = RT.count(ctorArgs);
+            switch (count - (int) ZeroArityAlt)
+            {
+              case 0:
+                LogType logType = new LogType();
+                created = (object) logType;
+                break;
+              default:
+                throw new Exception("Unsupported constructor arity");
+            }
+          }
+          else
+            created = (object) new LogType();
+          object instance = created;
+          LogTypeValueSetter setter = new LogTypeValueSetter(this.FieldInfo_for_value__9842);
+          // {:value__ n} sets the number underlying the boxed LogType, and the box is what gets
+          // returned.
+          result = ((IFn) (object) ReduceKvFunction.getRawRoot()).invoke((object) setter, instance, spec);
+        }
+        else
+        {
+          Keyword elseKeyword = ElseKeyword;
+          {
+            object elseTest = elseKeyword;
+            // :else is always truthy, so the null result below is never reached.
+            if ((object) elseKeyword != null && (!(elseTest is bool) || (bool) elseTest))
+            {
+              Exception exception = new Exception("Unsupported hydration spec");
+              throw exception;
+            }
+          }
+          result = (object) null;
+        }
+      }
+    }
+    return (object) result;
+  }
+
+  public override bool HasArity(int arity)
+  {
+    if (arity != 1)
+      return false;
+    return true;
+  }
+}

@@ -1,0 +1,48 @@
+using System;
+using clojure.lang;
+
+
+/// <summary>
+/// Reducing function for reduce-kv: it writes the :value__ entry into a LogType and returns the
+/// same value.
+/// </summary>
+[Serializable]
+public class LogTypeValueSetter : AFunction
+{
+  protected internal static Keyword ValueKeyword;
+  public object FieldInfo_for_value__9842;
+
+
+  static LogTypeValueSetter()
+  {
+    ValueKeyword = RT.keyword((String) null, "value__");
+  }
+
+  public LogTypeValueSetter(object fieldInfo)
+  {
+    FieldInfo_for_value__9842 = fieldInfo;
+  }
+
+  public override object invoke(object instance, object key, object value)
+  {
+    int hash = Util.hash(key);
+    switch (hash)
+    {
+      // The hash selects the case and the identity test confirms the key; other keys are ignored.
+      case 847938644:
+        if (key == ValueKeyword)
+        {
+          ((System.Reflection.FieldInfo) FieldInfo_for_value__9842).SetValue(instance, value);
+        }
+        break;
+    }
+    return instance;
+  }
+
+  public override bool HasArity(int arity)
+  {
+    if (arity != 3)
+      return false;
+    return true;
+  }
+}

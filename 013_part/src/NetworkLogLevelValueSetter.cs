@@ -1,0 +1,58 @@
+using clojure.lang;
+using System;
+using System.Reflection;
+
+/// <summary>
+/// Reduce-kv step that sets the enum's underlying value__ field from a :value__ key.
+/// </summary>
+[Serializable]
+public class NetworkLogLevelValueSetter : AFunction
+{
+
+    #region C# constants
+
+    protected static readonly Keyword ValueKeyword;
+
+    static NetworkLogLevelValueSetter()
+    {
+
+        ValueKeyword = RT.keyword(null, "value__");
+    }
+
+    #endregion
+
+    public object ValueField;
+
+    public NetworkLogLevelValueSetter(Object valueField)
+    {
+        ValueField = valueField;
+    }
+
+    public override Object invoke(Object target, Object key, Object value)
+    {
+        // The hash must equal the value__ keyword's hash before the identity compare. Renaming the
+        // keyword requires updating this constant.
+        switch (Util.hash(key))
+        {
+            case 847938644:
+                if (key == (Object)ValueKeyword)
+                {
+                    ((FieldInfo)ValueField).SetValue(target, value);
+                }
+                break;
+        }
+        // Other keys are ignored, and the target is returned for the next step.
+        return target;
+    }
+
+    public override bool HasArity(int arity)
+    {
+        switch (arity)
+        {
+            case 3:
+                return true;
+            default:
+                return false;
+        }
+    }
+}

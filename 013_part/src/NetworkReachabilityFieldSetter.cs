@@ -1,0 +1,43 @@
+using System;
+using clojure.lang;
+
+/// <summary>
+/// Used as the reduce-kv step function for iPhoneNetworkReachability maps. Only :value__ is acted
+/// on.
+/// </summary>
+[System.Serializable]
+public class NetworkReachabilityFieldSetter : clojure.lang.AFunction {
+protected internal static clojure.lang.Keyword const__0;
+public object FieldInfo_for_value__10375;
+static NetworkReachabilityFieldSetter(){
+const__0 = clojure.lang.RT.keyword(null, "value__");
+}
+public NetworkReachabilityFieldSetter(object fieldInfo){
+this.FieldInfo_for_value__10375 = fieldInfo;
+}
+/// <summary>
+/// Returns target regardless of the key, so the reduction always keeps the same boxed value.
+/// </summary>
+public override object invoke(object target, object key, object value){
+switch(clojure.lang.Util.hash(key))
+{
+// The identity check below confirms the key is the interned :value__ keyword, since a hash match
+// alone could be a collision.
+case 847938644:
+if(key == (object)const__0)
+{
+((System.Reflection.FieldInfo)this.FieldInfo_for_value__10375).SetValue(target, value);
+}
+break;
+}
+return target;
+}
+public override bool HasArity(int arity){
+switch(arity){
+default:
+return false;
+case 3:
+
+return true;
+}
+}}

@@ -1,0 +1,43 @@
+using System;
+using clojure.lang;
+
+/// <summary>
+/// Used as the reduce-kv step function for PhysicMaterialCombine maps. Keys other than :value__ are
+/// ignored.
+/// </summary>
+[System.Serializable]
+public class PhysicMaterialCombineFieldSetter : clojure.lang.AFunction {
+protected internal static clojure.lang.Keyword const__0;
+public object FieldInfo_for_value__11123;
+static PhysicMaterialCombineFieldSetter(){
+const__0 = clojure.lang.RT.keyword(null, "value__");
+}
+public PhysicMaterialCombineFieldSetter(object fieldInfo){
+this.FieldInfo_for_value__11123 = fieldInfo;
+}
+/// <summary>
+/// Always returns target so the reduction carries the same boxed enum forward.
+/// </summary>
+public override object invoke(object target, object key, object value){
+switch(clojure.lang.Util.hash(key))
+{
+// A matching hash only narrows the choice. The write happens only when the key is the interned
+// :value__ keyword itself.
+case 847938644:
+if(key == (object)const__0)
+{
+((System.Reflection.FieldInfo)this.FieldInfo_for_value__11123).SetValue(target, value);
+}
+break;
+}
+return target;
+}
+public override bool HasArity(int arity){
+switch(arity){
+default:
+return false;
+case 3:
+
+return true;
+}
+}}

@@ -1,0 +1,43 @@
+using System;
+using clojure.lang;
+
+/// <summary>
+/// A reduce-kv step function that writes only the :value__ key through the FieldInfo it is given
+/// and ignores all other keys.
+/// </summary>
+[System.Serializable]
+public class ValueFieldSetter6 : clojure.lang.AFunction {
+protected internal static clojure.lang.Keyword const__0;
+public object FieldInfo_for_value__11068;
+static ValueFieldSetter6(){
+const__0 = clojure.lang.RT.keyword(null, "value__");
+}
+public ValueFieldSetter6(object fieldInfo){
+this.FieldInfo_for_value__11068 = fieldInfo;
+}
+/// <summary>
+/// Returns target so that reduce-kv keeps the same boxed value.
+/// </summary>
+public override object invoke(object target, object key, object value){
+switch(clojure.lang.Util.hash(key))
+{
+// After a hash match, the key must be the interned :value__ keyword by reference before the field
+// is set.
+case 847938644:
+if(key == (object)const__0)
+{
+((System.Reflection.FieldInfo)this.FieldInfo_for_value__11068).SetValue(target, value);
+}
+break;
+}
+return target;
+}
+public override bool HasArity(int arity){
+switch(arity){
+default:
+return false;
+case 3:
+
+return true;
+}
+}}

@@ -1,0 +1,47 @@
+using clojure.lang;
+
+/// <summary>
+/// A reduce-kv step function that writes the :value__ entry into a SpriteMeshType box. Other keys
+/// are ignored.
+/// </summary>
+[System.Serializable]
+public class SpriteMeshTypeValueSetter : clojure.lang.AFunction
+	{
+		protected internal static Keyword KeyValueKeyword;
+		public object ValueFieldInfo;
+		static SpriteMeshTypeValueSetter()
+		{
+			KeyValueKeyword = RT.keyword(null, "value__");
+		}
+		public SpriteMeshTypeValueSetter(object valueFieldInfo)
+		{
+			ValueFieldInfo = valueFieldInfo;
+		}
+		public override object invoke(object target, object key, object value)
+		{
+			// The hash narrows the key, and the reference check confirms it, since keywords are
+			// interned.
+			switch (Util.hash(key))
+			{
+				case 847938644:
+					if (key == (object)KeyValueKeyword)
+					{
+						((System.Reflection.FieldInfo)ValueFieldInfo).SetValue(target, value);
+					}
+					break;
+			}
+			// The same boxed target is returned so that the write carries on through the
+			// reduction.
+			return target;
+		}
+		public override bool HasArity(int arity)
+		{
+			bool matches = default(bool);
+			matches = ((arity) == 3);
+			if (matches == true)
+			{
+				return true;
+			}
+			return false;
+		}
+	}

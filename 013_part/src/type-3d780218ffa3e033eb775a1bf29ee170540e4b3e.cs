@@ -1,0 +1,77 @@
+using System;
+using clojure.lang;
+
+/// <summary>
+/// A reduce-kv step that writes :value__ into the underlying field of a ScaleMode value.
+/// </summary>
+[Serializable]
+public class ScaleModeValueWriter : AFunction {
+	protected internal static Keyword ValueKeyword;
+	public object FieldInfo_for_value__3832;
+
+	static ScaleModeValueWriter() {
+		ValueKeyword = RT.keyword (null, "value__");
+	}
+
+	public ScaleModeValueWriter (object FieldInfo_for_value__3832)
+	{
+		this.FieldInfo_for_value__3832 = FieldInfo_for_value__3832;
+	}
+
+	public override object invoke (object target, object key, object value)
+	{
+		// Only the interned :value__ keyword passes both the hash case and the reference check.
+		// Other keys are ignored.
+		switch (Util.hash (key)) {
+		case 847938644:
+			if (key == ValueKeyword) {
+				((System.Reflection.FieldInfo)FieldInfo_for_value__3832).SetValue (target, value);
+			}
+			break;
+		}
+		return target;
+	}
+	public override bool HasArity(int n)
+	{
+		{
+			if ((n != 3)) {
+				return false;
+			}
+		}
+		return true;
+	}
+}
+
+/// <summary>
+/// Runs reduce-kv with a ScaleModeValueWriter. An empty map returns the target unchanged.
+/// </summary>
+[Serializable]
+public class ScaleModeReducer : AFunction {
+	protected internal static Var ReduceKvVar;
+	public object FieldInfo_for_value__3832;
+
+	static ScaleModeReducer() {
+		ReduceKvVar = RT.var ("clojure.core", "reduce-kv");
+	}
+
+	public ScaleModeReducer (object FieldInfo_for_value__3832)
+	{
+		this.FieldInfo_for_value__3832 = FieldInfo_for_value__3832;
+	}
+
+	public override object invoke (object target, object values)
+	{
+		return ((IFn)ReduceKvVar.getRawRoot ()).invoke (new ScaleModeValueWriter (FieldInfo_for_value__3832), target, values);
+	}
+
+	public override bool HasArity (int n)
+	{
+		{
+			if ((n != 2)) {
+				return false;
+			}
+		}
+		return true;
+	}
+
+}

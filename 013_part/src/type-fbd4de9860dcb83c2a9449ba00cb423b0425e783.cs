@@ -1,0 +1,106 @@
+using System;
+using clojure.lang;
+
+/// <summary>
+/// A reduce-kv step for Vector3 that routes :x, :y and :z to their own fields. Any other key is
+/// skipped.
+/// </summary>
+[Serializable]
+public class Vector3ComponentWriter : AFunction {
+	protected internal static Keyword YKeyword;
+	protected internal static Keyword ZKeyword;
+	protected internal static Keyword XKeyword;
+	public object FieldInfo_for_x4026;
+	public object FieldInfo_for_y4027;
+	public object FieldInfo_for_z4028;
+
+	static Vector3ComponentWriter() {
+		YKeyword = RT.keyword (null, "y");
+		ZKeyword = RT.keyword (null, "z");
+		XKeyword = RT.keyword (null, "x");
+	}
+
+	public Vector3ComponentWriter (object FieldInfo_for_x4026, object FieldInfo_for_y4027, object FieldInfo_for_z4028)
+	{
+		this.FieldInfo_for_x4026 = FieldInfo_for_x4026;
+		this.FieldInfo_for_y4027 = FieldInfo_for_y4027;
+		this.FieldInfo_for_z4028 = FieldInfo_for_z4028;
+	}
+
+	public override object invoke (object target, object key, object value)
+	{
+		// Two bits of the key hash (bits 3 and 4) select the branch. The reference check inside
+		// each case still decides the match, so a colliding key is ignored. If a keyword is added,
+		// its bits must land in a free case or share one with its own check.
+		switch (Util.hash (key) >> 3 & 3) {
+		case 0:
+			if (key == YKeyword) {
+				((System.Reflection.FieldInfo)FieldInfo_for_y4027).SetValue (target, value);
+			}
+			break;
+		case 2:
+			if (key == ZKeyword) {
+				((System.Reflection.FieldInfo)FieldInfo_for_z4028).SetValue (target, value);
+			}
+			break;
+		case 3:
+			if (key == XKeyword) {
+				((System.Reflection.FieldInfo)FieldInfo_for_x4026).SetValue (target, value);
+			}
+			break;
+		}
+		// The target is returned even when nothing was written, which keeps reduce-kv threading
+		// the same object.
+		return target;
+	}
+	public override bool HasArity(int n)
+	{
+		{
+			if ((n != 3)) {
+				return false;
+			}
+		}
+		return true;
+	}
+}
+
+/// <summary>
+/// Adapts a Vector3 target and a map to reduce-kv, using a Vector3ComponentWriter as the step.
+/// </summary>
+[Serializable]
+public class Vector3Reducer : AFunction {
+	protected internal static Var ReduceKvVar;
+	public object FieldInfo_for_x4026;
+	public object FieldInfo_for_y4027;
+	public object FieldInfo_for_z4028;
+
+	static Vector3Reducer() {
+		ReduceKvVar = RT.var ("clojure.core", "reduce-kv");
+	}
+
+	/// <summary>
+	/// The arguments go in x, y, z order, matching both the factory and the writer's constructor.
+	/// </summary>
+	public Vector3Reducer (object FieldInfo_for_x4026, object FieldInfo_for_y4027, object FieldInfo_for_z4028)
+	{
+		this.FieldInfo_for_x4026 = FieldInfo_for_x4026;
+		this.FieldInfo_for_y4027 = FieldInfo_for_y4027;
+		this.FieldInfo_for_z4028 = FieldInfo_for_z4028;
+	}
+
+	public override object invoke (object target, object values)
+	{
+		return ((IFn)ReduceKvVar.getRawRoot ()).invoke (new Vector3ComponentWriter (FieldInfo_for_x4026, FieldInfo_for_y4027, FieldInfo_for_z4028), target, values);
+	}
+
+	public override bool HasArity (int n)
+	{
+		{
+			if ((n != 2)) {
+				return false;
+			}
+		}
+		return true;
+	}
+
+}

@@ -1,0 +1,806 @@
+using clojure.lang;
+
+[System.Serializable]
+public class JointLimitsFields : clojure.lang.AFunction{
+static  JointLimitsFields(){
+const__0 = clojure.lang.RT.var("clojure.core", "identity");
+const__1 = typeof(UnityEngine.JointLimits);
+}
+protected internal static clojure.lang.Var const__0 = default(clojure.lang.Var);
+protected internal static object const__1 = default(object);
+public  JointLimitsFields(){
+}
+public override object invoke(){
+// identity only passes the Type through. Each GetField result stays null if the name does not
+// exist on the type.
+object min = ((System.Type)((IFn)const__0.getRawRoot()).invoke(const__1)).GetField("min");
+object minBounce = ((System.Type)((IFn)const__0.getRawRoot()).invoke(const__1)).GetField("minBounce");
+object max = ((System.Type)((IFn)const__0.getRawRoot()).invoke(const__1)).GetField("max");
+object maxBounce = ((System.Type)((IFn)const__0.getRawRoot()).invoke(const__1)).GetField("maxBounce");
+// Arguments are passed as max, maxBounce, min, minBounce, which differs from the lookup order
+// above. The order must match the JointLimitsArgs constructor parameters.
+return new JointLimitsArgs(max,maxBounce,min,minBounce);
+}
+/// <summary>
+/// Only a zero-argument call is declared supported.
+/// </summary>
+public override bool HasArity(int index){
+if (index != 0) return false;
+return true;
+}
+}
+[System.Serializable]
+public class TouchPhaseValueSetter2 : clojure.lang.AFunction{
+static  TouchPhaseValueSetter2(){
+const__0 = clojure.lang.Keyword.intern(null, "value__");
+}
+protected internal static clojure.lang.Keyword const__0 = default(clojure.lang.Keyword);
+public  System.Object FieldInfo_for_value__10876 = default(System.Object);
+public  TouchPhaseValueSetter2(System.Object FieldInfo_for_value__10876){
+this.FieldInfo_for_value__10876 = FieldInfo_for_value__10876;
+}
+/// <summary>
+/// Called by reduce-kv once per map entry. It must return target so the next entry writes into the
+/// same object.
+/// </summary>
+public override object invoke(object target, object key, object value){
+// Switching on the key hash picks the candidate. The reference check below then confirms the exact
+// keyword, which works because keywords are interned. Any other key, or a matching hash with a
+// different key, is skipped without error.
+switch(clojure.lang.Util.hash(key)){
+case 847938644:
+if (key == (object)const__0){
+((System.Reflection.FieldInfo)this.FieldInfo_for_value__10876).SetValue(target,value);
+}
+break;
+}
+return target;
+}
+/// <summary>
+/// Matches the three-argument callback that reduce-kv passes.
+/// </summary>
+public override bool HasArity(int index){
+if (index != 3) return false;
+return true;
+}
+}
+[System.Serializable]
+public class TouchPhaseHydrator2 : clojure.lang.AFunction{
+static  TouchPhaseHydrator2(){
+const__0 = clojure.lang.RT.var("clojure.core", "instance?");
+const__1 = typeof(UnityEngine.TouchPhase);
+const__2 = clojure.lang.RT.var("clojure.core", "vector?");
+const__3 = clojure.lang.RT.var("clojure.core", "count");
+const__4 = (object)0;
+const__5 = clojure.lang.RT.var("clojure.core", "map?");
+const__6 = clojure.lang.RT.var("unity.hydrate", "constructor-vec");
+const__7 = (object)0;
+const__8 = clojure.lang.RT.var("clojure.core", "reduce-kv");
+const__9 = clojure.lang.Keyword.intern(null, "else");
+}
+protected internal static clojure.lang.Var const__0 = default(clojure.lang.Var);
+protected internal static object const__1 = default(object);
+protected internal static clojure.lang.Var const__2 = default(clojure.lang.Var);
+protected internal static clojure.lang.Var const__3 = default(clojure.lang.Var);
+protected internal static object const__4 = default(object);
+protected internal static clojure.lang.Var const__5 = default(clojure.lang.Var);
+protected internal static clojure.lang.Var const__6 = default(clojure.lang.Var);
+protected internal static object const__7 = default(object);
+protected internal static clojure.lang.Var const__8 = default(clojure.lang.Var);
+protected internal static clojure.lang.Keyword const__9 = default(clojure.lang.Keyword);
+public  System.Object FieldInfo_for_value__10876 = default(System.Object);
+public  TouchPhaseHydrator2(System.Object FieldInfo_for_value__10876){
+this.FieldInfo_for_value__10876 = FieldInfo_for_value__10876;
+}
+/// <summary>
+/// Tried in order: an existing TouchPhase is returned unchanged, a vector is treated as constructor
+/// arguments, and a map as field values. Anything else reaches the error below.
+/// </summary>
+public override object invoke(object spec){
+if (spec is UnityEngine.TouchPhase) {
+return spec;
+}
+object isVector = ((IFn)const__2.getRawRoot()).invoke(spec);
+// This mirrors Clojure truthiness: only null and boolean false count as false, so any other
+// result, including a non-bool object, takes this branch.
+if (isVector != null && (!(isVector is bool) || (bool)isVector)) {
+int argCount = clojure.lang.RT.count(spec);
+// TouchPhase takes no constructor arguments here, so only an empty vector is accepted and yields
+// the default value. Any other length throws.
+switch (argCount) {
+case 0:
+return default(UnityEngine.TouchPhase);
+default:
+throw new System.Exception("Unsupported constructor arity");
+}
+}
+object isMap = ((IFn)const__5.getRawRoot()).invoke(spec);
+if (isMap != null && (!(isMap is bool) || (bool)isMap)) {
+// A map may carry constructor arguments through constructor-vec. When it returns null or false,
+// the instance starts from the default value.
+object ctorArgs = ((IFn)const__6.getRawRoot()).invoke(spec);
+object instance;
+if (ctorArgs != null && (!(ctorArgs is bool) || (bool)ctorArgs)) {
+int ctorArgCount = clojure.lang.RT.count(ctorArgs);
+switch (ctorArgCount) {
+case 0:
+instance = default(UnityEngine.TouchPhase);
+break;
+default:
+throw new System.Exception("Unsupported constructor arity");
+}
+}
+else {
+instance = default(UnityEngine.TouchPhase);
+}
+// Every map entry is then applied through the setter. reduce-kv threads the same boxed instance
+// through each call, so field writes build up on one object, and that box is the result.
+return ((IFn)const__8.getRawRoot()).invoke(new TouchPhaseValueSetter2(FieldInfo_for_value__10876),instance,spec);
+}
+// The :else keyword is never null and is not a bool, so this path always throws for a spec that is
+// neither the target type, a vector nor a map.
+clojure.lang.Keyword elseKey = const__9;
+object elseTest = elseKey;
+if (((object)elseKey) != null){
+if (!(elseTest is bool) || (bool)elseTest) {
+throw new System.Exception("Unsupported hydration spec");
+}
+}
+// The throw above always fires first, so this return is not reached.
+return null;
+}
+/// <summary>
+/// A hydrator takes exactly one spec.
+/// </summary>
+public override bool HasArity(int index){
+if (index != 1) return false;
+return true;
+}
+}
+[System.Serializable]
+public class TouchPhaseFields : clojure.lang.AFunction{
+static  TouchPhaseFields(){
+const__0 = clojure.lang.RT.var("clojure.core", "identity");
+const__1 = typeof(UnityEngine.TouchPhase);
+}
+protected internal static clojure.lang.Var const__0 = default(clojure.lang.Var);
+protected internal static object const__1 = default(object);
+public  TouchPhaseFields(){
+}
+public override object invoke(){
+// The FieldInfo is looked up once by name and shared with every hydrator made from this call.
+// GetField returns null if the name is absent, and the setter would then fail on first use.
+object FieldInfo_for_value__10876 = ((System.Type)((IFn)const__0.getRawRoot()).invoke(const__1)).GetField("value__");
+return new TouchPhaseHydrator2(FieldInfo_for_value__10876);
+}
+public override bool HasArity(int index){
+if (index != 0) return false;
+return true;
+}
+}
+[System.Serializable]
+public class AudioRolloffModeValueSetter : clojure.lang.AFunction{
+static  AudioRolloffModeValueSetter(){
+const__0 = clojure.lang.Keyword.intern(null, "value__");
+}
+protected internal static clojure.lang.Keyword const__0 = default(clojure.lang.Keyword);
+public  System.Object FieldInfo_for_value__11320 = default(System.Object);
+public  AudioRolloffModeValueSetter(System.Object FieldInfo_for_value__11320){
+this.FieldInfo_for_value__11320 = FieldInfo_for_value__11320;
+}
+/// <summary>
+/// Same contract as the touch-phase setter: one map entry per call, non-value__ keys ignored, and
+/// target returned for reduce-kv.
+/// </summary>
+public override object invoke(object target,object key,object value){
+switch(clojure.lang.Util.hash(key)){
+case 847938644:
+if (key == (object)const__0){
+((System.Reflection.FieldInfo)this.FieldInfo_for_value__11320).SetValue(target,value);
+}
+break;
+}
+return target;
+}
+public override bool HasArity(int index){
+if (index != 3) return false;
+return true;
+}
+}
+[System.Serializable]
+public class AudioRolloffModeHydrator : clojure.lang.AFunction{
+static  AudioRolloffModeHydrator(){
+const__0 = clojure.lang.RT.var("clojure.core", "instance?");
+const__1 = typeof(UnityEngine.AudioRolloffMode);
+const__2 = clojure.lang.RT.var("clojure.core", "vector?");
+const__3 = clojure.lang.RT.var("clojure.core", "count");
+const__4 = (object)0;
+const__5 = clojure.lang.RT.var("clojure.core", "map?");
+const__6 = clojure.lang.RT.var("unity.hydrate", "constructor-vec");
+const__7 = (object)0;
+const__8 = clojure.lang.RT.var("clojure.core", "reduce-kv");
+const__9 = clojure.lang.Keyword.intern(null, "else");
+}
+protected internal static clojure.lang.Var const__0 = default(clojure.lang.Var);
+protected internal static object const__1 = default(object);
+protected internal static clojure.lang.Var const__2 = default(clojure.lang.Var);
+protected internal static clojure.lang.Var const__3 = default(clojure.lang.Var);
+protected internal static object const__4 = default(object);
+protected internal static clojure.lang.Var const__5 = default(clojure.lang.Var);
+protected internal static clojure.lang.Var const__6 = default(clojure.lang.Var);
+protected internal static object const__7 = default(object);
+protected internal static clojure.lang.Var const__8 = default(clojure.lang.Var);
+protected internal static clojure.lang.Keyword const__9 = default(clojure.lang.Keyword);
+public  System.Object FieldInfo_for_value__11320 = default(System.Object);
+public  AudioRolloffModeHydrator(System.Object FieldInfo_for_value__11320){
+this.FieldInfo_for_value__11320 = FieldInfo_for_value__11320;
+}
+/// <summary>
+/// Same dispatch as the other hydrators: passthrough, then vector, then map, otherwise throw.
+/// </summary>
+public override object invoke(object spec){
+if (spec is UnityEngine.AudioRolloffMode) {
+return spec;
+}
+object isVector = ((IFn)const__2.getRawRoot()).invoke(spec);
+if (isVector != null && (!(isVector is bool) || (bool)isVector)) {
+int argCount = clojure.lang.RT.count(spec);
+// Only zero constructor arguments are accepted, which gives the enum default.
+switch (argCount) {
+case 0:
+return default(UnityEngine.AudioRolloffMode);
+default:
+throw new System.Exception("Unsupported constructor arity");
+}
+}
+object isMap = ((IFn)const__5.getRawRoot()).invoke(spec);
+if (isMap != null && (!(isMap is bool) || (bool)isMap)) {
+object ctorArgs = ((IFn)const__6.getRawRoot()).invoke(spec);
+object instance;
+if (ctorArgs != null && (!(ctorArgs is bool) || (bool)ctorArgs)) {
+int ctorArgCount = clojure.lang.RT.count(ctorArgs);
+switch (ctorArgCount) {
+case 0:
+instance = default(UnityEngine.AudioRolloffMode);
+break;
+default:
+throw new System.Exception("Unsupported constructor arity");
+}
+}
+else {
+instance = default(UnityEngine.AudioRolloffMode);
+}
+// The map's value__ entry, if present, overwrites the default set just above.
+return ((IFn)const__8.getRawRoot()).invoke(new AudioRolloffModeValueSetter(FieldInfo_for_value__11320),instance,spec);
+}
+// Always throws, since the keyword test is never false.
+clojure.lang.Keyword elseKey = const__9;
+object elseTest = elseKey;
+if (((object)elseKey) != null){
+if (!(elseTest is bool) || (bool)elseTest) {
+throw new System.Exception("Unsupported hydration spec");
+}
+}
+return null;
+}
+public override bool HasArity(int index){
+if (index != 1) return false;
+return true;
+}
+}
+[System.Serializable]
+public class AudioRolloffModeFields : clojure.lang.AFunction{
+static  AudioRolloffModeFields(){
+const__0 = clojure.lang.RT.var("clojure.core", "identity");
+const__1 = typeof(UnityEngine.AudioRolloffMode);
+}
+protected internal static clojure.lang.Var const__0 = default(clojure.lang.Var);
+protected internal static object const__1 = default(object);
+public  AudioRolloffModeFields(){
+}
+public override object invoke(){
+// Caches the enum backing field for the hydrator it returns.
+object FieldInfo_for_value__11320 = ((System.Type)((IFn)const__0.getRawRoot()).invoke(const__1)).GetField("value__");
+return new AudioRolloffModeHydrator(FieldInfo_for_value__11320);
+}
+public override bool HasArity(int index){
+if (index != 0) return false;
+return true;
+}
+}
+[System.Serializable]
+public class RigidbodyConstraintsValueSetter2 : clojure.lang.AFunction{
+static  RigidbodyConstraintsValueSetter2(){
+const__0 = clojure.lang.Keyword.intern(null, "value__");
+}
+protected internal static clojure.lang.Keyword const__0 = default(clojure.lang.Keyword);
+public  System.Object FieldInfo_for_value__10953 = default(System.Object);
+public  RigidbodyConstraintsValueSetter2(System.Object FieldInfo_for_value__10953){
+this.FieldInfo_for_value__10953 = FieldInfo_for_value__10953;
+}
+public override object invoke(object target,object key,object value){
+switch(clojure.lang.Util.hash(key)){
+case 847938644:
+if (key == (object)const__0){
+((System.Reflection.FieldInfo)this.FieldInfo_for_value__10953).SetValue(target,value);
+}
+break;
+}
+return target;
+}
+public override bool HasArity(int index){
+if (index != 3) return false;
+return true;
+}
+}
+[System.Serializable]
+public class RigidbodyConstraintsHydrator : clojure.lang.AFunction{
+static  RigidbodyConstraintsHydrator(){
+const__0 = clojure.lang.RT.var("clojure.core", "instance?");
+const__1 = typeof(UnityEngine.RigidbodyConstraints);
+const__2 = clojure.lang.RT.var("clojure.core", "vector?");
+const__3 = clojure.lang.RT.var("clojure.core", "count");
+const__4 = (object)0;
+const__5 = clojure.lang.RT.var("clojure.core", "map?");
+const__6 = clojure.lang.RT.var("unity.hydrate", "constructor-vec");
+const__7 = (object)0;
+const__8 = clojure.lang.RT.var("clojure.core", "reduce-kv");
+const__9 = clojure.lang.Keyword.intern(null, "else");
+}
+protected internal static clojure.lang.Var const__0 = default(clojure.lang.Var);
+protected internal static object const__1 = default(object);
+protected internal static clojure.lang.Var const__2 = default(clojure.lang.Var);
+protected internal static clojure.lang.Var const__3 = default(clojure.lang.Var);
+protected internal static object const__4 = default(object);
+protected internal static clojure.lang.Var const__5 = default(clojure.lang.Var);
+protected internal static clojure.lang.Var const__6 = default(clojure.lang.Var);
+protected internal static object const__7 = default(object);
+protected internal static clojure.lang.Var const__8 = default(clojure.lang.Var);
+protected internal static clojure.lang.Keyword const__9 = default(clojure.lang.Keyword);
+public  System.Object FieldInfo_for_value__10953 = default(System.Object);
+public  RigidbodyConstraintsHydrator(System.Object FieldInfo_for_value__10953){
+this.FieldInfo_for_value__10953 = FieldInfo_for_value__10953;
+}
+/// <summary>
+/// Passthrough, vector, map, otherwise error, in that order.
+/// </summary>
+public override object invoke(object spec){
+if (spec is UnityEngine.RigidbodyConstraints) {
+return spec;
+}
+object isVector = ((IFn)const__2.getRawRoot()).invoke(spec);
+if (isVector != null && (!(isVector is bool) || (bool)isVector)) {
+int argCount = clojure.lang.RT.count(spec);
+switch (argCount) {
+case 0:
+return default(UnityEngine.RigidbodyConstraints);
+default:
+throw new System.Exception("Unsupported constructor arity");
+}
+}
+object isMap = ((IFn)const__5.getRawRoot()).invoke(spec);
+if (isMap != null && (!(isMap is bool) || (bool)isMap)) {
+object ctorArgs = ((IFn)const__6.getRawRoot()).invoke(spec);
+object instance;
+if (ctorArgs != null && (!(ctorArgs is bool) || (bool)ctorArgs)) {
+int ctorArgCount = clojure.lang.RT.count(ctorArgs);
+switch (ctorArgCount) {
+case 0:
+instance = default(UnityEngine.RigidbodyConstraints);
+break;
+default:
+throw new System.Exception("Unsupported constructor arity");
+}
+}
+else {
+instance = default(UnityEngine.RigidbodyConstraints);
+}
+// The field writes land on the boxed default, which is returned as the result.
+return ((IFn)const__8.getRawRoot()).invoke(new RigidbodyConstraintsValueSetter2(FieldInfo_for_value__10953),instance,spec);
+}
+clojure.lang.Keyword elseKey = const__9;
+object elseTest = elseKey;
+if (((object)elseKey) != null){
+if (!(elseTest is bool) || (bool)elseTest) {
+throw new System.Exception("Unsupported hydration spec");
+}
+}
+return null;
+}
+public override bool HasArity(int index){
+if (index != 1) return false;
+return true;
+}
+}
+[System.Serializable]
+public class RigidbodyConstraintsFields : clojure.lang.AFunction{
+static  RigidbodyConstraintsFields(){
+const__0 = clojure.lang.RT.var("clojure.core", "identity");
+const__1 = typeof(UnityEngine.RigidbodyConstraints);
+}
+protected internal static clojure.lang.Var const__0 = default(clojure.lang.Var);
+protected internal static object const__1 = default(object);
+public  RigidbodyConstraintsFields(){
+}
+public override object invoke(){
+// Builds the hydrator with the backing-field handle resolved once.
+object FieldInfo_for_value__10953 = ((System.Type)((IFn)const__0.getRawRoot()).invoke(const__1)).GetField("value__");
+return new RigidbodyConstraintsHydrator(FieldInfo_for_value__10953);
+}
+public override bool HasArity(int index){
+if (index != 0) return false;
+return true;
+}
+}
+[System.Serializable]
+public class CombineInstanceFieldSetter : clojure.lang.AFunction{
+static  CombineInstanceFieldSetter(){
+const__0 = clojure.lang.Keyword.intern(null, "mesh");
+const__1 = clojure.lang.Keyword.intern(null, "transform");
+const__2 = clojure.lang.Keyword.intern(null, "sub-mesh-index");
+}
+protected internal static clojure.lang.Keyword const__0 = default(clojure.lang.Keyword);
+protected internal static clojure.lang.Keyword const__1 = default(clojure.lang.Keyword);
+protected internal static clojure.lang.Keyword const__2 = default(clojure.lang.Keyword);
+public  System.Object FieldInfo_for_mesh9970 = default(System.Object);
+public  System.Object FieldInfo_for_transform9972 = default(System.Object);
+public  System.Object FieldInfo_for_subMeshIndex9971 = default(System.Object);
+/// <summary>
+/// The parameter order is mesh, transform, subMeshIndex. CombineInstanceFields looks them up in a
+/// different order, so the arguments are matched by name there.
+/// </summary>
+public  CombineInstanceFieldSetter(System.Object FieldInfo_for_mesh9970,System.Object FieldInfo_for_transform9972,System.Object FieldInfo_for_subMeshIndex9971){
+this.FieldInfo_for_mesh9970 = FieldInfo_for_mesh9970;
+this.FieldInfo_for_transform9972 = FieldInfo_for_transform9972;
+this.FieldInfo_for_subMeshIndex9971 = FieldInfo_for_subMeshIndex9971;
+}
+public override object invoke(object target,object key,object value){
+// (hash >> 2) & 3 gives a bucket from 0 to 3. Bucket 3 has no case, so a key landing there is
+// dropped. Each case still compares the keyword by reference, so a hash collision cannot write the
+// wrong field.
+switch((clojure.lang.Util.hash(key) >> 2 & 0x3) - (int)0){
+case (int)0:
+if (key == (object)const__0){
+((System.Reflection.FieldInfo)this.FieldInfo_for_mesh9970).SetValue(target,value);
+}
+break;
+case (int)1:
+if (key == (object)const__1){
+((System.Reflection.FieldInfo)this.FieldInfo_for_transform9972).SetValue(target,value);
+}
+break;
+case (int)2:
+if (key == (object)const__2){
+((System.Reflection.FieldInfo)this.FieldInfo_for_subMeshIndex9971).SetValue(target,value);
+}
+break;
+}
+return target;
+}
+public override bool HasArity(int index){
+if (index != 3) return false;
+return true;
+}
+}
+[System.Serializable]
+public class CombineInstanceHydrator : clojure.lang.AFunction{
+static  CombineInstanceHydrator(){
+const__0 = clojure.lang.RT.var("clojure.core", "instance?");
+const__1 = typeof(UnityEngine.CombineInstance);
+const__2 = clojure.lang.RT.var("clojure.core", "vector?");
+const__3 = clojure.lang.RT.var("clojure.core", "count");
+const__4 = (object)0;
+const__5 = clojure.lang.RT.var("clojure.core", "map?");
+const__6 = clojure.lang.RT.var("unity.hydrate", "constructor-vec");
+const__7 = (object)0;
+const__8 = clojure.lang.RT.var("clojure.core", "reduce-kv");
+const__9 = clojure.lang.Keyword.intern(null, "else");
+}
+protected internal static clojure.lang.Var const__0 = default(clojure.lang.Var);
+protected internal static object const__1 = default(object);
+protected internal static clojure.lang.Var const__2 = default(clojure.lang.Var);
+protected internal static clojure.lang.Var const__3 = default(clojure.lang.Var);
+protected internal static object const__4 = default(object);
+protected internal static clojure.lang.Var const__5 = default(clojure.lang.Var);
+protected internal static clojure.lang.Var const__6 = default(clojure.lang.Var);
+protected internal static object const__7 = default(object);
+protected internal static clojure.lang.Var const__8 = default(clojure.lang.Var);
+protected internal static clojure.lang.Keyword const__9 = default(clojure.lang.Keyword);
+public  System.Object FieldInfo_for_mesh9970 = default(System.Object);
+public  System.Object FieldInfo_for_transform9972 = default(System.Object);
+public  System.Object FieldInfo_for_subMeshIndex9971 = default(System.Object);
+public  CombineInstanceHydrator(System.Object FieldInfo_for_mesh9970,System.Object FieldInfo_for_transform9972,System.Object FieldInfo_for_subMeshIndex9971){
+this.FieldInfo_for_mesh9970 = FieldInfo_for_mesh9970;
+this.FieldInfo_for_transform9972 = FieldInfo_for_transform9972;
+this.FieldInfo_for_subMeshIndex9971 = FieldInfo_for_subMeshIndex9971;
+}
+/// <summary>
+/// Passthrough, vector, map, otherwise error, in that order.
+/// </summary>
+public override object invoke(object spec){
+if (spec is UnityEngine.CombineInstance) {
+return spec;
+}
+object isVector = ((IFn)const__2.getRawRoot()).invoke(spec);
+if (isVector != null && (!(isVector is bool) || (bool)isVector)) {
+int argCount = clojure.lang.RT.count(spec);
+// Only an empty vector is supported, which gives a default CombineInstance with all three fields
+// unset.
+switch (argCount) {
+case 0:
+return default(UnityEngine.CombineInstance);
+default:
+throw new System.Exception("Unsupported constructor arity");
+}
+}
+object isMap = ((IFn)const__5.getRawRoot()).invoke(spec);
+if (isMap != null && (!(isMap is bool) || (bool)isMap)) {
+object ctorArgs = ((IFn)const__6.getRawRoot()).invoke(spec);
+object instance;
+if (ctorArgs != null && (!(ctorArgs is bool) || (bool)ctorArgs)) {
+int ctorArgCount = clojure.lang.RT.count(ctorArgs);
+switch (ctorArgCount) {
+case 0:
+instance = default(UnityEngine.CombineInstance);
+break;
+default:
+throw new System.Exception("Unsupported constructor arity");
+}
+}
+else {
+instance = default(UnityEngine.CombineInstance);
+}
+// Map keys :mesh, :transform and :sub-mesh-index fill the fields. Other keys are ignored.
+return ((IFn)const__8.getRawRoot()).invoke(new CombineInstanceFieldSetter(FieldInfo_for_mesh9970,FieldInfo_for_transform9972,FieldInfo_for_subMeshIndex9971),instance,spec);
+}
+// Always throws, since :else is truthy.
+clojure.lang.Keyword elseKey = const__9;
+object elseTest = elseKey;
+if (((object)elseKey) != null){
+if (!(elseTest is bool) || (bool)elseTest) {
+throw new System.Exception("Unsupported hydration spec");
+}
+}
+return null;
+}
+public override bool HasArity(int index){
+if (index != 1) return false;
+return true;
+}
+}
+[System.Serializable]
+public class CombineInstanceFields : clojure.lang.AFunction{
+static  CombineInstanceFields(){
+const__0 = clojure.lang.RT.var("clojure.core", "identity");
+const__1 = typeof(UnityEngine.CombineInstance);
+}
+protected internal static clojure.lang.Var const__0 = default(clojure.lang.Var);
+protected internal static object const__1 = default(object);
+public  CombineInstanceFields(){
+}
+public override object invoke(){
+// Fields are resolved in the order mesh, subMeshIndex, transform, and are then passed to the
+// hydrator as mesh, transform, subMeshIndex.
+object FieldInfo_for_mesh9970 = ((System.Type)((IFn)const__0.getRawRoot()).invoke(const__1)).GetField("mesh");
+object FieldInfo_for_subMeshIndex9971 = ((System.Type)((IFn)const__0.getRawRoot()).invoke(const__1)).GetField("subMeshIndex");
+object FieldInfo_for_transform9972 = ((System.Type)((IFn)const__0.getRawRoot()).invoke(const__1)).GetField("transform");
+return new CombineInstanceHydrator(FieldInfo_for_mesh9970,FieldInfo_for_transform9972,FieldInfo_for_subMeshIndex9971);
+}
+public override bool HasArity(int index){
+if (index != 0) return false;
+return true;
+}
+}
+[System.Serializable]
+public class RangeFieldSetter : clojure.lang.AFunction{
+static  RangeFieldSetter(){
+const__0 = clojure.lang.Keyword.intern(null, "from");
+const__1 = clojure.lang.Keyword.intern(null, "count");
+}
+protected internal static clojure.lang.Keyword const__0 = default(clojure.lang.Keyword);
+protected internal static clojure.lang.Keyword const__1 = default(clojure.lang.Keyword);
+public  System.Object FieldInfo_for_from9730 = default(System.Object);
+public  System.Object FieldInfo_for_count9731 = default(System.Object);
+public  RangeFieldSetter(System.Object FieldInfo_for_from9730,System.Object FieldInfo_for_count9731){
+this.FieldInfo_for_from9730 = FieldInfo_for_from9730;
+this.FieldInfo_for_count9731 = FieldInfo_for_count9731;
+}
+public override object invoke(object target,object key,object value){
+// hash & 1 splits the two keys into buckets 0 and 1. The reference check keeps a key that shares
+// :from's bucket from writing count.
+switch((clojure.lang.Util.hash(key) >> 0 & 0x1) - (int)0){
+case (int)0:
+if (key == (object)const__0){
+((System.Reflection.FieldInfo)this.FieldInfo_for_from9730).SetValue(target,value);
+}
+break;
+case (int)1:
+if (key == (object)const__1){
+((System.Reflection.FieldInfo)this.FieldInfo_for_count9731).SetValue(target,value);
+}
+break;
+}
+return target;
+}
+public override bool HasArity(int index){
+if (index != 3) return false;
+return true;
+}
+}
+[System.Serializable]
+public class RangeHydrator : clojure.lang.AFunction{
+static  RangeHydrator(){
+const__0 = clojure.lang.RT.var("clojure.core", "instance?");
+const__1 = typeof(UnityEngine.SocialPlatforms.Range);
+const__2 = clojure.lang.RT.var("clojure.core", "vector?");
+const__3 = clojure.lang.RT.var("clojure.core", "count");
+const__4 = (object)0;
+const__5 = (object)2;
+const__6 = clojure.lang.RT.var("clojure.core", "nth");
+const__7 = (object)0L;
+const__8 = (object)1L;
+const__9 = clojure.lang.RT.var("clojure.core", "map?");
+const__10 = clojure.lang.RT.var("unity.hydrate", "constructor-vec");
+const__11 = (object)0;
+const__12 = (object)2;
+const__13 = (object)0L;
+const__14 = (object)1L;
+const__15 = clojure.lang.RT.var("clojure.core", "reduce-kv");
+const__16 = clojure.lang.Keyword.intern(null, "else");
+}
+protected internal static clojure.lang.Var const__0 = default(clojure.lang.Var);
+protected internal static object const__1 = default(object);
+protected internal static clojure.lang.Var const__2 = default(clojure.lang.Var);
+protected internal static clojure.lang.Var const__3 = default(clojure.lang.Var);
+protected internal static object const__4 = default(object);
+protected internal static object const__5 = default(object);
+protected internal static clojure.lang.Var const__6 = default(clojure.lang.Var);
+protected internal static object const__7 = default(object);
+protected internal static object const__8 = default(object);
+protected internal static clojure.lang.Var const__9 = default(clojure.lang.Var);
+protected internal static clojure.lang.Var const__10 = default(clojure.lang.Var);
+protected internal static object const__11 = default(object);
+protected internal static object const__12 = default(object);
+protected internal static object const__13 = default(object);
+protected internal static object const__14 = default(object);
+protected internal static clojure.lang.Var const__15 = default(clojure.lang.Var);
+protected internal static clojure.lang.Keyword const__16 = default(clojure.lang.Keyword);
+public  System.Object FieldInfo_for_from9730 = default(System.Object);
+public  System.Object FieldInfo_for_count9731 = default(System.Object);
+public  RangeHydrator(System.Object FieldInfo_for_from9730,System.Object FieldInfo_for_count9731){
+this.FieldInfo_for_from9730 = FieldInfo_for_from9730;
+this.FieldInfo_for_count9731 = FieldInfo_for_count9731;
+}
+/// <summary>
+/// Passthrough, vector, map, otherwise error, in that order.
+/// </summary>
+public override object invoke(object spec){
+if (spec is UnityEngine.SocialPlatforms.Range) {
+return spec;
+}
+object isVector = ((IFn)const__2.getRawRoot()).invoke(spec);
+if (isVector != null && (!(isVector is bool) || (bool)isVector)) {
+int argCount = clojure.lang.RT.count(spec);
+switch (argCount) {
+case 0:
+return default(UnityEngine.SocialPlatforms.Range);
+// A two-element vector is read as [from count]. For example, [3 5] gives Range(3, 5). intCast
+// narrows long values to int.
+case 2:
+// A missing index yields null rather than throwing, but the count is exactly 2 here.
+object from = clojure.lang.RT.nth(spec,clojure.lang.RT.intCast((object)0L),null);
+object count = clojure.lang.RT.nth(spec,clojure.lang.RT.intCast((object)1L),null);
+return new UnityEngine.SocialPlatforms.Range(clojure.lang.RT.intCast(from),clojure.lang.RT.intCast(count));
+default:
+throw new System.Exception("Unsupported constructor arity");
+}
+}
+object isMap = ((IFn)const__9.getRawRoot()).invoke(spec);
+if (isMap != null && (!(isMap is bool) || (bool)isMap)) {
+object ctorArgs = ((IFn)const__10.getRawRoot()).invoke(spec);
+object instance;
+// A constructor vector from the map is handled the same way as a bare vector: 0 elements gives the
+// default and 2 gives Range(from, count).
+if (ctorArgs != null && (!(ctorArgs is bool) || (bool)ctorArgs)) {
+int ctorArgCount = clojure.lang.RT.count(ctorArgs);
+switch (ctorArgCount) {
+case 0:
+instance = default(UnityEngine.SocialPlatforms.Range);
+break;
+case 2:
+object ctorFrom = clojure.lang.RT.nth(ctorArgs,clojure.lang.RT.intCast((object)0L),null);
+object ctorCount = clojure.lang.RT.nth(ctorArgs,clojure.lang.RT.intCast((object)1L),null);
+instance = new UnityEngine.SocialPlatforms.Range(clojure.lang.RT.intCast(ctorFrom),clojure.lang.RT.intCast(ctorCount));
+break;
+default:
+throw new System.Exception("Unsupported constructor arity");
+}
+}
+else {
+instance = default(UnityEngine.SocialPlatforms.Range);
+}
+// Map fields are applied after construction, so {:from 1 :count 4} starts from the default and
+// ends as from 1, count 4. Any :from or :count key overrides a value set by the constructor.
+return ((IFn)const__15.getRawRoot()).invoke(new RangeFieldSetter(FieldInfo_for_from9730,FieldInfo_for_count9731),instance,spec);
+}
+// Always throws, since :else is truthy.
+clojure.lang.Keyword elseKey = const__16;
+object elseTest = elseKey;
+if (((object)elseKey) != null){
+if (!(elseTest is bool) || (bool)elseTest) {
+throw new System.Exception("Unsupported hydration spec");
+}
+}
+return null;
+}
+public override bool HasArity(int index){
+if (index != 1) return false;
+return true;
+}
+}
+[System.Serializable]
+public class RangeFields : clojure.lang.AFunction{
+static  RangeFields(){
+const__0 = clojure.lang.RT.var("clojure.core", "identity");
+const__1 = typeof(UnityEngine.SocialPlatforms.Range);
+}
+protected internal static clojure.lang.Var const__0 = default(clojure.lang.Var);
+protected internal static object const__1 = default(object);
+public  RangeFields(){
+}
+public override object invoke(){
+// Both FieldInfos are resolved once and shared by the hydrator and every setter it creates.
+object FieldInfo_for_from9730 = ((System.Type)((IFn)const__0.getRawRoot()).invoke(const__1)).GetField("from");
+object FieldInfo_for_count9731 = ((System.Type)((IFn)const__0.getRawRoot()).invoke(const__1)).GetField("count");
+return new RangeHydrator(FieldInfo_for_from9730,FieldInfo_for_count9731);
+}
+public override bool HasArity(int index){
+if (index != 0) return false;
+return true;
+}
+}
+[System.Serializable]
+public class MeshDataFieldSetter : clojure.lang.AFunction{
+static  MeshDataFieldSetter(){
+const__0 = clojure.lang.Keyword.intern(null, "layers");
+const__1 = clojure.lang.Keyword.intern(null, "indices");
+const__2 = clojure.lang.Keyword.intern(null, "vertices");
+}
+protected internal static clojure.lang.Keyword const__0 = default(clojure.lang.Keyword);
+protected internal static clojure.lang.Keyword const__1 = default(clojure.lang.Keyword);
+protected internal static clojure.lang.Keyword const__2 = default(clojure.lang.Keyword);
+public  System.Object FieldInfo_for_vertices11268 = default(System.Object);
+public  System.Object FieldInfo_for_layers11270 = default(System.Object);
+public  System.Object FieldInfo_for_indices11269 = default(System.Object);
+public  MeshDataFieldSetter(System.Object FieldInfo_for_vertices11268,System.Object FieldInfo_for_layers11270,System.Object FieldInfo_for_indices11269){
+this.FieldInfo_for_vertices11268 = FieldInfo_for_vertices11268;
+this.FieldInfo_for_layers11270 = FieldInfo_for_layers11270;
+this.FieldInfo_for_indices11269 = FieldInfo_for_indices11269;
+}
+public override object invoke(object target,object key,object value){
+// hash & 3 gives buckets 0 to 3. Bucket 2 has no case, so a key landing there is ignored. The
+// reference checks guard against collisions.
+switch((clojure.lang.Util.hash(key) >> 0 & 0x3) - (int)0){
+case (int)0:
+if (key == (object)const__0){
+((System.Reflection.FieldInfo)this.FieldInfo_for_layers11270).SetValue(target,value);
+}
+break;
+case (int)1:
+if (key == (object)const__1){
+((System.Reflection.FieldInfo)this.FieldInfo_for_indices11269).SetValue(target,value);
+}
+break;
+case (int)3:
+if (key == (object)const__2){
+((System.Reflection.FieldInfo)this.FieldInfo_for_vertices11268).SetValue(target,value);
+}
+break;
+}
+return target;
+}
+public override bool HasArity(int index){
+if (index != 3) return false;
+return true;
+}
+}

@@ -1,0 +1,19 @@
+/// <summary>
+/// Thin wrapper that forwards an id to advance-song. Reading the var root on every call means a
+/// redefinition is picked up.
+/// </summary>
+[System.Serializable]
+public class AdvanceSong : clojure.lang.AFunction {
+    protected internal static clojure.lang.Var const__0;
+    static AdvanceSong() => const__0 = clojure.lang.RT.var("weapon.music", "advance-song");
+    public AdvanceSong() {
+    }
+    public override object invoke(object id) => ((clojure.lang.IFn)(object)const__0.getRawRoot()).invoke(id);
+    public override bool HasArity(int ab) {
+        switch (ab) {
+        case 1:
+            return true;
+        }
+        return false;
+    }
+}

@@ -1,0 +1,31 @@
+/// <summary>
+/// swap! update that adds an entry to the shared collection, mapping the score to the song without
+/// its first element.
+/// </summary>
+[System.Serializable]
+public class RecordStep : clojure.lang.AFunction {
+    protected internal static clojure.lang.Var const__0;
+    protected internal static clojure.lang.Var const__1;
+    public object score;
+    public object song;
+    static RecordStep() {
+        const__0 = clojure.lang.RT.var("clojure.core", "conj");
+        const__1 = clojure.lang.RT.var("clojure.core", "rest");
+    }
+    public RecordStep(object score2, object song2) {
+        score = score2;
+        song = song2;
+    }
+    /// <summary>
+    /// When the argument is a map, conj with a map merges it in, so an existing entry for the same
+    /// score key is replaced.
+    /// </summary>
+    public override object invoke(object _) => ((clojure.lang.IFn)(object)const__0.getRawRoot()).invoke(_, (object)clojure.lang.RT.mapUniqueKeys(new object[]{score, ((clojure.lang.IFn)(object)const__1.getRawRoot()).invoke(song)}));
+    public override bool HasArity(int ab) {
+        switch (ab) {
+        case 1:
+            return true;
+        }
+        return false;
+    }
+}

@@ -1,0 +1,23 @@
+/// <summary>
+/// swap! update that adds a map from score to the full song. RecordStep, by contrast, drops the
+/// song's first element.
+/// </summary>
+[System.Serializable]
+public class ScoreRecord : clojure.lang.AFunction {
+    protected internal static clojure.lang.Var const__0;
+    public object score;
+    public object song;
+    static ScoreRecord() => const__0 = clojure.lang.RT.var("clojure.core", "conj");
+    public ScoreRecord(object score2, object song2) {
+        score = score2;
+        song = song2;
+    }
+    public override object invoke(object _) => ((clojure.lang.IFn)(object)const__0.getRawRoot()).invoke(_, (object)clojure.lang.RT.mapUniqueKeys(new object[]{score, song}));
+    public override bool HasArity(int ab) {
+        switch (ab) {
+        case 1:
+            return true;
+        }
+        return false;
+    }
+}
