@@ -38,7 +38,7 @@ public class HardBoiledNamespace
         {
             // commute only works inside a transaction, so the registration runs through
             // LockingTransaction.
-            LockingTransaction.runInTransaction(new RegisterLoadedLib());
+            LockingTransaction.runInTransaction(new RegisterLoadedLibBoiled());
         }
     }
 
@@ -110,7 +110,7 @@ public class PelvatraSetup : AFunction
     }
 }
 [Serializable]
-public class RegisterLoadedLib : AFunction
+public class RegisterLoadedLibBoiled : AFunction
 {
     protected internal static Var CommuteVar;
     protected internal static Var DerefVar;
@@ -118,7 +118,7 @@ public class RegisterLoadedLib : AFunction
     protected internal static Var ConjVar;
     protected internal static AFn HardBoiledSymbol;
 
-    static RegisterLoadedLib()
+    static RegisterLoadedLibBoiled()
     {
         CommuteVar = RT.var("clojure.core", "commute");
         DerefVar = RT.var("clojure.core", "deref");
@@ -127,7 +127,7 @@ public class RegisterLoadedLib : AFunction
         HardBoiledSymbol = (AFn)Symbol.intern((string)null, "hard.boiled");
     }
 
-    public RegisterLoadedLib()
+    public RegisterLoadedLibBoiled()
     {
     }
 

@@ -83,7 +83,7 @@ public class AnimationNamespace {
       if (!((Symbol)AnimationNsSymbol).Equals(CoreNsSymbol)) {
         // commute only works inside a transaction, so the registration runs through
         // runInTransaction and not as a plain call.
-        LockingTransaction.runInTransaction((IFn)new RegisterLoadedLib());
+        LockingTransaction.runInTransaction((IFn)new RegisterLoadedLibAnimation());
       }
       // Each Var gets its metadata before its root is bound, so anything reading :arglists or
       // :line sees the source location as soon as the function becomes callable.
@@ -221,14 +221,14 @@ public class CoreImports : AFunction {
     }
 }
 [Serializable]
-public class RegisterLoadedLib : AFunction {
+public class RegisterLoadedLibAnimation : AFunction {
     protected internal static Var CommuteVar;
     protected internal static Var DerefVar;
     protected internal static Var LoadedLibsVar;
     protected internal static Var ConjVar;
     protected internal static AFn AnimationSymbol;
 
-    static RegisterLoadedLib() {
+    static RegisterLoadedLibAnimation() {
       CommuteVar = RT.var("clojure.core", "commute");
       DerefVar = RT.var("clojure.core", "deref");
       LoadedLibsVar = RT.var("clojure.core", "*loaded-libs*");

@@ -74,6 +74,18 @@ public class ShapeChunkBuilder : AFunction
     this.buffer = (ChunkBuffer) buffer;
   }
 
+  public override object invoke()
+  {
+    long i = (long) RT.intCast(0L);
+    while (i < (long) size)
+    {
+      object shape = ((Indexed) chunk).nth(RT.intCast(i));
+      ((IFn) const__3.getRawRoot()).invoke(buffer, Numbers.lt(((IFn) const__4.getRawRoot()).invoke(), const__5) ? ShapeChunkBuilder.InteropSetBlendShapeWeight(((IFn) const__6.getRawRoot()).invoke(mesh), RT.intCast(shape), ((IFn) const__4.getRawRoot()).invoke(const__7)) : null);
+      ++i;
+    }
+    return true;
+  }
+
   /// <summary>
   /// Dispatches SetBlendShapeWeight on the runtime type of target. The index is passed as an int,
   /// so callers must narrow the long from range first.
@@ -167,6 +179,26 @@ public class ShapeSeqBuilder : AFunction
     this.mesh = mesh;
     this.iter = iter;
     this.seq = seq;
+  }
+
+  public override object invoke()
+  {
+    object s = ((IFn) const__0.getRawRoot()).invoke(seq);
+    if (s == null || s is bool && !(bool) s)
+      return null;
+    object chunked = ((IFn) const__1.getRawRoot()).invoke(s);
+    if (chunked != null && (!(chunked is bool) || (bool) chunked))
+    {
+      object c = ((IFn) const__2.getRawRoot()).invoke(s);
+      int size = RT.intCast(RT.count(c));
+      object b = ((IFn) const__5.getRawRoot()).invoke(size);
+      object ret = ((IFn) new ShapeChunkBuilder(c, mesh, size, b)).invoke();
+      if (ret == null || ret is bool && !(bool) ret)
+        return ((IFn) const__6.getRawRoot()).invoke(((IFn) const__7.getRawRoot()).invoke(b), null);
+      return ((IFn) const__6.getRawRoot()).invoke(((IFn) const__7.getRawRoot()).invoke(b), ((IFn) iter).invoke(((IFn) const__8.getRawRoot()).invoke(s)));
+    }
+    object shape = ((IFn) const__9.getRawRoot()).invoke(s);
+    return ((IFn) const__10.getRawRoot()).invoke(Numbers.lt(((IFn) const__12.getRawRoot()).invoke(), const__13) ? ShapeSeqBuilder.InteropSetBlendShapeWeight(((IFn) const__14.getRawRoot()).invoke(mesh), RT.intCast(shape), ((IFn) const__12.getRawRoot()).invoke(const__15)) : null, ((IFn) iter).invoke(((IFn) const__16.getRawRoot()).invoke(s)));
   }
 
   public static object InteropSetBlendShapeWeight(object target, int index, object weight)

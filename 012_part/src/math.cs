@@ -48,7 +48,7 @@ public static void Initialize(){
 if (!((Symbol)(object)HardMathSymbol).Equals(ClojureCoreSymbol)) {
     // The commute inside RegisterLoadedLib needs a running transaction, which is why it runs
     // inside runInTransaction.
-    LockingTransaction.runInTransaction(new RegisterLoadedLib(
+    LockingTransaction.runInTransaction(new RegisterLoadedLibMath(
                                         ));
 }
 
@@ -158,7 +158,7 @@ return false;
 /// Adds hard.math to *loaded-libs* so that later requires of this namespace treat it as loaded.
 /// </summary>
 [Serializable]
-public class RegisterLoadedLib : AFunction {
+public class RegisterLoadedLibMath : AFunction {
 
 protected internal static Var CommuteVar;
 protected internal static Var DerefVar;
@@ -166,7 +166,7 @@ protected internal static Var LoadedLibsVar;
 protected internal static Var ConjVar;
 protected internal static AFn HardMathSymbol;
 
-static RegisterLoadedLib()
+static RegisterLoadedLibMath()
 {
 CommuteVar =
 RT.var("clojure.core", "commute");

@@ -30,7 +30,7 @@ public class ComputeBufferTypeReducer: AFunction{
 	override public Object invoke(Object target, Object map){
 		// The root is read on every call, so a rebinding of reduce-kv's root takes effect without
 		// rebuilding this reducer.
-		return ((IFn)(ReduceKvVar.getRawRoot())).invoke((Object)(new nb(ValueField)), target, map);
+		return ((IFn)(ReduceKvVar.getRawRoot())).invoke((Object)(new ExtraValueSetter(ValueField)), target, map);
 	}
 	public override bool HasArity(int arity){
 		if(arity != 2)return false;

@@ -170,7 +170,7 @@ public class ColorHydrator : AFunction
 			// reduce-kv visits each map entry in turn and threads the boxed Color through. The
 			// field setters receive the four FieldInfos in the order r, a, b, g, the same order
 			// this constructor takes them.
-			result = ((IFn) ReduceKvVar.getRawRoot()).invoke((object) new asp(this.FieldInfo_for_r10439, this.FieldInfo_for_a10442, this.FieldInfo_for_b10441, this.FieldInfo_for_g10440), initial, spec);
+			result = ((IFn) ReduceKvVar.getRawRoot()).invoke((object) new ColorComponentWriter(this.FieldInfo_for_b10441, this.FieldInfo_for_r10439, this.FieldInfo_for_g10440, this.FieldInfo_for_a10442), initial, spec);
 		}
 		else
 		{

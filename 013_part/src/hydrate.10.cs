@@ -101,7 +101,7 @@ public class LocationInfoHydrator:AFunction{
 			// The default LocationInfo is threaded through reduce-kv with PassThroughSetter as the
 			// step function, and whatever the last step returns becomes the result.
 			res = ((IFn)(ReduceKvVar.getRawRoot()))
-.invoke(new PassThroughSetter(), construct178834, spec);
+.invoke(new NoOpFieldSetter2(), construct178834, spec);
 		}else {
 		// The :else keyword is never null and never a Boolean, so this test always holds and any
 		// spec that is not the type, a vector or a map throws.

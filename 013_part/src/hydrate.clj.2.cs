@@ -95,7 +95,7 @@ public class TextureCompressionQualityHydrator : clojure.lang.AFunction
 						}
 						// Every map entry is passed to FieldValueSetter. That type is defined
 						// outside this code.
-						result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new FieldValueSetter(ValueFieldInfo), initial, spec);
+						result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new EnumValueSetter(ValueFieldInfo), initial, spec);
 					}
 					else
 					{

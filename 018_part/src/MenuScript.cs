@@ -121,7 +121,7 @@ public class MenuScript{
 		// itself. Here it always runs, so a later require of weapon.menu sees it as already
 		// loaded.
 		if(!(((Symbol)(MenuNsSymbol)).Equals(CoreNsSymbol))){
-			LockingTransaction.runInTransaction((IFn)(new RegisterLoadedLib()));
+			LockingTransaction.runInTransaction((IFn)(new RegisterLoadedLibMenu()));
 		}
 		((IFn)(new ModeInitializer())).invoke();
 		Var curtains = CurtainsVar;

@@ -57,14 +57,14 @@ public class NamespaceImporter : AFunction{
 /// Initialize wraps it in runInTransaction.
 /// </summary>
 [Serializable]
-public class RegisterLoadedLib : AFunction{
+public class RegisterLoadedLibMenu : AFunction{
 	protected internal static Var CommuteVar;
 	protected internal static Var DerefVar;
 	protected internal static Var LoadedLibsVar;
 	protected internal static Var ConjVar;
 	protected internal static AFn MenuNsSymbol;
 
-	static RegisterLoadedLib(){
+	static RegisterLoadedLibMenu(){
 		CommuteVar = RT.var("clojure.core", "commute");
 		DerefVar = RT.var("clojure.core", "deref");
 		LoadedLibsVar = RT.var("clojure.core", "*loaded-libs*");

@@ -1,0 +1,23 @@
+// TweenBehaviour's missing getfn: reads the material colour of an object's Renderer through the sites
+// of __InternalDynamicExpressionInits_746.
+using System.Runtime.CompilerServices;
+
+[System.Serializable]
+public class GetterFunction : clojure.lang.AFunction {
+    protected internal static object RendererType;
+
+    static GetterFunction() {
+        RendererType = clojure.lang.RT.classForName("UnityEngine.Renderer");
+    }
+
+    public override object invoke(object o) {
+        CallSite<GetComponentSignature> getComponent = __InternalDynamicExpressionInits_746.GetComponentSite;
+        var material = __InternalDynamicExpressionInits_746.MaterialSite;
+        var color = __InternalDynamicExpressionInits_746.ColorSite;
+        return color.Target(color, material.Target(material, getComponent.Target(getComponent, o, RendererType)));
+    }
+
+    public override bool HasArity(int arity) {
+        return arity == 1;
+    }
+}

@@ -1,0 +1,62 @@
+// Stands in for the missing loader of hard.physics, which weapon.core, weapon.menu and human.core use; no var of it is called.
+using System;
+using clojure.lang;
+
+[System.ComponentModel.Description("{:clojure-namespace hard.physics}")]
+public class HardPhysicsNamespace {
+	protected internal static Var InNsVar;
+	protected internal static AFn HardPhysicsNsSymbol;
+	protected internal static AFn CoreNsSymbol;
+	protected internal static Var ReferVar;
+
+	static HardPhysicsNamespace(){
+		try{
+			Compiler.PushNS();
+			__static_ctor_helper_constants();
+		}
+		finally
+		{
+			Var.popThreadBindings();
+		}
+	}
+
+	public static void Initialize(){
+		((IFn)(InNsVar.getRawRoot())).invoke(HardPhysicsNsSymbol);
+		((IFn)(ReferVar.getRawRoot())).invoke(CoreNsSymbol);
+		if(!(((Symbol)(HardPhysicsNsSymbol)).Equals(CoreNsSymbol))){
+			LockingTransaction.runInTransaction((IFn)(new HardPhysicsLoadedLib()));
+		}
+	}
+
+	private static void __static_ctor_helper_constants(){
+		InNsVar = RT.var("clojure.core", "in-ns");
+		HardPhysicsNsSymbol = Symbol.intern(null, "hard.physics");
+		CoreNsSymbol = Symbol.intern(null, "clojure.core");
+		ReferVar = RT.var("clojure.core", "refer");
+	}
+}
+
+[Serializable]
+public class HardPhysicsLoadedLib : AFunction{
+	protected internal static Var CommuteVar;
+	protected internal static Var DerefVar;
+	protected internal static Var LoadedLibsVar;
+	protected internal static Var ConjVar;
+	protected internal static AFn HardPhysicsNsSymbol;
+
+	static HardPhysicsLoadedLib(){
+		CommuteVar = RT.var("clojure.core", "commute");
+		DerefVar = RT.var("clojure.core", "deref");
+		LoadedLibsVar = RT.var("clojure.core", "*loaded-libs*");
+		ConjVar = RT.var("clojure.core", "conj");
+		HardPhysicsNsSymbol = Symbol.intern(null, "hard.physics");
+	}
+
+	public override object invoke(){
+		return ((IFn)(CommuteVar.getRawRoot())).invoke(((IFn)(DerefVar.getRawRoot())).invoke(LoadedLibsVar), ConjVar.getRawRoot(), HardPhysicsNsSymbol);
+	}
+
+	public override bool HasArity(int arity){
+		return arity == 0;
+	}
+}

@@ -1,0 +1,6 @@
+// Stands in for UnityEngine.Material: its colour.
+namespace UnityEngine {
+    public partial class Material : Object {
+        public Color color = Color.white;
+    }
+}
