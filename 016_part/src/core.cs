@@ -1016,6 +1016,19 @@ public class DistanceTracker : AFunction
 	{
 	}
 
+	/// <summary>
+	/// Each frame the spot's angle eases 2% of the way toward 15 degrees plus the dancers' spread,
+	/// the spread counted up to 100.
+	/// </summary>
+	public override object invoke(object c)
+	{
+		object dist = __thunk__0__.get(((IFn)DerefVar.getRawRoot()).invoke(DataVar.getRawRoot()));
+		object spread = RT.booleanCast(((IFn)GreaterVar.getRawRoot()).invoke(dist, HundredLong)) ? HundredLongB : dist;
+		object light = __interop_GetComponent896(((IFn)GoVar.getRawRoot()).invoke(c), typeof(UnityEngine.Light));
+		((UnityEngine.Light)light).spotAngle = UnityEngine.Mathf.Lerp(RT.floatCast(__interop_spotAngle898(light)), RT.floatCast(((IFn)PlusVar.getRawRoot()).invoke(FifteenLong, spread)), RT.floatCast(ZeroPointZeroTwo));
+		return light;
+	}
+
 	public static object __interop_GetComponent896(object target_ClassObject, object arg1)
 	{
 		// Each interop helper dispatches through its own cached DLR call site, so the member

@@ -102,6 +102,31 @@ public class SpawnFighterFn : clojure.lang.AFunction
 		this.cnt = cnt;
 	}
 
+	/// <summary>
+	/// One player: a fighter at pos, a song of 14 to 17 patterns at challenge 2 to 4 shown as score
+	/// row i in its colour, with more than two players a personal spot watching the fighter, and for
+	/// about half of them the wander timer.
+	/// </summary>
+	public override object invoke(object pos, object color, object keys, object i)
+	{
+		object fighter = ((IFn)SpawnFighterVar.getRawRoot()).invoke(pos);
+		object song = ((IFn)ComposeVar.getRawRoot()).invoke(((IFn)AddVar.getRawRoot()).invoke(FourteenValue, ((IFn)RandIntVar.getRawRoot()).invoke(FourValue)), ((IFn)AddVar.getRawRoot()).invoke(TwoValue, ((IFn)RandIntVar.getRawRoot()).invoke(ThreeValue)));
+		object score = ((IFn)MakeScoreVar.getRawRoot()).invoke(song, i, color);
+		object notes = ((IFn)NthVar.getRawRoot()).invoke(score, ZeroValue);
+		object row = ((IFn)NthVar.getRawRoot()).invoke(score, OneValue);
+		if (RT.booleanCast(((IFn)GreaterVar.getRawRoot()).invoke(cnt, DoubleValue)))
+		{
+			object spot = ((IFn)CloneVar.getRawRoot()).invoke(PersonalSpotKeyword);
+			__interop_AddComponent1004(spot, WatcherType);
+			Reflector.SetInstanceFieldOrProperty(__interop_GetComponent1002(spot, WatcherType), "target", __interop_transform1006(fighter));
+		}
+		if (RT.booleanCast(((IFn)LessVar.getRawRoot()).invoke(((IFn)RandVar.getRawRoot()).invoke(), HalfValue)))
+		{
+			((IFn)WanderVar.getRawRoot()).invoke(fighter);
+		}
+		return RT.mapUniqueKeys(GoKeyword, fighter, ColorKeyword, color, SongKeyword, ((IFn)AtomVar.getRawRoot()).invoke(notes), ScoreKeyword, row, KeysKeyword, keys);
+	}
+
 	public static object __interop_GetComponent1002(object obj, object m)
 	{
 		CallSite<GetComponentSiteDelegate> site = __InternalDynamicExpressionInits_1001.GetComponentSite;

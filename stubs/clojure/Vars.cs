@@ -160,8 +160,6 @@ namespace clojure.lang
             return namespaces.TryGetValue(name, out ns) ? ns : null;
         }
 
-        public static IEnumerable<Namespace> all() { return namespaces.Values; }
-
         public Var intern(Symbol sym)
         {
             if (sym.Namespace != null) throw new ArgumentException("Can't intern namespace-qualified symbol");
@@ -241,7 +239,6 @@ namespace clojure.lang
         IPersistentMap _meta;
 
         public Atom(object state) { this.state = state; }
-        public Atom(object state, IPersistentMap meta) { this.state = state; _meta = meta; }
 
         public object deref() { return Volatile.Read(ref state); }
 
