@@ -56,20 +56,13 @@ namespace clojure.lang
         object nth(int i, object notFound);
     }
 
-    public interface IPersistentStack : IPersistentCollection
+    public interface IPersistentVector : Associative, Sequential, Indexed
     {
-        object peek();
-        IPersistentStack pop();
-    }
-
-    public interface IPersistentVector : Associative, Sequential, IPersistentStack, Indexed
-    {
-        int length();
         IPersistentVector assocN(int i, object val);
         new IPersistentVector cons(object o);
     }
 
-    public interface IPersistentList : Sequential, IPersistentStack { }
+    public interface IPersistentList : Sequential, IPersistentCollection { }
 
     public interface IPersistentSet : IPersistentCollection
     {
@@ -203,8 +196,6 @@ namespace clojure.lang
         public override ISeq next() { return _count == 1 ? null : (ISeq)_rest; }
         public override int count() { return _count; }
         public override ISeq cons(object o) { return new PersistentList(_meta, o, this, _count + 1); }
-        public object peek() { return _first; }
-        public IPersistentStack pop() { return _rest ?? EMPTY; }
         public override IObj withMeta(IPersistentMap meta) { return new PersistentList(meta, _first, _rest, _count); }
 
         public sealed class EmptyList : IPersistentList, ISeq, IObj, Counted, IHashEq, IEnumerable
@@ -221,8 +212,6 @@ namespace clojure.lang
             IPersistentCollection IPersistentCollection.cons(object o) { return cons(o); }
             public IPersistentCollection empty() { return this; }
             public bool equiv(object o) { return (o is Sequential || o is IList) && !(o is string) && RT.seq(o) == null; }
-            public object peek() { return null; }
-            public IPersistentStack pop() { throw new InvalidOperationException("Can't pop empty list"); }
             public IPersistentMap meta() { return _meta; }
             public IObj withMeta(IPersistentMap meta) { return new EmptyList(meta); }
             public int hasheq() { return CollHash.Ordered(new object[0]); }
@@ -408,7 +397,6 @@ namespace clojure.lang
         internal static PersistentVector adopt(object[] items) { return items.Length == 0 ? EMPTY : new PersistentVector(null, items); }
 
         public int count() { return _items.Length; }
-        public int length() { return _items.Length; }
         public object nth(int i)
         {
             if (i < 0 || i >= _items.Length) throw new ArgumentOutOfRangeException("i", "Index " + i + " out of bounds for length " + _items.Length);
@@ -434,14 +422,6 @@ namespace clojure.lang
         IPersistentCollection IPersistentCollection.cons(object o) { return cons(o); }
 
         public IPersistentCollection empty() { return (IPersistentCollection)EMPTY.withMeta(_meta); }
-        public object peek() { return _items.Length == 0 ? null : _items[_items.Length - 1]; }
-        public IPersistentStack pop()
-        {
-            if (_items.Length == 0) throw new InvalidOperationException("Can't pop empty vector");
-            object[] a = new object[_items.Length - 1];
-            Array.Copy(_items, a, a.Length);
-            return new PersistentVector(_meta, a);
-        }
 
         static bool IndexOf(object key, out int i)
         {
@@ -647,13 +627,6 @@ namespace clojure.lang
         HashSet<object> _index;
 
         PersistentHashSet(IPersistentMap meta, object[] items) { _meta = meta; _items = items; }
-
-        public static PersistentHashSet create(params object[] items)
-        {
-            IPersistentSet s = EMPTY;
-            foreach (object o in items ?? new object[0]) s = (IPersistentSet)s.cons(o);
-            return (PersistentHashSet)s;
-        }
 
         HashSet<object> Index()
         {

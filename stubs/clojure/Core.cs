@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
-using System.Text;
 
 namespace clojure.lang
 {
@@ -15,7 +14,7 @@ namespace clojure.lang
     {
         static Keyword K(string name) { return Keyword.intern(null, name); }
 
-        static readonly Keyword OnInterfaceKey = K("on-interface"), ImplsKey = K("impls"), VarKey = K("var"),
+        static readonly Keyword VarKey = K("var"),
             MethodBuildersKey = K("method-builders"), ProtocolKey = K("protocol"), AsKey = K("as"), ReferKey = K("refer"),
             OnlyKey = K("only"), ExcludeKey = K("exclude"), RenameKey = K("rename"), AllKey = K("all"), ReloadKey = K("reload"),
             ReloadAllKey = K("reload-all");
@@ -24,7 +23,6 @@ namespace clojure.lang
 
         static void Def(string name, Func<object[], object> f) { RT.var("clojure.core", name).bindRoot(new CoreFn(name, f)); }
 
-        static Exception Arity(object[] a) { return new ArityException(a.Length, "clojure.core fn"); }
         static IFn F(object f) { return (IFn)f; }
         static ISeq Rest(object[] a, int from) { return ArraySeq.create(a, from); }
         static object Call(IFn f, object[] args) { return AFn.applyToHelper(f, ArraySeq.create(args)); }
@@ -44,34 +42,9 @@ namespace clojure.lang
             Def("<", a => Chain(a, Numbers.lt));
             Def("<=", a => Chain(a, Numbers.lte));
             Def(">", a => Chain(a, (x, y) => Numbers.lt(y, x)));
-            Def(">=", a => Chain(a, (x, y) => Numbers.lte(y, x)));
-            Def("==", a => Chain(a, Numbers.equiv));
-            Def("=", a => Chain(a, Util.equiv));
-            Def("not=", a => !Chain(a, Util.equiv));
-            Def("compare", a => Util.compare(a[0], a[1]));
-            Def("inc", a => Numbers.inc(a[0]));
-            Def("dec", a => Numbers.dec(a[0]));
             Def("unchecked-inc", a => Numbers.ToLong(a[0]) + 1);
-            Def("unchecked-dec", a => Numbers.ToLong(a[0]) - 1);
-            Def("max", a => a.Aggregate((x, y) => Numbers.lt(x, y) ? y : x));
-            Def("min", a => a.Aggregate((x, y) => Numbers.lt(y, x) ? y : x));
-            Def("quot", a => Numbers.quotient(a[0], a[1]));
-            Def("rem", a => Numbers.remainder(a[0], a[1]));
-            Def("mod", a =>
-            {
-                object m = Numbers.remainder(a[0], a[1]);
-                return Numbers.IsIntegral(m) ? (Numbers.ToLong(m) != 0 && (Numbers.ToLong(m) < 0) != Numbers.lt(a[1], 0L) ? Numbers.add(m, a[1]) : m)
-                                             : (Numbers.ToDouble(m) != 0 && (Numbers.ToDouble(m) < 0) != Numbers.lt(a[1], 0L) ? Numbers.add(m, a[1]) : m);
-            });
-            Def("zero?", a => Numbers.equiv(a[0], 0L));
-            Def("pos?", a => Numbers.lt(0L, a[0]));
-            Def("neg?", a => Numbers.lt(a[0], 0L));
-            Def("even?", a => Numbers.ToLong(a[0]) % 2 == 0);
-            Def("odd?", a => Numbers.ToLong(a[0]) % 2 != 0);
             Def("int", a => RT.intCast(a[0]));
-            Def("long", a => a[0] is char c ? c : Numbers.ToLong(a[0]));
             Def("float", a => RT.floatCast(a[0]));
-            Def("double", a => Numbers.ToDouble(a[0]));
             Def("rand", a => a.Length == 0 ? Random.Shared.NextDouble() : Random.Shared.NextDouble() * Numbers.ToDouble(a[0]));
             Def("rand-int", a => (long)(Random.Shared.NextDouble() * Numbers.ToDouble(a[0])));
             Def("rand-nth", a => RT.nth(a[0], Random.Shared.Next(RT.count(a[0]))));
@@ -90,57 +63,23 @@ namespace clojure.lang
             Def("identity", a => a[0]);
             Def("not", a => !Truthy(a[0]));
             Def("nil?", a => a[0] == null);
-            Def("some?", a => a[0] != null);
-            Def("true?", a => a[0] is bool b && b);
-            Def("false?", a => a[0] is bool b && !b);
-            Def("boolean", a => Truthy(a[0]));
-            Def("identical?", a => ReferenceEquals(a[0], a[1]));
             Def("instance?", a => ((Type)a[0]).IsInstanceOfType(a[1]));
             Def("vector?", a => a[0] is IPersistentVector);
             Def("map?", a => a[0] is IPersistentMap);
-            Def("set?", a => a[0] is IPersistentSet);
-            Def("seq?", a => a[0] is ISeq);
-            Def("coll?", a => a[0] is IPersistentCollection);
-            Def("sequential?", a => a[0] is Sequential);
-            Def("string?", a => a[0] is string);
-            Def("number?", a => Numbers.IsNumber(a[0]));
-            Def("integer?", a => Numbers.IsIntegral(a[0]));
-            Def("float?", a => a[0] is double || a[0] is float);
             Def("keyword?", a => a[0] is Keyword);
-            Def("symbol?", a => a[0] is Symbol);
-            Def("fn?", a => a[0] is AFunction);
-            Def("ifn?", a => a[0] is IFn);
-            Def("empty?", a => RT.seq(a[0]) == null);
-            Def("contains?", a => RT.contains(a[0], a[1]));
             Def("chunked-seq?", a => a[0] is IChunkedSeq);
 
             // collections
             Def("list", a => RT.list(a));
-            Def("list*", a => a.Length == 1 ? RT.seq(a[0]) : RT.cons(a[0], Call((IFn)RT.var("clojure.core", "list*").getRawRoot(), a.Skip(1).ToArray())));
-            Def("vector", a => PersistentVector.create(a));
             Def("vec", a => a[0] is IPersistentVector && !(a[0] is MapEntry) ? a[0] : PersistentVector.adopt((object[])RT.toArray(a[0]).Clone()));
-            Def("hash-map", a => RT.map(a));
-            Def("array-map", a => RT.map(a));
-            Def("hash-set", a => PersistentHashSet.create(a));
-            Def("set", a => PersistentHashSet.create(RT.toArray(a[0])));
             Def("count", a => (long)RT.count(a[0]));
             Def("nth", a => a.Length == 2 ? RT.nth(a[0], RT.intCast(a[1])) : RT.nth(a[0], RT.intCast(a[1]), a[2]));
             Def("get", a => RT.get(a[0], a[1], a.Length > 2 ? a[2] : null));
-            Def("get-in", a => GetIn(a[0], a[1], a.Length > 2 ? a[2] : null));
-            Def("find", a => a[0] == null ? null : ((Associative)a[0]).entryAt(a[1]));
             Def("conj", a => a.Length == 0 ? PersistentVector.EMPTY : a.Skip(1).Aggregate(a[0], (c, x) => RT.conj((IPersistentCollection)c, x)));
             Def("assoc", a => Assoc(a[0], a, 1));
-            Def("assoc-in", a => AssocIn(a[0], RT.seq(a[1]), a[2]));
             Def("dissoc", a => a.Skip(1).Aggregate(a[0], RT.dissoc));
-            Def("disj", a => a.Skip(1).Aggregate(a[0], (s, k) => s == null ? null : ((IPersistentSet)s).disjoin(k)));
-            Def("update", a => RT.assoc(a[0], a[1], Call(F(a[2]), new[] { RT.get(a[0], a[1]) }.Concat(a.Skip(3)).ToArray())));
-            Def("update-in", a => UpdateIn(a[0], RT.seq(a[1]), F(a[2]), a.Skip(3).ToArray()));
-            Def("keys", a => Keys(a[0], true));
-            Def("vals", a => Keys(a[0], false));
-            Def("key", a => ((IMapEntry)a[0]).key());
-            Def("val", a => ((IMapEntry)a[0]).val());
+            Def("keys", a => Keys(a[0]));
             Def("merge", a => a.Any(Truthy) ? a.Aggregate((object)null, (m, x) => x == null ? m : RT.conj((IPersistentCollection)m ?? PersistentArrayMap.EMPTY, x)) : null);
-            Def("merge-with", a => a.Skip(1).Any(Truthy) ? a.Skip(1).Aggregate((object)null, (m, x) => MergeWith(F(a[0]), m, x)) : null);
             Def("select-keys", a =>
             {
                 IPersistentMap ret = PersistentArrayMap.EMPTY;
@@ -151,18 +90,6 @@ namespace clojure.lang
                 }
                 return ret;
             });
-            Def("zipmap", a =>
-            {
-                Associative m = PersistentArrayMap.EMPTY;
-                for (ISeq k = RT.seq(a[0]), v = RT.seq(a[1]); k != null && v != null; k = k.next(), v = v.next()) m = m.assoc(k.first(), v.first());
-                return m;
-            });
-            Def("frequencies", a => RT.toArray(a[0]).Aggregate((Associative)PersistentArrayMap.EMPTY, (m, x) => m.assoc(x, Numbers.inc(m.valAt(x, 0L)))));
-            Def("group-by", a => RT.toArray(a[1]).Aggregate((Associative)PersistentArrayMap.EMPTY, (m, x) =>
-            {
-                object k = F(a[0]).invoke(x);
-                return m.assoc(k, RT.conj((IPersistentCollection)m.valAt(k, PersistentVector.EMPTY), x));
-            }));
             Def("into", a => RT.toArray(a[1]).Aggregate(a[0], (c, x) => RT.conj((IPersistentCollection)c, x)));
             Def("into-array", a =>
             {
@@ -172,26 +99,15 @@ namespace clojure.lang
                 for (int i = 0; i < items.Length; i++) arr.SetValue(Reflector.ConvertTo(items[i], t), i);
                 return arr;
             });
-            Def("empty", a => a[0] is IPersistentCollection c ? c.empty() : null);
-            Def("not-empty", a => RT.seq(a[0]) == null ? null : a[0]);
-            Def("peek", a => a[0] == null ? null : ((IPersistentStack)a[0]).peek());
-            Def("pop", a => a[0] == null ? null : ((IPersistentStack)a[0]).pop());
-            Def("subvec", a => PersistentVector.adopt(RT.toArray(a[0]).Skip(RT.intCast(a[1])).Take((a.Length > 2 ? RT.intCast(a[2]) : RT.count(a[0])) - RT.intCast(a[1])).ToArray()));
 
             // seqs
             Def("seq", a => RT.seq(a[0]));
             Def("first", a => RT.first(a[0]));
-            Def("second", a => RT.second(a[0]));
-            Def("ffirst", a => RT.first(RT.first(a[0])));
-            Def("last", a => { object l = null; for (ISeq s = RT.seq(a[0]); s != null; s = s.next()) l = s.first(); return l; });
-            Def("butlast", a => { object[] x = RT.toArray(a[0]); return x.Length <= 1 ? null : RT.seq(x.Take(x.Length - 1).ToArray()); });
-            Def("next", a => RT.next(a[0]));
             Def("rest", a => RT.more(a[0]));
             Def("cons", a => RT.cons(a[0], a[1]));
             Def("concat", a => Cat(null, a, 0));
             Def("chunk-first", a => ((IChunkedSeq)a[0]).chunkedFirst());
             Def("chunk-rest", a => ((IChunkedSeq)a[0]).chunkedMore());
-            Def("chunk-next", a => ((IChunkedSeq)a[0]).chunkedNext());
             Def("chunk-buffer", a => new ChunkBuffer(RT.intCast(a[0])));
             Def("chunk-append", a => { ((ChunkBuffer)a[0]).add(a[1]); return null; });
             Def("chunk", a => ((ChunkBuffer)a[0]).chunk());
@@ -204,49 +120,11 @@ namespace clojure.lang
                     : NumRange(start, end, step);
             });
             Def("repeat", a => a.Length == 1 ? Repeat(-1, a[0]) : Repeat(Numbers.ToLong(a[0]), a[1]));
-            Def("repeatedly", a => a.Length == 1 ? Repeatedly(-1, F(a[0])) : Repeatedly(Numbers.ToLong(a[0]), F(a[1])));
-            Def("iterate", a => Iterate(F(a[0]), a[1]));
             Def("map", a => a.Length == 2 ? Map1(F(a[0]), a[1]) : MapN(F(a[0]), a.Skip(1).ToArray()));
             Def("mapv", a => PersistentVector.adopt(RT.toArray(a.Length == 2 ? Map1(F(a[0]), a[1]) : MapN(F(a[0]), a.Skip(1).ToArray()))));
             Def("map-indexed", a => MapIndexed(F(a[0]), a[1], 0));
-            Def("mapcat", a => Cat(null, RT.toArray(a.Length == 2 ? Map1(F(a[0]), a[1]) : MapN(F(a[0]), a.Skip(1).ToArray())), 0));
-            Def("filter", a => Filter(x => Truthy(F(a[0]).invoke(x)), a[1]));
             Def("remove", a => Filter(x => !Truthy(F(a[0]).invoke(x)), a[1]));
-            Def("keep", a => Filter(x => x != null, Map1(F(a[0]), a[1])));
             Def("take", a => Take(Numbers.ToLong(a[0]), a[1]));
-            Def("drop", a => Lazy(() => { ISeq s = RT.seq(a[1]); for (long n = Numbers.ToLong(a[0]); n > 0 && s != null; n--) s = s.next(); return s; }));
-            Def("take-while", a => TakeWhile(F(a[0]), a[1]));
-            Def("drop-while", a => Lazy(() => { ISeq s = RT.seq(a[1]); while (s != null && Truthy(F(a[0]).invoke(s.first()))) s = s.next(); return s; }));
-            Def("partition", a =>
-            {
-                int n = RT.intCast(a[0]), step = a.Length > 2 ? RT.intCast(a[1]) : n;
-                object[] items = RT.toArray(a[a.Length - 1]);
-                var parts = new List<object>();
-                for (int i = 0; i + n <= items.Length; i += step) parts.Add(RT.seq(items.Skip(i).Take(n).ToArray()));
-                return RT.seq(parts.ToArray()) ?? (object)PersistentList.EMPTY;
-            });
-            Def("interleave", a => Lazy(() =>
-            {
-                ISeq[] ss = a.Select(RT.seq).ToArray();
-                if (ss.Length == 0 || ss.Any(s => s == null)) return null;
-                return Cat(null, new object[] { ss.Select(s => s.first()).ToArray(), Call(F(RT.var("clojure.core", "interleave").getRawRoot()), ss.Select(s => (object)s.more()).ToArray()) }, 0);
-            }));
-            Def("interpose", a => Lazy(() => RT.next(Cat(null, RT.toArray(Map1(new CoreFn("fn", x => PersistentVector.create(a[0], x[0])), a[1])), 0))));
-            Def("distinct", a => Distinct(RT.seq(a[0]), new HashSet<object>(EquivComparer.Instance)));
-            Def("reverse", a => RT.toArray(a[0]).Aggregate((ISeq)PersistentList.EMPTY, (l, x) => l.cons(x)));
-            Def("flatten", a => RT.seq(Flatten(a[0]).ToArray()) ?? (object)PersistentList.EMPTY);
-            Def("sort", a => Sort(a[a.Length - 1], x => x, a.Length > 1 ? F(a[0]) : null));
-            Def("sort-by", a => Sort(a[a.Length - 1], x => F(a[0]).invoke(x), a.Length > 2 ? F(a[1]) : null));
-            Def("reduce", a =>
-            {
-                ISeq s = RT.seq(a[a.Length - 1]);
-                object acc;
-                if (a.Length == 3) acc = a[1];
-                else if (s == null) return F(a[0]).invoke();
-                else { acc = s.first(); s = s.next(); }
-                for (; s != null; s = s.next()) acc = F(a[0]).invoke(acc, s.first());
-                return acc;
-            });
             Def("reduce-kv", a =>
             {
                 IFn f = F(a[0]);
@@ -265,48 +143,22 @@ namespace clojure.lang
                 }
                 return acc;
             });
-            Def("some", a => { for (ISeq s = RT.seq(a[1]); s != null; s = s.next()) { object r = F(a[0]).invoke(s.first()); if (Truthy(r)) return r; } return null; });
-            Def("every?", a => { for (ISeq s = RT.seq(a[1]); s != null; s = s.next()) if (!Truthy(F(a[0]).invoke(s.first()))) return false; return true; });
             Def("dorun", a => { for (ISeq s = RT.seq(a[a.Length - 1]); s != null; s = s.next()) { } return null; });
-            Def("doall", a => { for (ISeq s = RT.seq(a[a.Length - 1]); s != null; s = s.next()) { } return a[a.Length - 1]; });
 
             // functions
             Def("apply", a => AFn.applyToHelper(F(a[0]), RT.seq(a.Skip(1).Take(a.Length - 2).Concat(RT.toArray(a[a.Length - 1])).ToArray())));
-            Def("constantly", a => new CoreFn("constantly", x => a[0]));
-            Def("complement", a => new CoreFn("complement", x => !Truthy(Call(F(a[0]), x))));
-            Def("partial", a => new CoreFn("partial", x => Call(F(a[0]), a.Skip(1).Concat(x).ToArray())));
-            Def("comp", a => a.Length == 0 ? (object)new CoreFn("identity", x => x[0])
-                : new CoreFn("comp", x => a.Take(a.Length - 1).Reverse().Aggregate(Call(F(a[a.Length - 1]), x), (r, f) => F(f).invoke(r))));
-            Def("juxt", a => new CoreFn("juxt", x => PersistentVector.adopt(a.Select(f => Call(F(f), x)).ToArray())));
 
             // strings and names
             Def("str", a => string.Concat(a.Select(RT.printToString)));
-            Def("pr-str", a => string.Join(" ", a.Select(RT.printString)));
-            Def("println", a => { Console.WriteLine(string.Join(" ", a.Select(RT.printToString))); return null; });
-            Def("print", a => { Console.Write(string.Join(" ", a.Select(RT.printToString))); return null; });
-            Def("prn", a => { Console.WriteLine(string.Join(" ", a.Select(RT.printString))); return null; });
-            Def("subs", a => a.Length == 2 ? ((string)a[0]).Substring(RT.intCast(a[1])) : ((string)a[0]).Substring(RT.intCast(a[1]), RT.intCast(a[2]) - RT.intCast(a[1])));
-            Def("name", a => a[0] is string s ? s : a[0] is Keyword k ? k.Name : ((Symbol)a[0]).Name);
-            Def("namespace", a => a[0] is Keyword k ? k.Namespace : ((Symbol)a[0]).Namespace);
-            Def("keyword", a => a.Length == 2 ? Keyword.intern((string)a[0], (string)a[1])
-                : a[0] is Keyword ? a[0] : a[0] is Symbol sy ? Keyword.intern(sy) : a[0] is string s ? Keyword.intern(Symbol.intern(s)) : null);
-            Def("symbol", a => a.Length == 2 ? Symbol.intern((string)a[0], (string)a[1]) : a[0] is Symbol ? a[0] : a[0] is Keyword k ? k.sym : Symbol.intern((string)a[0]));
 
             // references
             Def("atom", a => new Atom(a[0]));
             Def("deref", a => ((IDeref)a[0]).deref());
             Def("reset!", a => ((Atom)a[0]).reset(a[1]));
             Def("swap!", a => ((Atom)a[0]).swap(F(a[1]), Rest(a, 2)));
-            Def("compare-and-set!", a => ((Atom)a[0]).compareAndSet(a[1], a[2]));
-            Def("ref", a => new Ref(a[0]));
-            Def("ref-set", a => ((Ref)a[0]).set(a[1]));
-            Def("alter", a => ((Ref)a[0]).alter(F(a[1]), Rest(a, 2)));
             Def("commute", a => ((Ref)a[0]).commute(F(a[1]), Rest(a, 2)));
-            Def("meta", a => a[0] is IMeta m ? m.meta() : null);
             Def("with-meta", a => ((IObj)a[0]).withMeta((IPersistentMap)a[1]));
-            Def("vary-meta", a => ((IObj)a[0]).withMeta((IPersistentMap)Call(F(a[1]), new[] { ((IMeta)a[0]).meta() }.Concat(a.Skip(2)).ToArray())));
             Def("alter-meta!", a => ((IReference)a[0]).alterMeta(F(a[1]), Rest(a, 2)));
-            Def("reset-meta!", a => ((IReference)a[0]).resetMeta((IPersistentMap)a[1]));
             Def("alter-var-root", a => ((Var)a[0]).alterRoot(F(a[1]), Rest(a, 2)));
             Def("intern", a =>
             {
@@ -325,15 +177,10 @@ namespace clojure.lang
                 else RT.CURRENT_NS.bindRoot(ns);
                 return ns;
             });
-            Def("find-ns", a => Namespace.find((Symbol)a[0]));
-            Def("create-ns", a => Namespace.findOrCreate((Symbol)a[0]));
-            Def("the-ns", a => TheNs(a[0]));
-            Def("ns-name", a => TheNs(a[0]).Name);
             Def("refer", a => { Refer(TheNs(a[0]), Opts(a, 1), false); return null; });
             Def("require", a => { LoadLibs(a, false); return null; });
             Def("use", a => { LoadLibs(a, true); return null; });
             Def("resolve", a => Resolve(Compiler.CurrentNamespace, (Symbol)a[a.Length - 1]));
-            Def("ns-resolve", a => Resolve(TheNs(a[0]), (Symbol)a[a.Length - 1]));
 
             // protocols
             Def("-reset-methods", a =>
@@ -353,14 +200,11 @@ namespace clojure.lang
                 var pf = (AFunction)a[0];
                 object x = a[1];
                 MethodImplCache cache = pf.__methodImplCache;
-                IFn f;
-                if (a[2] is Type c && c.IsInstanceOfType(x)) f = F(a[3]);
-                else f = FindProtocolImpl(cache.protocol, x) is ILookup impl ? impl.valAt(cache.methodk) as IFn : null;
-                if (f == null)
+                if (!(a[2] is Type c && c.IsInstanceOfType(x)))
                     throw new ArgumentException("No implementation of method: " + cache.methodk + " of protocol: " + RT.printString(cache.protocol.valAt(VarKey))
                                                 + " found for class: " + (x == null ? "nil" : x.GetType().FullName));
-                pf.__methodImplCache = cache.assoc(Util.classOf(x), f);
-                return f;
+                pf.__methodImplCache = cache.assoc(Util.classOf(x), F(a[3]));
+                return a[3];
             });
             Def("assert-same-protocol", a =>
             {
@@ -373,17 +217,6 @@ namespace clojure.lang
                 }
                 return null;
             });
-            Def("extend", a =>
-            {
-                for (int i = 1; i + 1 < a.Length; i += 2)
-                {
-                    var pvar = (Var)((ILookup)a[i]).valAt(VarKey);
-                    pvar.alterRoot(new CoreFn("extend", x => AssocIn(x[0], RT.seq(PersistentVector.create(ImplsKey, a[0])), x[1])), RT.list(a[i + 1]));
-                    ((IFn)RT.var("clojure.core", "-reset-methods").getRawRoot()).invoke(pvar.deref());
-                }
-                return null;
-            });
-            Def("satisfies?", a => FindProtocolImpl((IPersistentMap)a[0], a[1]) != null);
         }
 
         // ---- helpers -----------------------------------------------------------------------
@@ -401,49 +234,10 @@ namespace clojure.lang
             return m;
         }
 
-        static object GetIn(object m, object ks, object notFound)
-        {
-            for (ISeq s = RT.seq(ks); s != null; s = s.next())
-            {
-                m = RT.get(m, s.first(), notFound);
-                if (ReferenceEquals(m, notFound)) return notFound;
-            }
-            return m;
-        }
-
-        static object AssocIn(object m, ISeq ks, object v)
-        {
-            object k = ks.first();
-            return ks.next() == null ? RT.assoc(m, k, v) : RT.assoc(m, k, AssocIn(RT.get(m, k), ks.next(), v));
-        }
-
-        static object UpdateIn(object m, ISeq ks, IFn f, object[] args)
-        {
-            object k = ks.first();
-            return RT.assoc(m, k, ks.next() == null ? Call(f, new[] { RT.get(m, k) }.Concat(args).ToArray()) : UpdateIn(RT.get(m, k), ks.next(), f, args));
-        }
-
-        static object MergeWith(IFn f, object m, object x)
-        {
-            if (x == null) return m;
-            Associative ret = (Associative)m ?? PersistentArrayMap.EMPTY;
-            for (ISeq s = RT.seq(x); s != null; s = s.next())
-            {
-                var e = (IMapEntry)s.first();
-                IMapEntry old = ret.entryAt(e.key());
-                ret = ret.assoc(e.key(), old == null ? e.val() : f.invoke(old.val(), e.val()));
-            }
-            return ret;
-        }
-
-        static ISeq Keys(object m, bool keys)
+        static ISeq Keys(object m)
         {
             var l = new List<object>();
-            for (ISeq s = RT.seq(m); s != null; s = s.next())
-            {
-                var e = (IMapEntry)s.first();
-                l.Add(keys ? e.key() : e.val());
-            }
+            for (ISeq s = RT.seq(m); s != null; s = s.next()) l.Add(((IMapEntry)s.first()).key());
             return ArraySeq.create(l.ToArray());
         }
 
@@ -496,16 +290,6 @@ namespace clojure.lang
             return Lazy(() => n == 0 ? null : new Cons(x, Repeat(n < 0 ? n : n - 1, x)));
         }
 
-        static LazySeq Repeatedly(long n, IFn f)
-        {
-            return Lazy(() => n == 0 ? null : new Cons(f.invoke(), Repeatedly(n < 0 ? n : n - 1, f)));
-        }
-
-        static LazySeq Iterate(IFn f, object x)
-        {
-            return Lazy(() => new Cons(x, Iterate(f, f.invoke(x))));
-        }
-
         static LazySeq Map1(IFn f, object coll)
         {
             return Lazy(() =>
@@ -551,68 +335,6 @@ namespace clojure.lang
                 ISeq s = n > 0 ? RT.seq(coll) : null;
                 return s == null ? null : new Cons(s.first(), Take(n - 1, s.more()));
             });
-        }
-
-        static LazySeq TakeWhile(IFn pred, object coll)
-        {
-            return Lazy(() =>
-            {
-                ISeq s = RT.seq(coll);
-                return s == null || !Truthy(pred.invoke(s.first())) ? null : new Cons(s.first(), TakeWhile(pred, s.more()));
-            });
-        }
-
-        static LazySeq Distinct(ISeq coll, HashSet<object> seen)
-        {
-            return Lazy(() =>
-            {
-                for (ISeq s = RT.seq(coll); s != null; s = s.next())
-                    if (seen.Add(s.first() ?? seen)) return new Cons(s.first(), Distinct(s.next(), seen));
-                return null;
-            });
-        }
-
-        static IEnumerable<object> Flatten(object x)
-        {
-            for (ISeq s = RT.seq(x); s != null; s = s.next())
-            {
-                if (s.first() is Sequential) foreach (object y in Flatten(s.first())) yield return y;
-                else yield return s.first();
-            }
-        }
-
-        sealed class FnComparer : IComparer<object>
-        {
-            readonly IFn f;
-            public FnComparer(IFn f) { this.f = f; }
-            public int Compare(object x, object y)
-            {
-                if (f == null) return Util.compare(x, y);
-                object r = f.invoke(x, y);
-                if (r is bool b) return b ? -1 : Truthy(f.invoke(y, x)) ? 1 : 0;
-                return RT.intCast(r);
-            }
-        }
-
-        static object Sort(object coll, Func<object, object> key, IFn cmp)
-        {
-            object[] items = RT.toArray(coll);
-            return RT.seq(items.OrderBy(key, new FnComparer(cmp)).ToArray()) ?? (object)PersistentList.EMPTY;
-        }
-
-        // ---- protocols ---------------------------------------------------------------------
-
-        static object FindProtocolImpl(IPersistentMap protocol, object x)
-        {
-            if (protocol.valAt(OnInterfaceKey) is Type iface && iface.IsInstanceOfType(x)) return x;
-            var impls = protocol.valAt(ImplsKey) as IPersistentMap;
-            if (impls == null) return null;
-            if (x == null) return impls.valAt(null);
-            for (Type t = x.GetType(); t != null; t = t.BaseType)
-                if (impls.valAt(t) != null && t != typeof(object)) return impls.valAt(t);
-            foreach (Type i in x.GetType().GetInterfaces())
-                if (impls.valAt(i) != null) return impls.valAt(i);
-            return impls.valAt(typeof(object));
         }
 
         // ---- namespaces --------------------------------------------------------------------

@@ -78,15 +78,6 @@ namespace clojure.lang
 
         public static Type classOf(object x) { return x == null ? null : x.GetType(); }
 
-        public static int compare(object k1, object k2)
-        {
-            if (ReferenceEquals(k1, k2)) return 0;
-            if (k1 == null) return -1;
-            if (k2 == null) return 1;
-            if (Numbers.IsNumber(k1) && Numbers.IsNumber(k2)) return Numbers.compare(k1, k2);
-            return ((IComparable)k1).CompareTo(k2);
-        }
-
         static int StringHash(string s)
         {
             int h = 0;
@@ -100,7 +91,7 @@ namespace clojure.lang
         }
     }
 
-    public class Symbol : AFn, IObj, IComparable, IHashEq
+    public class Symbol : AFn, IObj, IHashEq
     {
         static readonly ConcurrentDictionary<(string, string), Symbol> table = new ConcurrentDictionary<(string, string), Symbol>();
 
@@ -118,13 +109,6 @@ namespace clojure.lang
             return table.GetOrAdd((ns, name), k => new Symbol(null, k.Item1, k.Item2));
         }
 
-        /// <summary>Reads "ns/name" or "name".</summary>
-        public static Symbol intern(string nsname)
-        {
-            int i = nsname.IndexOf('/');
-            return i <= 0 || nsname == "/" ? intern(null, nsname) : intern(nsname.Substring(0, i), nsname.Substring(i + 1));
-        }
-
         public string Namespace { get { return _ns; } }
         public string Name { get { return _name; } }
 
@@ -140,26 +124,12 @@ namespace clojure.lang
         public int hasheq() { return _hasheq; }
         public override string ToString() { return _ns == null ? _name : _ns + "/" + _name; }
 
-        public int CompareTo(object obj)
-        {
-            Symbol s = (Symbol)obj;
-            if (Equals(s)) return 0;
-            if (_ns == null && s._ns != null) return -1;
-            if (_ns != null)
-            {
-                if (s._ns == null) return 1;
-                int nsc = string.CompareOrdinal(_ns, s._ns);
-                if (nsc != 0) return nsc;
-            }
-            return string.CompareOrdinal(_name, s._name);
-        }
-
         public override bool HasArity(int arity) { return arity == 1 || arity == 2; }
         public override object invoke(object obj) { return RT.get(obj, this); }
         public override object invoke(object obj, object notFound) { return RT.get(obj, this, notFound); }
     }
 
-    public sealed class Keyword : AFn, IComparable, IHashEq
+    public sealed class Keyword : AFn, IHashEq
     {
         static readonly ConcurrentDictionary<Symbol, Keyword> table = new ConcurrentDictionary<Symbol, Keyword>();
 
@@ -186,7 +156,6 @@ namespace clojure.lang
         public override int GetHashCode() { return _hasheq; }
         public int hasheq() { return _hasheq; }
         public override string ToString() { return ":" + sym; }
-        public int CompareTo(object obj) { return sym.CompareTo(((Keyword)obj).sym); }
 
         public override bool HasArity(int arity) { return arity == 1 || arity == 2; }
         public override object invoke(object obj) { return RT.get(obj, this); }

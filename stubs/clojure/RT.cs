@@ -53,8 +53,6 @@ namespace clojure.lang
         }
 
         public static object first(object x) { ISeq s = seq(x); return s == null ? null : s.first(); }
-        public static object second(object x) { return first(next(x)); }
-        public static ISeq next(object x) { ISeq s = seq(x); return s == null ? null : s.next(); }
         public static ISeq more(object x) { ISeq s = seq(x); return s == null ? PersistentList.EMPTY : s.more(); }
 
         public static ISeq cons(object x, object coll)
@@ -144,20 +142,6 @@ namespace clojure.lang
                 return n >= 0 && n < c ? nth(coll, (int)n) : notFound;
             }
             return notFound;
-        }
-
-        public static bool contains(object coll, object key)
-        {
-            if (coll == null) return false;
-            if (coll is Associative a) return a.containsKey(key);
-            if (coll is IPersistentSet s) return s.contains(key);
-            if (coll is IDictionary d) return key != null && d.Contains(key);
-            if (Numbers.IsIntegral(key) && (coll is string || coll is Array))
-            {
-                long n = Numbers.ToLong(key);
-                return n >= 0 && n < count(coll);
-            }
-            throw new ArgumentException("contains? not supported on type: " + coll.GetType().Name);
         }
 
         // ---- casts -------------------------------------------------------------------------
@@ -337,27 +321,6 @@ namespace clojure.lang
                 if (a % b == 0) return a / b;
             }
             return ToDouble(x) / ToDouble(y);
-        }
-
-        public static object quotient(object x, object y)
-        {
-            if (Floating(x, y)) return Math.Truncate(ToDouble(x) / ToDouble(y));
-            return ToLong(x) / ToLong(y);
-        }
-
-        public static object remainder(object x, object y)
-        {
-            if (Floating(x, y)) return ToDouble(x) % ToDouble(y);
-            return ToLong(x) % ToLong(y);
-        }
-
-        public static object inc(object x) { return IsIntegral(x) ? (object)checked(ToLong(x) + 1) : ToDouble(x) + 1; }
-        public static object dec(object x) { return IsIntegral(x) ? (object)checked(ToLong(x) - 1) : ToDouble(x) - 1; }
-
-        public static int compare(object x, object y)
-        {
-            if (Floating(x, y)) return ToDouble(x).CompareTo(ToDouble(y));
-            return ToLong(x).CompareTo(ToLong(y));
         }
 
         public static bool lt(object x, object y) { return Floating(x, y) ? ToDouble(x) < ToDouble(y) : ToLong(x) < ToLong(y); }

@@ -285,8 +285,6 @@ namespace clojure.lang
             return t == null ? committed : t.doGet(this);
         }
 
-        public object set(object val) { return LockingTransaction.getEx().doSet(this, val); }
-        public object alter(IFn fn, ISeq args) { return set(AFn.applyToHelper(fn, new Cons(deref(), args))); }
         public object commute(IFn fn, ISeq args) { return LockingTransaction.getEx().doCommute(this, fn, args); }
 
         public IPersistentMap meta() { return _meta; }
@@ -342,8 +340,6 @@ namespace clojure.lang
             object v;
             return vals.TryGetValue(r, out v) ? v : r.committed;
         }
-
-        internal object doSet(Ref r, object val) { return vals[r] = val; }
 
         internal object doCommute(Ref r, IFn fn, ISeq args)
         {
