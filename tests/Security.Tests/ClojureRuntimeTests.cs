@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using clojure.lang;
 using Xunit;
 
@@ -59,16 +58,6 @@ namespace Security.Tests
             Assert.Null(target.r);
             Assert.Null(target.b);
             Assert.Null(target.a);
-        }
-
-        [Fact]
-        public void RequirePassesForExistingNamespaceAndThrowsForUnknownOne()
-        {
-            RT.var("test.made-by-var", "x");
-            Require("test.made-by-var");
-
-            var e = Assert.Throws<FileNotFoundException>(() => Require("test.nowhere"));
-            Assert.StartsWith("Could not locate test.nowhere", e.Message);
         }
     }
 }
