@@ -31,9 +31,9 @@ public class GameDataNamespace
   public static void Initialize()
   {
     ((IFn)InNsVar.getRawRoot()).invoke(GameDataSymbol);
-    new GameDataRequirer().invoke();
+    new ReferClojureCore().invoke();
     if (!Util.equals(GameDataSymbol, ClojureCoreSymbol))
-      LockingTransaction.runInTransaction(new GameDataLoadedLib());
+      LockingTransaction.runInTransaction(new RegisterLib(GameDataSymbol));
     Var seed = SeedVar;
     seed.setMeta((IPersistentMap)RT.mapUniqueKeys(FileKeyword, "game/data.clj"));
     seed.bindRoot(((IFn)AtomVar.getRawRoot()).invoke(SeedValue));
@@ -52,65 +52,5 @@ public class GameDataNamespace
     SkinColorVar = RT.var("game.data", "skin-color");
     AtomVar = RT.var("clojure.core", "atom");
     SeedValue = 0L;
-  }
-}
-
-[Serializable]
-public class GameDataRequirer : AFunction
-{
-  protected internal static Var ReferVar;
-  protected internal static AFn CoreSymbol;
-
-  static GameDataRequirer()
-  {
-    ReferVar = RT.var("clojure.core", "refer");
-    CoreSymbol = Symbol.intern(null, "clojure.core");
-  }
-
-  public override object invoke()
-  {
-    Var.pushThreadBindings(PersistentArrayMap.EMPTY);
-    try
-    {
-      return ((IFn)ReferVar.getRawRoot()).invoke(CoreSymbol);
-    }
-    finally
-    {
-      Var.popThreadBindings();
-    }
-  }
-
-  public override bool HasArity(int o)
-  {
-    return o == 0;
-  }
-}
-
-[Serializable]
-public class GameDataLoadedLib : AFunction
-{
-  protected internal static Var CommuteVar;
-  protected internal static Var DerefVar;
-  protected internal static Var LoadedLibsVar;
-  protected internal static Var ConjVar;
-  protected internal static AFn GameDataSymbol;
-
-  static GameDataLoadedLib()
-  {
-    CommuteVar = RT.var("clojure.core", "commute");
-    DerefVar = RT.var("clojure.core", "deref");
-    LoadedLibsVar = RT.var("clojure.core", "*loaded-libs*");
-    ConjVar = RT.var("clojure.core", "conj");
-    GameDataSymbol = Symbol.intern(null, "game.data");
-  }
-
-  public override object invoke()
-  {
-    return ((IFn)CommuteVar.getRawRoot()).invoke(((IFn)DerefVar.getRawRoot()).invoke(LoadedLibsVar), ConjVar.getRawRoot(), GameDataSymbol);
-  }
-
-  public override bool HasArity(int o)
-  {
-    return o == 0;
   }
 }

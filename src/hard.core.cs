@@ -41,9 +41,9 @@ public class HardCoreNamespace {
 
 	public static void Initialize(){
 		((IFn)(InNsVar.getRawRoot())).invoke(HardCoreNsSymbol);
-		((IFn)(new HardCoreRefers())).invoke();
+		((IFn)(new ReferClojureCore())).invoke();
 		if(!(((Symbol)(HardCoreNsSymbol)).Equals(CoreNsSymbol))){
-			LockingTransaction.runInTransaction((IFn)(new HardCoreLoadedLib()));
+			LockingTransaction.runInTransaction((IFn)(new RegisterLib(HardCoreNsSymbol)));
 		}
 		Bind(GoVar, new GameObjectOf(), "o");
 		Bind(V3Var, new Vector3Of(), "o", "x y z");
@@ -95,57 +95,6 @@ public class HardCoreNamespace {
 		LoadSceneVar = RT.var("hard.core", "load-scene");
 		QuitVar = RT.var("hard.core", "quit");
 		NullVar = RT.var("hard.core", "null?");
-	}
-}
-
-[Serializable]
-public class HardCoreRefers : AFunction{
-	protected internal static Var ReferVar;
-	protected internal static AFn CoreNsSymbol;
-
-	static HardCoreRefers(){
-		ReferVar = RT.var("clojure.core", "refer");
-		CoreNsSymbol = Symbol.intern(null, "clojure.core");
-	}
-
-	public override object invoke(){
-		Var.pushThreadBindings(PersistentArrayMap.EMPTY);
-		try{
-			return ((IFn)(ReferVar.getRawRoot())).invoke(CoreNsSymbol);
-		}
-		finally
-		{
-			Var.popThreadBindings();
-		}
-	}
-
-	public override bool HasArity(int arity){
-		return arity == 0;
-	}
-}
-
-[Serializable]
-public class HardCoreLoadedLib : AFunction{
-	protected internal static Var CommuteVar;
-	protected internal static Var DerefVar;
-	protected internal static Var LoadedLibsVar;
-	protected internal static Var ConjVar;
-	protected internal static AFn HardCoreNsSymbol;
-
-	static HardCoreLoadedLib(){
-		CommuteVar = RT.var("clojure.core", "commute");
-		DerefVar = RT.var("clojure.core", "deref");
-		LoadedLibsVar = RT.var("clojure.core", "*loaded-libs*");
-		ConjVar = RT.var("clojure.core", "conj");
-		HardCoreNsSymbol = Symbol.intern(null, "hard.core");
-	}
-
-	public override object invoke(){
-		return ((IFn)(CommuteVar.getRawRoot())).invoke(((IFn)(DerefVar.getRawRoot())).invoke(LoadedLibsVar), ConjVar.getRawRoot(), HardCoreNsSymbol);
-	}
-
-	public override bool HasArity(int arity){
-		return arity == 0;
 	}
 }
 

@@ -30,7 +30,7 @@ public class HardInputNamespace {
 		((IFn)(InNsVar.getRawRoot())).invoke(HardInputNsSymbol);
 		((IFn)(ReferVar.getRawRoot())).invoke(CoreNsSymbol);
 		if(!(((Symbol)(HardInputNsSymbol)).Equals(CoreNsSymbol))){
-			LockingTransaction.runInTransaction((IFn)(new HardInputLoadedLib()));
+			LockingTransaction.runInTransaction((IFn)(new RegisterLib(HardInputNsSymbol)));
 		}
 		Var keyDown = KeyDownVar;
 		keyDown.setMeta((IPersistentMap)RT.mapUniqueKeys(FileKey, @"hard/input.clj", ArglistsKey, KeyDownArglists));
@@ -46,31 +46,6 @@ public class HardInputNamespace {
 		FileKey = RT.keyword(null, "file");
 		ArglistsKey = RT.keyword(null, "arglists");
 		KeyDownArglists = PersistentList.create((IList)(new object[] {RT.vector(new object[] {Symbol.intern(null, "k")})}));
-	}
-}
-
-[Serializable]
-public class HardInputLoadedLib : AFunction{
-	protected internal static Var CommuteVar;
-	protected internal static Var DerefVar;
-	protected internal static Var LoadedLibsVar;
-	protected internal static Var ConjVar;
-	protected internal static AFn HardInputNsSymbol;
-
-	static HardInputLoadedLib(){
-		CommuteVar = RT.var("clojure.core", "commute");
-		DerefVar = RT.var("clojure.core", "deref");
-		LoadedLibsVar = RT.var("clojure.core", "*loaded-libs*");
-		ConjVar = RT.var("clojure.core", "conj");
-		HardInputNsSymbol = Symbol.intern(null, "hard.input");
-	}
-
-	public override object invoke(){
-		return ((IFn)(CommuteVar.getRawRoot())).invoke(((IFn)(DerefVar.getRawRoot())).invoke(LoadedLibsVar), ConjVar.getRawRoot(), HardInputNsSymbol);
-	}
-
-	public override bool HasArity(int arity){
-		return arity == 0;
 	}
 }
 

@@ -32,9 +32,9 @@ public class HardMeshNamespace
   public static void Initialize()
   {
     ((IFn)InNsVar.getRawRoot()).invoke(HardMeshSymbol);
-    new HardMeshRequirer().invoke();
+    new ReferClojureCore().invoke();
     if (!Util.equals(HardMeshSymbol, ClojureCoreSymbol))
-      LockingTransaction.runInTransaction(new HardMeshLoadedLib());
+      LockingTransaction.runInTransaction(new RegisterLib(HardMeshSymbol));
     Var materialColor = MaterialColorVar;
     materialColor.setMeta((IPersistentMap)RT.mapUniqueKeys(FileKeyword, "hard/mesh.clj", ArglistsKeyword, MaterialColorArglists));
     materialColor.bindRoot(new MaterialColorSetter());
@@ -49,66 +49,6 @@ public class HardMeshNamespace
     ArglistsKeyword = RT.keyword(null, "arglists");
     MaterialColorVar = RT.var("hard.mesh", "material-color!");
     MaterialColorArglists = PersistentList.create(new object[] { RT.vector(Symbol.intern(null, "o"), Symbol.intern(null, "c")) });
-  }
-}
-
-[Serializable]
-public class HardMeshRequirer : AFunction
-{
-  protected internal static Var ReferVar;
-  protected internal static AFn CoreSymbol;
-
-  static HardMeshRequirer()
-  {
-    ReferVar = RT.var("clojure.core", "refer");
-    CoreSymbol = Symbol.intern(null, "clojure.core");
-  }
-
-  public override object invoke()
-  {
-    Var.pushThreadBindings(PersistentArrayMap.EMPTY);
-    try
-    {
-      return ((IFn)ReferVar.getRawRoot()).invoke(CoreSymbol);
-    }
-    finally
-    {
-      Var.popThreadBindings();
-    }
-  }
-
-  public override bool HasArity(int o)
-  {
-    return o == 0;
-  }
-}
-
-[Serializable]
-public class HardMeshLoadedLib : AFunction
-{
-  protected internal static Var CommuteVar;
-  protected internal static Var DerefVar;
-  protected internal static Var LoadedLibsVar;
-  protected internal static Var ConjVar;
-  protected internal static AFn HardMeshSymbol;
-
-  static HardMeshLoadedLib()
-  {
-    CommuteVar = RT.var("clojure.core", "commute");
-    DerefVar = RT.var("clojure.core", "deref");
-    LoadedLibsVar = RT.var("clojure.core", "*loaded-libs*");
-    ConjVar = RT.var("clojure.core", "conj");
-    HardMeshSymbol = Symbol.intern(null, "hard.mesh");
-  }
-
-  public override object invoke()
-  {
-    return ((IFn)CommuteVar.getRawRoot()).invoke(((IFn)DerefVar.getRawRoot()).invoke(LoadedLibsVar), ConjVar.getRawRoot(), HardMeshSymbol);
-  }
-
-  public override bool HasArity(int o)
-  {
-    return o == 0;
   }
 }
 

@@ -24,7 +24,7 @@ public class HardPhysicsNamespace {
 		((IFn)(InNsVar.getRawRoot())).invoke(HardPhysicsNsSymbol);
 		((IFn)(ReferVar.getRawRoot())).invoke(CoreNsSymbol);
 		if(!(((Symbol)(HardPhysicsNsSymbol)).Equals(CoreNsSymbol))){
-			LockingTransaction.runInTransaction((IFn)(new HardPhysicsLoadedLib()));
+			LockingTransaction.runInTransaction((IFn)(new RegisterLib(HardPhysicsNsSymbol)));
 		}
 	}
 
@@ -33,30 +33,5 @@ public class HardPhysicsNamespace {
 		HardPhysicsNsSymbol = Symbol.intern(null, "hard.physics");
 		CoreNsSymbol = Symbol.intern(null, "clojure.core");
 		ReferVar = RT.var("clojure.core", "refer");
-	}
-}
-
-[Serializable]
-public class HardPhysicsLoadedLib : AFunction{
-	protected internal static Var CommuteVar;
-	protected internal static Var DerefVar;
-	protected internal static Var LoadedLibsVar;
-	protected internal static Var ConjVar;
-	protected internal static AFn HardPhysicsNsSymbol;
-
-	static HardPhysicsLoadedLib(){
-		CommuteVar = RT.var("clojure.core", "commute");
-		DerefVar = RT.var("clojure.core", "deref");
-		LoadedLibsVar = RT.var("clojure.core", "*loaded-libs*");
-		ConjVar = RT.var("clojure.core", "conj");
-		HardPhysicsNsSymbol = Symbol.intern(null, "hard.physics");
-	}
-
-	public override object invoke(){
-		return ((IFn)(CommuteVar.getRawRoot())).invoke(((IFn)(DerefVar.getRawRoot())).invoke(LoadedLibsVar), ConjVar.getRawRoot(), HardPhysicsNsSymbol);
-	}
-
-	public override bool HasArity(int arity){
-		return arity == 0;
 	}
 }

@@ -34,9 +34,9 @@ public class HardSeedNamespace
   public static void Initialize()
   {
     ((IFn)InNsVar.getRawRoot()).invoke(HardSeedSymbol);
-    new HardSeedRequirer().invoke();
+    new ReferClojureCore().invoke();
     if (!Util.equals(HardSeedSymbol, ClojureCoreSymbol))
-      LockingTransaction.runInTransaction(new HardSeedLoadedLib());
+      LockingTransaction.runInTransaction(new RegisterLib(HardSeedSymbol));
     Var seedBang = SeedBangVar;
     seedBang.setMeta((IPersistentMap)RT.mapUniqueKeys(FileKeyword, "hard/seed.clj", ArglistsKeyword, SeedBangArglists));
     seedBang.bindRoot(new SeedBang());
@@ -61,66 +61,6 @@ public class HardSeedNamespace
     SrandArglists = PersistentList.create(new object[] { RT.vector(), RT.vector(Symbol.intern(null, "n")) });
     SrandNthVar = RT.var("hard.seed", "srand-nth");
     SrandNthArglists = PersistentList.create(new object[] { RT.vector(Symbol.intern(null, "col")) });
-  }
-}
-
-[Serializable]
-public class HardSeedRequirer : AFunction
-{
-  protected internal static Var ReferVar;
-  protected internal static AFn CoreSymbol;
-
-  static HardSeedRequirer()
-  {
-    ReferVar = RT.var("clojure.core", "refer");
-    CoreSymbol = Symbol.intern(null, "clojure.core");
-  }
-
-  public override object invoke()
-  {
-    Var.pushThreadBindings(PersistentArrayMap.EMPTY);
-    try
-    {
-      return ((IFn)ReferVar.getRawRoot()).invoke(CoreSymbol);
-    }
-    finally
-    {
-      Var.popThreadBindings();
-    }
-  }
-
-  public override bool HasArity(int o)
-  {
-    return o == 0;
-  }
-}
-
-[Serializable]
-public class HardSeedLoadedLib : AFunction
-{
-  protected internal static Var CommuteVar;
-  protected internal static Var DerefVar;
-  protected internal static Var LoadedLibsVar;
-  protected internal static Var ConjVar;
-  protected internal static AFn HardSeedSymbol;
-
-  static HardSeedLoadedLib()
-  {
-    CommuteVar = RT.var("clojure.core", "commute");
-    DerefVar = RT.var("clojure.core", "deref");
-    LoadedLibsVar = RT.var("clojure.core", "*loaded-libs*");
-    ConjVar = RT.var("clojure.core", "conj");
-    HardSeedSymbol = Symbol.intern(null, "hard.seed");
-  }
-
-  public override object invoke()
-  {
-    return ((IFn)CommuteVar.getRawRoot()).invoke(((IFn)DerefVar.getRawRoot()).invoke(LoadedLibsVar), ConjVar.getRawRoot(), HardSeedSymbol);
-  }
-
-  public override bool HasArity(int o)
-  {
-    return o == 0;
   }
 }
 

@@ -32,9 +32,9 @@ public class HumanDataNamespace
   public static void Initialize()
   {
     ((IFn)InNsVar.getRawRoot()).invoke(HumanDataSymbol);
-    new HumanDataRequirer().invoke();
+    new ReferClojureCore().invoke();
     if (!Util.equals(HumanDataSymbol, ClojureCoreSymbol))
-      LockingTransaction.runInTransaction(new HumanDataLoadedLib());
+      LockingTransaction.runInTransaction(new RegisterLib(HumanDataSymbol));
     Var db = DbVar;
     db.setMeta((IPersistentMap)RT.mapUniqueKeys(FileKeyword, "human/data.clj"));
     db.bindRoot(((IFn)AtomVar.getRawRoot()).invoke(RT.mapUniqueKeys(
@@ -52,65 +52,5 @@ public class HumanDataNamespace
     AtomVar = RT.var("clojure.core", "atom");
     SkinTonesKeyword = RT.keyword(null, "skin-tones");
     HairColorsKeyword = RT.keyword(null, "hair-colors");
-  }
-}
-
-[Serializable]
-public class HumanDataRequirer : AFunction
-{
-  protected internal static Var ReferVar;
-  protected internal static AFn CoreSymbol;
-
-  static HumanDataRequirer()
-  {
-    ReferVar = RT.var("clojure.core", "refer");
-    CoreSymbol = Symbol.intern(null, "clojure.core");
-  }
-
-  public override object invoke()
-  {
-    Var.pushThreadBindings(PersistentArrayMap.EMPTY);
-    try
-    {
-      return ((IFn)ReferVar.getRawRoot()).invoke(CoreSymbol);
-    }
-    finally
-    {
-      Var.popThreadBindings();
-    }
-  }
-
-  public override bool HasArity(int o)
-  {
-    return o == 0;
-  }
-}
-
-[Serializable]
-public class HumanDataLoadedLib : AFunction
-{
-  protected internal static Var CommuteVar;
-  protected internal static Var DerefVar;
-  protected internal static Var LoadedLibsVar;
-  protected internal static Var ConjVar;
-  protected internal static AFn HumanDataSymbol;
-
-  static HumanDataLoadedLib()
-  {
-    CommuteVar = RT.var("clojure.core", "commute");
-    DerefVar = RT.var("clojure.core", "deref");
-    LoadedLibsVar = RT.var("clojure.core", "*loaded-libs*");
-    ConjVar = RT.var("clojure.core", "conj");
-    HumanDataSymbol = Symbol.intern(null, "human.data");
-  }
-
-  public override object invoke()
-  {
-    return ((IFn)CommuteVar.getRawRoot()).invoke(((IFn)DerefVar.getRawRoot()).invoke(LoadedLibsVar), ConjVar.getRawRoot(), HumanDataSymbol);
-  }
-
-  public override bool HasArity(int o)
-  {
-    return o == 0;
   }
 }

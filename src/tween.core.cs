@@ -37,7 +37,7 @@ public class TweenCoreNamespace{
 		((IFn)(InNsVar.getRawRoot())).invoke(TweenNsSymbol);
 		((IFn)(new TweenCoreImporter())).invoke();
 		if(!(((Symbol)(TweenNsSymbol)).Equals(CoreNsSymbol))){
-			LockingTransaction.runInTransaction((IFn)(new RegisterTweenCoreLib()));
+			LockingTransaction.runInTransaction((IFn)(new RegisterLib(TweenNsSymbol)));
 		}
 		RegistryVar.setMeta((IPersistentMap)RT.mapUniqueKeys(FileKey,@"tween/core.clj"));
 		RegistryVar.bindRoot(((IFn)(AtomVar.getRawRoot())).invoke(PersistentArrayMap.EMPTY));
@@ -99,31 +99,6 @@ public class TweenCoreImporter : AFunction{
 		{
 			Var.popThreadBindings();
 		}
-	}
-
-	public override bool HasArity(int arity){
-		return arity == 0;
-	}
-}
-
-[Serializable]
-public class RegisterTweenCoreLib : AFunction{
-	protected internal static Var CommuteVar;
-	protected internal static Var DerefVar;
-	protected internal static Var LoadedLibsVar;
-	protected internal static Var ConjVar;
-	protected internal static AFn TweenNsSymbol;
-
-	static RegisterTweenCoreLib(){
-		CommuteVar = RT.var("clojure.core", "commute");
-		DerefVar = RT.var("clojure.core", "deref");
-		LoadedLibsVar = RT.var("clojure.core", "*loaded-libs*");
-		ConjVar = RT.var("clojure.core", "conj");
-		TweenNsSymbol = Symbol.intern(null, "tween.core");
-	}
-
-	public override object invoke(){
-		return ((IFn)(CommuteVar.getRawRoot())).invoke(((IFn)(DerefVar.getRawRoot())).invoke(LoadedLibsVar), ConjVar.getRawRoot(), TweenNsSymbol);
 	}
 
 	public override bool HasArity(int arity){

@@ -41,9 +41,9 @@ public class HardProtocolsNamespace
     public static void Initialize()
     {
         ((IFn)InNsVar.getRawRoot()).invoke(ProtocolsNsSymbol);
-        ((IFn)new HardProtocolsRefer()).invoke();
+        ((IFn)new ReferClojureCore()).invoke();
         if (!ProtocolsNsSymbol.Equals(CoreNsSymbol))
-            LockingTransaction.runInTransaction(new HardProtocolsLoadedLib());
+            LockingTransaction.runInTransaction(new RegisterLib(ProtocolsNsSymbol));
         DefineProtocol(RT.var("hard.protocols", "IBumpTriggerExit"), new BumpTriggerExitVar(), "hard.protocols.IBumpTriggerExit", "OnBumpTriggerExit", new BumpTriggerExitFactory());
         DefineProtocol(RT.var("hard.protocols", "IBumpTriggerExit2D"), new BumpTriggerExit2DVar(), "hard.protocols.IBumpTriggerExit2D", "OnBumpTriggerExit2D", new BumpTriggerExit2DFactory());
         DefineProtocol(RT.var("hard.protocols", "IBumpTriggerStay"), new BumpTriggerStayVar(), "hard.protocols.IBumpTriggerStay", "OnBumpTriggerStay", new BumpTriggerStayFactory());
@@ -88,65 +88,5 @@ public class HardProtocolsNamespace
         NameKeyword = RT.keyword(null, "name");
         ArglistsKeyword = RT.keyword(null, "arglists");
         MethodArglists = PersistentList.create(new object[] { RT.vector(Symbol.intern(null, "this"), Symbol.intern(null, "collision")) });
-    }
-}
-
-[Serializable]
-public class HardProtocolsRefer : AFunction
-{
-    internal protected static Var ReferVar;
-    internal protected static AFn CoreNsSymbol;
-
-    static HardProtocolsRefer()
-    {
-        ReferVar = RT.var("clojure.core", "refer");
-        CoreNsSymbol = Symbol.intern(null, "clojure.core");
-    }
-
-    public override object invoke()
-    {
-        Var.pushThreadBindings(PersistentArrayMap.EMPTY);
-        try
-        {
-            return ((IFn)ReferVar.getRawRoot()).invoke(CoreNsSymbol);
-        }
-        finally
-        {
-            Var.popThreadBindings();
-        }
-    }
-
-    public override bool HasArity(int n)
-    {
-        return n == 0;
-    }
-}
-
-[Serializable]
-public class HardProtocolsLoadedLib : AFunction
-{
-    internal protected static Var CommuteVar;
-    internal protected static Var DerefVar;
-    internal protected static Var LoadedLibsVar;
-    internal protected static Var ConjVar;
-    internal protected static AFn ProtocolsNsSymbol;
-
-    static HardProtocolsLoadedLib()
-    {
-        CommuteVar = RT.var("clojure.core", "commute");
-        DerefVar = RT.var("clojure.core", "deref");
-        LoadedLibsVar = RT.var("clojure.core", "*loaded-libs*");
-        ConjVar = RT.var("clojure.core", "conj");
-        ProtocolsNsSymbol = Symbol.intern(null, "hard.protocols");
-    }
-
-    public override object invoke()
-    {
-        return ((IFn)CommuteVar.getRawRoot()).invoke(((IFn)DerefVar.getRawRoot()).invoke(LoadedLibsVar), ConjVar.getRawRoot(), ProtocolsNsSymbol);
-    }
-
-    public override bool HasArity(int n)
-    {
-        return n == 0;
     }
 }

@@ -32,7 +32,7 @@ public class UnityHydrateLoader{
 		((IFn)(InNsVar.getRawRoot())).invoke(HydrateNsSymbol);
 		((IFn)(ReferVar.getRawRoot())).invoke(CoreNsSymbol);
 		if(!(((Symbol)(HydrateNsSymbol)).Equals(CoreNsSymbol))){
-			LockingTransaction.runInTransaction((IFn)(new UnityHydrateRegisterLib()));
+			LockingTransaction.runInTransaction((IFn)(new RegisterLib(HydrateNsSymbol)));
 		}
 		Var constructorVec = ConstructorVecVar;
 		constructorVec.setMeta((IPersistentMap)RT.mapUniqueKeys( FileKey,@"unity/hydrate.clj", ArglistsKey,SpecArglists));
@@ -53,26 +53,6 @@ public class UnityHydrateLoader{
 		ArglistsKey = RT.keyword(null, "arglists");
 		SpecArglists = PersistentList.create((IList)(new object[] {RT.vector(new object[] {Symbol.intern(null, "spec")})}));
 		ValueArglists = PersistentList.create((IList)(new object[] {RT.vector(new object[] {Symbol.intern(null, "x")})}));
-	}
-}
-
-/// <summary>
-/// Adds unity.hydrate to *loaded-libs*; Initialize runs it inside a transaction.
-/// </summary>
-[Serializable]
-public class UnityHydrateRegisterLib : AFunction{
-	protected internal static Var CommuteVar = RT.var("clojure.core", "commute");
-	protected internal static Var DerefVar = RT.var("clojure.core", "deref");
-	protected internal static Var LoadedLibsVar = RT.var("clojure.core", "*loaded-libs*");
-	protected internal static Var ConjVar = RT.var("clojure.core", "conj");
-	protected internal static AFn HydrateNsSymbol = Symbol.intern(null, "unity.hydrate");
-
-	public override object invoke(){
-		return ((IFn)(CommuteVar.getRawRoot())).invoke(((IFn)(DerefVar.getRawRoot())).invoke(LoadedLibsVar), ConjVar.getRawRoot(), HydrateNsSymbol);
-	}
-
-	public override bool HasArity(int arity){
-		return arity == 0;
 	}
 }
 

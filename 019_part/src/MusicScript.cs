@@ -49,7 +49,7 @@ public class MusicScript{
 		((IFn)(InNsVar.getRawRoot())).invoke(MusicNsSymbol);
 		((IFn)(new MusicNamespaceImporter())).invoke();
 		if(!(((Symbol)(MusicNsSymbol)).Equals(CoreNsSymbol))){
-			LockingTransaction.runInTransaction((IFn)(new RegisterMusicLib()));
+			LockingTransaction.runInTransaction((IFn)(new RegisterLib(MusicNsSymbol)));
 		}
 		Var soundNames = SoundNamesVar;
 		soundNames.setMeta((IPersistentMap)RT.mapUniqueKeys( FileKey,@"weapon/music.clj", LineKey,5));
@@ -141,31 +141,6 @@ public class MusicNamespaceImporter : AFunction{
 		{
 			Var.popThreadBindings();
 		}
-	}
-
-	public override bool HasArity(int arity){
-		return arity == 0;
-	}
-}
-
-[Serializable]
-public class RegisterMusicLib : AFunction{
-	protected internal static Var CommuteVar;
-	protected internal static Var DerefVar;
-	protected internal static Var LoadedLibsVar;
-	protected internal static Var ConjVar;
-	protected internal static AFn MusicNsSymbol;
-
-	static RegisterMusicLib(){
-		CommuteVar = RT.var("clojure.core", "commute");
-		DerefVar = RT.var("clojure.core", "deref");
-		LoadedLibsVar = RT.var("clojure.core", "*loaded-libs*");
-		ConjVar = RT.var("clojure.core", "conj");
-		MusicNsSymbol = Symbol.intern(null, "weapon.music");
-	}
-
-	public override object invoke(){
-		return ((IFn)(CommuteVar.getRawRoot())).invoke(((IFn)(DerefVar.getRawRoot())).invoke(LoadedLibsVar), ConjVar.getRawRoot(), MusicNsSymbol);
 	}
 
 	public override bool HasArity(int arity){

@@ -30,7 +30,7 @@ public class PelvatraCoreNamespace {
     public static void Initialize() {
         ((IFn)InNsVar.getRawRoot()).invoke(PelvatraCoreSymbol);
         ((IFn)new ReferClojureCore()).invoke();
-        LockingTransaction.runInTransaction(new RegisterPelvatraLib(PelvatraCoreSymbol));
+        LockingTransaction.runInTransaction(new RegisterLib(PelvatraCoreSymbol));
         CmptVar.setMeta(RT.mapUniqueKeys(new object[] { ArglistsKeyword, CmptArglists, FileKeyword, "pelvatra/core.clj" }));
         CmptVar.bindRoot(new ComponentOf());
     }
@@ -76,24 +76,24 @@ public class ReferClojureCore : AFunction {
 }
 
 /// <summary>
-/// Conj's a pelvatra namespace onto *loaded-libs*; runs inside a transaction.
+/// Conj's a namespace onto *loaded-libs*; each loader runs it inside a transaction.
 /// </summary>
 [Serializable]
-public class RegisterPelvatraLib : AFunction {
+public class RegisterLib : AFunction {
     protected internal static Var CommuteVar;
     protected internal static Var DerefVar;
     protected internal static Var LoadedLibsVar;
     protected internal static Var ConjVar;
     readonly object lib;
 
-    static RegisterPelvatraLib() {
+    static RegisterLib() {
         CommuteVar = RT.var("clojure.core", "commute");
         DerefVar = RT.var("clojure.core", "deref");
         LoadedLibsVar = RT.var("clojure.core", "*loaded-libs*");
         ConjVar = RT.var("clojure.core", "conj");
     }
 
-    public RegisterPelvatraLib(object lib) {
+    public RegisterLib(object lib) {
         this.lib = lib;
     }
 

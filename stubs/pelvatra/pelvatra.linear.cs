@@ -35,7 +35,7 @@ public class PelvatraLinearNamespace {
     public static void Initialize() {
         ((IFn)InNsVar.getRawRoot()).invoke(PelvatraLinearSymbol);
         ((IFn)new ReferClojureCore()).invoke();
-        LockingTransaction.runInTransaction(new RegisterPelvatraLib(PelvatraLinearSymbol));
+        LockingTransaction.runInTransaction(new RegisterLib(PelvatraLinearSymbol));
         V3AddVar.setMeta(RT.mapUniqueKeys(new object[] { ArglistsKeyword, PairArglists, FileKeyword, "pelvatra/linear.clj" }));
         V3AddVar.bindRoot(new V3Add());
         V3SubtractVar.setMeta(RT.mapUniqueKeys(new object[] { ArglistsKeyword, PairArglists, FileKeyword, "pelvatra/linear.clj" }));
