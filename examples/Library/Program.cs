@@ -15,9 +15,10 @@ static class Library {
         Console.WriteLine("make-dna 2: " + Fn("human.core", "make-dna").invoke(2L));
 
         var head = (GameObject)Fn("human.core", "make-head").invoke(42L);
-        var mesh = (SkinnedMeshRenderer)head.transform.Find("infihead-mesh").GetComponent(typeof(SkinnedMeshRenderer));
+        var headmesh = head.transform.Find("infihead-mesh").gameObject;
+        var mesh = (SkinnedMeshRenderer)Fn("human.core", "->skinned").invoke(headmesh);
         var hair = Enumerable.Range(0, head.transform.childCount).Select(i => head.transform.GetChild(i).name).Where(n => n.StartsWith("hair"));
-        var weights = Enumerable.Range(0, mesh.sharedMesh.blendShapeCount).Select(i => mesh.GetBlendShapeWeight(i).ToString("0.#"));
+        var weights = Enumerable.Range(0, Convert.ToInt32(Fn("human.core", "shape-count").invoke(headmesh))).Select(i => mesh.GetBlendShapeWeight(i).ToString("0.#"));
         Console.WriteLine("make-head 42: " + head.name + ", scale " + head.transform.localScale + ", skin " + mesh.material.color
             + ", hair " + string.Join(" ", hair) + ", blend shapes [" + string.Join(" ", weights) + "]");
 
