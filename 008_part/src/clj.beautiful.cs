@@ -359,15 +359,15 @@ public class VertexColorUpdater : AFunction
         // class load, so the passed object must carry a MeshFilter or the chain below has nothing
         // to read.
         object meshFilter = VertexColorUpdater.GetComponent(component, VertexColorUpdater.MeshFilterType); // (.GetComponent m MeshFilter)
-        // The mesh is read once here as the target of the write; the colour count is read through
-        // a separate call further down, so both reads go to the filter's mesh property.
+        // The mesh is read once here as the target of the write; the normal count used to size the
+        // colours array, one per vertex, is read from the same mesh further down.
         object mesh = Reflector.GetInstanceFieldOrProperty(meshFilter, "mesh"); // (.mesh mf)
         string propertyName = "colors";
         IFn intoArray = (IFn) VertexColorUpdater.IntoArrayVar.getRawRoot();
         IFn vec = (IFn) VertexColorUpdater.VecVar.getRawRoot();
         object iterator = (object) new NormalsSeqFactory(meshFilter, mapper);
-        // (set! (.colors (.mesh mf)) (into-array (vec (iter (range (count (.colors (.mesh mf))))))))
-        Reflector.SetInstanceFieldOrProperty(mesh, propertyName, (object) intoArray.invoke((object) vec.invoke((object) ((IFn) iterator).invoke((object) ((IFn) VertexColorUpdater.RangeVar.getRawRoot()).invoke((object) RT.count((object) VertexColorUpdater.GetColors(VertexColorUpdater.GetMesh(meshFilter))))))));
+        // (set! (.colors (.mesh mf)) (into-array (vec (iter (range (count (.normals (.mesh mf))))))))
+        Reflector.SetInstanceFieldOrProperty(mesh, propertyName, (object) intoArray.invoke((object) vec.invoke((object) ((IFn) iterator).invoke((object) ((IFn) VertexColorUpdater.RangeVar.getRawRoot()).invoke((object) RT.count(Reflector.GetInstanceFieldOrProperty(mesh, "normals")))))));
         return (object) true;
     }
 

@@ -26,6 +26,12 @@ public class FragmentTests {
 
         Assert.Equal(true, new VertexColorUpdater().invoke(go, new ColorFromNormal()));
         Assert.Equal(new[] { new Color(0, 1, 0), new Color(1, 0.5f, 0) }, filter.mesh.colors);
+
+        var fresh = (MeshFilter)new GameObject("fresh").AddComponent(typeof(MeshFilter));
+        fresh.mesh.vertices = new Vector3[2];
+        fresh.mesh.RecalculateNormals();
+        new VertexColorUpdater().invoke(fresh.gameObject, new ColorFromNormal());
+        Assert.Equal(2, fresh.mesh.colors.Length);
     }
 
     [Fact]
