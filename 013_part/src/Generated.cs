@@ -293,10 +293,10 @@ public class MeshFilterDehydrator : AFunction
     public MeshFilterDehydrator() { }
     public override object invoke(object f)
     {
-        // Reading mesh before sharedMesh matters. In Unity, the mesh getter clones the shared mesh
-        // and assigns the clone to the filter. So the sharedMesh read that follows gets that
-        // clone, and the filter is left holding its own copy after being dehydrated.
-        return RT.mapUniqueKeys(new object[] { TypeKeyword, MeshFilterClass, MeshKeyword, ((IFn)DehydrateVar.getRawRoot()).invoke(((global::UnityEngine.MeshFilter)f).mesh), SharedMeshKeyword, ((IFn)DehydrateVar.getRawRoot()).invoke(((global::UnityEngine.MeshFilter)f).sharedMesh), ActiveKeyword, ((IFn)DehydrateVar.getRawRoot()).invoke(((global::UnityEngine.Component)f).active), TagKeyword, ((IFn)DehydrateVar.getRawRoot()).invoke(((global::UnityEngine.Component)f).tag), NameKeyword, ((IFn)DehydrateVar.getRawRoot()).invoke(((global::UnityEngine.Object)f).name), HideFlagsKeyword, ((IFn)DehydrateVar.getRawRoot()).invoke(((global::UnityEngine.Object)f).hideFlags) });
+        // sharedMesh is read before mesh. In Unity, the mesh getter clones the shared mesh and
+        // assigns the clone to the filter, so reading it first would make shared-mesh record that
+        // clone instead of the asset in use beforehand.
+        return RT.mapUniqueKeys(new object[] { TypeKeyword, MeshFilterClass, SharedMeshKeyword, ((IFn)DehydrateVar.getRawRoot()).invoke(((global::UnityEngine.MeshFilter)f).sharedMesh), MeshKeyword, ((IFn)DehydrateVar.getRawRoot()).invoke(((global::UnityEngine.MeshFilter)f).mesh), ActiveKeyword, ((IFn)DehydrateVar.getRawRoot()).invoke(((global::UnityEngine.Component)f).active), TagKeyword, ((IFn)DehydrateVar.getRawRoot()).invoke(((global::UnityEngine.Component)f).tag), NameKeyword, ((IFn)DehydrateVar.getRawRoot()).invoke(((global::UnityEngine.Object)f).name), HideFlagsKeyword, ((IFn)DehydrateVar.getRawRoot()).invoke(((global::UnityEngine.Object)f).hideFlags) });
     }
     /// <summary>
     /// Only one argument is accepted, matching the single invoke overload.
