@@ -414,7 +414,7 @@ public class SpaceValueSetter2 : clojure.lang.AFunction {
             case 847938644:
                 if (key == (object)ValueKeyword)
                 {
-                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, value);
+                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)this.ValueField).FieldType));
                 }
                 break;
         }

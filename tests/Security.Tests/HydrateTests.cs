@@ -16,6 +16,7 @@ namespace Security.Tests {
         [Fact]
         public void EnumFromValueField() {
             Assert.Equal((Space)1, Made(new SpaceHydratorFactory()).invoke(Map(K("value__"), 1)));
+            Assert.Equal((Space)1, Made(new SpaceHydratorFactory()).invoke(Map(K("value__"), 1L)));
         }
 
         [Fact]
