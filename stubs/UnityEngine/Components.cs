@@ -1,4 +1,4 @@
-// Stand-in for the UnityEngine component classes only the unity.hydrate dehydrators (013_part) read
+// Stand-in for the UnityEngine component classes only the unity.hydrate dehydrators read
 // (plus GUIStyle, a SliderHandler argument, and Gizmos, which hard.math imports). The dehydrators
 // cast one component to each of its base classes, so the hierarchy is Unity's.
 namespace UnityEngine

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine's enums that the unity.hydrate code (013_part) names. The generated code writes
+// Stand-in for UnityEngine's enums that the unity.hydrate code names. The generated code writes
 // them through their value__ field, so only the member names that code reads are declared.
 namespace UnityEngine
 {

@@ -1,5 +1,5 @@
 // Stand-in for the call-site delegate types the ClojureCLR compiler generated for hard.input's static
-// Input.GetKeyDown/GetKey/GetKeyUp/GetAxis calls (011_part/src/hard.input.clj.cs): site, type, argument.
+// Input.GetKeyDown/GetKey/GetKeyUp/GetAxis calls (src/hard/input/hard.input.clj.cs): site, type, argument.
 using System.Runtime.CompilerServices;
 
 namespace UnityEngine

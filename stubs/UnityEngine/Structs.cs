@@ -1,4 +1,4 @@
-// Stand-in for the UnityEngine structs only the unity.hydrate code (013_part) names. That code sets
+// Stand-in for the UnityEngine structs only the unity.hydrate code names. That code sets
 // values through Type.GetField, so every name it looks up is a public field here (Unity has
 // properties for some); the constructors are the ones it calls.
 using System;

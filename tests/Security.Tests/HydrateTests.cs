@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 
 namespace Security.Tests {
-    // unity.hydrate (013_part): its generated per-type classes, with the loader's vars bound by require.
+    // unity.hydrate: its generated per-type classes, with the loader's vars bound by require.
     public class HydrateTests {
         static HydrateTests() {
             ((IFn)RT.var("clojure.core", "require").getRawRoot()).invoke(Symbol.intern(null, "unity.hydrate"));

@@ -4,7 +4,7 @@ using clojure.lang;
 using UnityEngine;
 using Xunit;
 
-// weapon.music (019_part) through its loader: songs, score rows and the beat.
+// weapon.music through its loader: songs, score rows and the beat.
 public class MusicTests {
     static object Call(string name, params object[] args) {
         IFn f = (IFn)RT.var("weapon.music", name).getRawRoot();

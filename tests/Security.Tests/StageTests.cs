@@ -4,7 +4,7 @@ using clojure.lang;
 using UnityEngine;
 using Xunit;
 
-// weapon.core (016_part) and weapon.junk's Seer and Watcher (017) through scene "main": the stage show.
+// weapon.core and weapon.junk's Seer and Watcher through scene "main": the stage show.
 public class StageTests {
     static IFn Fn(string ns, string name) { return (IFn)RT.var(ns, name).getRawRoot(); }
 

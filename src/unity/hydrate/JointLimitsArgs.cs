@@ -1,0 +1,47 @@
+// Restores the JointLimits hydrator lost with its slice: JointLimitsFields (unity.hydrate.cs)
+// builds it, and a map spec is folded into the struct through JointLimitsSetter.
+using clojure.lang;
+
+[System.Serializable]
+public class JointLimitsArgs : clojure.lang.AFunction{
+static  JointLimitsArgs(){
+const__0 = clojure.lang.RT.var("clojure.core", "vector?");
+const__1 = clojure.lang.RT.var("clojure.core", "map?");
+const__2 = clojure.lang.RT.var("unity.hydrate", "constructor-vec");
+const__3 = clojure.lang.RT.var("clojure.core", "reduce-kv");
+}
+protected internal static clojure.lang.Var const__0 = default(clojure.lang.Var);
+protected internal static clojure.lang.Var const__1 = default(clojure.lang.Var);
+protected internal static clojure.lang.Var const__2 = default(clojure.lang.Var);
+protected internal static clojure.lang.Var const__3 = default(clojure.lang.Var);
+public  System.Object FieldInfo_for_max = default(System.Object);
+public  System.Object FieldInfo_for_maxBounce = default(System.Object);
+public  System.Object FieldInfo_for_min = default(System.Object);
+public  System.Object FieldInfo_for_minBounce = default(System.Object);
+public  JointLimitsArgs(System.Object max,System.Object maxBounce,System.Object min,System.Object minBounce){
+this.FieldInfo_for_max = max;
+this.FieldInfo_for_maxBounce = maxBounce;
+this.FieldInfo_for_min = min;
+this.FieldInfo_for_minBounce = minBounce;
+}
+public override object invoke(object spec){
+if (spec is UnityEngine.JointLimits) {
+return spec;
+}
+if (RT.booleanCast(((IFn)const__0.getRawRoot()).invoke(spec))) {
+if (RT.count(spec) != 0) throw new System.Exception("Unsupported constructor arity");
+return default(UnityEngine.JointLimits);
+}
+if (RT.booleanCast(((IFn)const__1.getRawRoot()).invoke(spec))) {
+object ctorArgs = ((IFn)const__2.getRawRoot()).invoke(spec);
+if (RT.booleanCast(ctorArgs) && RT.count(ctorArgs) != 0) throw new System.Exception("Unsupported constructor arity");
+object instance = default(UnityEngine.JointLimits);
+return ((IFn)const__3.getRawRoot()).invoke(new JointLimitsSetter(FieldInfo_for_minBounce,FieldInfo_for_min,FieldInfo_for_max,FieldInfo_for_maxBounce),instance,spec);
+}
+throw new System.Exception("Unsupported hydration spec");
+}
+public override bool HasArity(int index){
+if (index != 1) return false;
+return true;
+}
+}
