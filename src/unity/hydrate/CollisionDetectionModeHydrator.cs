@@ -17,7 +17,7 @@ public class CollisionDetectionModeHydrator : clojure.lang.AFunction {
   protected internal static object ZeroCount;
   protected internal static clojure.lang.Var ReduceKvVar;
   protected internal static clojure.lang.Keyword ElseKeyword;
-  public object FieldInfo_for_value__11068;
+  public object ValueField;
   static CollisionDetectionModeHydrator() {
     InstanceOfVar = RT.var("clojure.core", "instance?");
     CollisionDetectionModeType = typeof(global::UnityEngine.CollisionDetectionMode);
@@ -34,8 +34,8 @@ public class CollisionDetectionModeHydrator : clojure.lang.AFunction {
   /// The field handle comes from CollisionDetectionModeFactory and is handed to the setter that
   /// each map spec creates.
   /// </summary>
-  public CollisionDetectionModeHydrator(object FieldInfo_for_value__11068) {
-    this.FieldInfo_for_value__11068 = FieldInfo_for_value__11068;
+  public CollisionDetectionModeHydrator(object ValueField) {
+    this.ValueField = ValueField;
   }
   public override object invoke(object spec) {
     object result;
@@ -76,7 +76,7 @@ public class CollisionDetectionModeHydrator : clojure.lang.AFunction {
           }
           // reduce-kv calls the setter once per map entry. It passes along the value the previous
           // call returned, starting from the boxed default.
-          result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new ValueFieldSetter6(FieldInfo_for_value__11068), initial, spec);
+          result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new ValueFieldSetter6(ValueField), initial, spec);
         } else {
           object elseKey = ElseKeyword;
           // The else keyword is never null, so any spec that is neither a vector nor a map throws

@@ -9,12 +9,12 @@ using clojure.lang;
 [Serializable]
 public class CollisionDetectionModeSetter : clojure.lang.AFunction {
   protected internal static clojure.lang.Keyword ValueKeyword;
-  public object FieldInfo_for_value__11570;
+  public object ValueField;
   static CollisionDetectionModeSetter() {
     ValueKeyword = Keyword.intern(null, "value__");
   }
-  public CollisionDetectionModeSetter(object FieldInfo_for_value__11570) {
-    this.FieldInfo_for_value__11570 = FieldInfo_for_value__11570;
+  public CollisionDetectionModeSetter(object ValueField) {
+    this.ValueField = ValueField;
   }
   public override object invoke(object target, object key, object value) {
     // Switching on the hash first skips the reference check for most keys. The reference check
@@ -23,7 +23,7 @@ public class CollisionDetectionModeSetter : clojure.lang.AFunction {
       case 847938644:
         // Keywords are interned, so a :value__ key from a map is the same object as ValueKeyword.
         if (object.ReferenceEquals(key, ValueKeyword)) {
-          ((FieldInfo)FieldInfo_for_value__11570).SetValue(target, value);
+          ((FieldInfo)ValueField).SetValue(target, value);
         }
         break;
     }

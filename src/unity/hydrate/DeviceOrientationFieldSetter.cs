@@ -8,12 +8,12 @@ using clojure.lang;
 [System.Serializable]
 public class DeviceOrientationFieldSetter : clojure.lang.AFunction {
 protected internal static clojure.lang.Keyword const__0;
-public object FieldInfo_for_value__10898;
+public object ValueField;
 static DeviceOrientationFieldSetter(){
 const__0 = clojure.lang.RT.keyword(null, "value__");
 }
 public DeviceOrientationFieldSetter(object fieldInfo){
-this.FieldInfo_for_value__10898 = fieldInfo;
+this.ValueField = fieldInfo;
 }
 /// <summary>
 /// Returns target in every case, so reduce-kv carries the same boxed value on to the next key.
@@ -26,7 +26,7 @@ switch(clojure.lang.Util.hash(key))
 case 847938644:
 if(key == (object)const__0)
 {
-((System.Reflection.FieldInfo)this.FieldInfo_for_value__10898).SetValue(target, value);
+((System.Reflection.FieldInfo)this.ValueField).SetValue(target, value);
 }
 break;
 }

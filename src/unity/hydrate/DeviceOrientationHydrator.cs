@@ -17,7 +17,7 @@ protected internal static clojure.lang.Var const__6;
 protected internal static object const__7;
 protected internal static clojure.lang.Var const__8;
 protected internal static clojure.lang.Keyword const__9;
-public object FieldInfo_for_value__10898;
+public object ValueField;
 static DeviceOrientationHydrator(){
 const__0 = clojure.lang.RT.var("clojure.core", "instance?");
 const__1 = typeof(UnityEngine.DeviceOrientation);
@@ -31,7 +31,7 @@ const__8 = clojure.lang.RT.var("clojure.core", "reduce-kv");
 const__9 = clojure.lang.RT.keyword(null, "else");
 }
 public DeviceOrientationHydrator(object fieldInfo){
-this.FieldInfo_for_value__10898 = fieldInfo;
+this.ValueField = fieldInfo;
 }
 /// <summary>
 /// Each test below uses Clojure truthiness: a result counts as true unless it is null or boolean
@@ -88,7 +88,7 @@ result = new UnityEngine.DeviceOrientation();
 }
 // Each map entry is then folded over the new value. A :value__ entry writes the enum's backing
 // field through reflection.
-result = ((clojure.lang.IFn)(object)const__8.getRawRoot()).invoke(new DeviceOrientationFieldSetter(this.FieldInfo_for_value__10898), result, spec);
+result = ((clojure.lang.IFn)(object)const__8.getRawRoot()).invoke(new DeviceOrientationFieldSetter(this.ValueField), result, spec);
 }
 else
 {

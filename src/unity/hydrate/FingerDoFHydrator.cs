@@ -17,7 +17,7 @@ public class FingerDoFHydrator : clojure.lang.AFunction {
   protected internal static object ZeroCount;
   protected internal static clojure.lang.Var ReduceKvVar;
   protected internal static clojure.lang.Keyword ElseKeyword;
-  public object FieldInfo_for_value__11570;
+  public object ValueField;
   static FingerDoFHydrator() {
     InstanceOfVar = RT.var("clojure.core", "instance?");
     FingerDoFType = typeof(global::UnityEngine.FingerDoF);
@@ -30,8 +30,8 @@ public class FingerDoFHydrator : clojure.lang.AFunction {
     ReduceKvVar = RT.var("clojure.core", "reduce-kv");
     ElseKeyword = Keyword.intern(null, "else");
   }
-  public FingerDoFHydrator(object FieldInfo_for_value__11570) {
-    this.FieldInfo_for_value__11570 = FieldInfo_for_value__11570;
+  public FingerDoFHydrator(object ValueField) {
+    this.ValueField = ValueField;
   }
   public override object invoke(object spec) {
     object result;
@@ -69,7 +69,7 @@ public class FingerDoFHydrator : clojure.lang.AFunction {
           }
           // The setter receives this type's own value__ field handle, so writes land on the
           // FingerDoF box.
-          result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new CollisionDetectionModeSetter(FieldInfo_for_value__11570), initial, spec);
+          result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new CollisionDetectionModeSetter(ValueField), initial, spec);
         } else {
           object elseKey = ElseKeyword;
           // The else keyword is always truthy, so any spec other than a vector or a map throws.

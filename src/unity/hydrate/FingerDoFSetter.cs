@@ -9,12 +9,12 @@ using clojure.lang;
 [Serializable]
 public class FingerDoFSetter : clojure.lang.AFunction {
   protected internal static clojure.lang.Keyword ValueKeyword;
-  public object FieldInfo_for_value__10792;
+  public object ValueField;
   static FingerDoFSetter() {
     ValueKeyword = Keyword.intern(null, "value__");
   }
-  public FingerDoFSetter(object FieldInfo_for_value__10792) {
-    this.FieldInfo_for_value__10792 = FieldInfo_for_value__10792;
+  public FingerDoFSetter(object ValueField) {
+    this.ValueField = ValueField;
   }
   public override object invoke(object target, object key, object value) {
     // The hash decides the branch quickly. ReferenceEquals on the interned keyword then confirms
@@ -22,7 +22,7 @@ public class FingerDoFSetter : clojure.lang.AFunction {
     switch (Util.hash(key)) {
       case 847938644:
         if (object.ReferenceEquals(key, ValueKeyword)) {
-          ((FieldInfo)FieldInfo_for_value__10792).SetValue(target, value);
+          ((FieldInfo)ValueField).SetValue(target, value);
         }
         break;
     }

@@ -20,7 +20,7 @@ public class FullScreenMovieScalingModeHydrator : AFunction
   protected internal static object ZeroArityAlt;
   protected internal static Var ReduceKvFunction;
   protected internal static Keyword ElseKeyword;
-  public object FieldInfo_for_value__10219;
+  public object ValueField;
 
 
   static FullScreenMovieScalingModeHydrator()
@@ -39,7 +39,7 @@ public class FullScreenMovieScalingModeHydrator : AFunction
 
   public FullScreenMovieScalingModeHydrator(object fieldInfo)
   {
-    FieldInfo_for_value__10219 = fieldInfo;
+    ValueField = fieldInfo;
   }
 
   public override object invoke(object spec)
@@ -92,7 +92,7 @@ public class FullScreenMovieScalingModeHydrator : AFunction
           else
             created = (object) new FullScreenMovieScalingMode();
           object instance = created;
-          FullScreenMovieScalingModeValueSetter setter = new FullScreenMovieScalingModeValueSetter(this.FieldInfo_for_value__10219);
+          FullScreenMovieScalingModeValueSetter setter = new FullScreenMovieScalingModeValueSetter(this.ValueField);
           // Each map entry goes through the setter, so {:value__ n} sets the underlying number to
           // n on the boxed enum.
           result = ((IFn) (object) ReduceKvFunction.getRawRoot()).invoke((object) setter, instance, spec);

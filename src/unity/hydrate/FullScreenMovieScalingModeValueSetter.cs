@@ -10,7 +10,7 @@ using clojure.lang;
 public class FullScreenMovieScalingModeValueSetter : AFunction
 {
   protected internal static Keyword ValueKeyword;
-  public object FieldInfo_for_value__10219;
+  public object ValueField;
 
 
   static FullScreenMovieScalingModeValueSetter()
@@ -20,7 +20,7 @@ public class FullScreenMovieScalingModeValueSetter : AFunction
 
   public FullScreenMovieScalingModeValueSetter(object fieldInfo)
   {
-    FieldInfo_for_value__10219 = fieldInfo;
+    ValueField = fieldInfo;
   }
 
   public override object invoke(object instance, object key, object value)
@@ -33,7 +33,7 @@ public class FullScreenMovieScalingModeValueSetter : AFunction
       case 847938644:
         if (key == ValueKeyword)
         {
-          ((System.Reflection.FieldInfo) FieldInfo_for_value__10219).SetValue(instance, value);
+          ((System.Reflection.FieldInfo) ValueField).SetValue(instance, value);
         }
         break;
     }

@@ -20,7 +20,7 @@ public class LegDoFHydrator : AFunction
   protected internal static object ZeroArityAlt;
   protected internal static Var ReduceKvFunction;
   protected internal static Keyword ElseKeyword;
-  public object FieldInfo_for_value__11554;
+  public object ValueField;
 
 
   static LegDoFHydrator()
@@ -39,7 +39,7 @@ public class LegDoFHydrator : AFunction
 
   public LegDoFHydrator(object fieldInfo)
   {
-    FieldInfo_for_value__11554 = fieldInfo;
+    ValueField = fieldInfo;
   }
 
   public override object invoke(object spec)
@@ -91,7 +91,7 @@ public class LegDoFHydrator : AFunction
           else
             created = (object) new LegDoF();
           object instance = created;
-          LegDoFValueSetter setter = new LegDoFValueSetter(this.FieldInfo_for_value__11554);
+          LegDoFValueSetter setter = new LegDoFValueSetter(this.ValueField);
           // The result is whatever reduce-kv returns after every map entry has passed through the
           // setter.
           result = ((IFn) (object) ReduceKvFunction.getRawRoot()).invoke((object) setter, instance, spec);

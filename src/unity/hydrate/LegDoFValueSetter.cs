@@ -10,7 +10,7 @@ using clojure.lang;
 public class LegDoFValueSetter : AFunction
 {
   protected internal static Keyword ValueKeyword;
-  public object FieldInfo_for_value__11554;
+  public object ValueField;
 
 
   static LegDoFValueSetter()
@@ -20,7 +20,7 @@ public class LegDoFValueSetter : AFunction
 
   public LegDoFValueSetter(object fieldInfo)
   {
-    FieldInfo_for_value__11554 = fieldInfo;
+    ValueField = fieldInfo;
   }
 
   public override object invoke(object instance, object key, object value)
@@ -32,7 +32,7 @@ public class LegDoFValueSetter : AFunction
       case 847938644:
         if (key == ValueKeyword)
         {
-          ((System.Reflection.FieldInfo) FieldInfo_for_value__11554).SetValue(instance, value);
+          ((System.Reflection.FieldInfo) ValueField).SetValue(instance, value);
         }
         break;
     }

@@ -20,7 +20,7 @@ public class LogTypeHydrator : AFunction
   protected internal static object ZeroArityAlt;
   protected internal static Var ReduceKvFunction;
   protected internal static Keyword ElseKeyword;
-  public object FieldInfo_for_value__9842;
+  public object ValueField;
 
 
   static LogTypeHydrator()
@@ -39,7 +39,7 @@ public class LogTypeHydrator : AFunction
 
   public LogTypeHydrator(object fieldInfo)
   {
-    FieldInfo_for_value__9842 = fieldInfo;
+    ValueField = fieldInfo;
   }
 
   public override object invoke(object spec)
@@ -91,7 +91,7 @@ public class LogTypeHydrator : AFunction
           else
             created = (object) new LogType();
           object instance = created;
-          LogTypeValueSetter setter = new LogTypeValueSetter(this.FieldInfo_for_value__9842);
+          LogTypeValueSetter setter = new LogTypeValueSetter(this.ValueField);
           // {:value__ n} sets the number underlying the boxed LogType, and the box is what gets
           // returned.
           result = ((IFn) (object) ReduceKvFunction.getRawRoot()).invoke((object) setter, instance, spec);

@@ -10,7 +10,7 @@ using clojure.lang;
 public class LogTypeValueSetter : AFunction
 {
   protected internal static Keyword ValueKeyword;
-  public object FieldInfo_for_value__9842;
+  public object ValueField;
 
 
   static LogTypeValueSetter()
@@ -20,7 +20,7 @@ public class LogTypeValueSetter : AFunction
 
   public LogTypeValueSetter(object fieldInfo)
   {
-    FieldInfo_for_value__9842 = fieldInfo;
+    ValueField = fieldInfo;
   }
 
   public override object invoke(object instance, object key, object value)
@@ -32,7 +32,7 @@ public class LogTypeValueSetter : AFunction
       case 847938644:
         if (key == ValueKeyword)
         {
-          ((System.Reflection.FieldInfo) FieldInfo_for_value__9842).SetValue(instance, value);
+          ((System.Reflection.FieldInfo) ValueField).SetValue(instance, value);
         }
         break;
     }

@@ -8,12 +8,12 @@ using clojure.lang;
 [System.Serializable]
 public class NetworkReachabilityFieldSetter : clojure.lang.AFunction {
 protected internal static clojure.lang.Keyword const__0;
-public object FieldInfo_for_value__10375;
+public object ValueField;
 static NetworkReachabilityFieldSetter(){
 const__0 = clojure.lang.RT.keyword(null, "value__");
 }
 public NetworkReachabilityFieldSetter(object fieldInfo){
-this.FieldInfo_for_value__10375 = fieldInfo;
+this.ValueField = fieldInfo;
 }
 /// <summary>
 /// Returns target regardless of the key, so the reduction always keeps the same boxed value.
@@ -26,7 +26,7 @@ switch(clojure.lang.Util.hash(key))
 case 847938644:
 if(key == (object)const__0)
 {
-((System.Reflection.FieldInfo)this.FieldInfo_for_value__10375).SetValue(target, value);
+((System.Reflection.FieldInfo)this.ValueField).SetValue(target, value);
 }
 break;
 }

@@ -17,7 +17,7 @@ protected internal static clojure.lang.Var const__6;
 protected internal static object const__7;
 protected internal static clojure.lang.Var const__8;
 protected internal static clojure.lang.Keyword const__9;
-public object FieldInfo_for_value__10375;
+public object ValueField;
 static NetworkReachabilityHydrator(){
 const__0 = clojure.lang.RT.var("clojure.core", "instance?");
 const__1 = typeof(UnityEngine.iPhoneNetworkReachability);
@@ -31,7 +31,7 @@ const__8 = clojure.lang.RT.var("clojure.core", "reduce-kv");
 const__9 = clojure.lang.RT.keyword(null, "else");
 }
 public NetworkReachabilityHydrator(object fieldInfo){
-this.FieldInfo_for_value__10375 = fieldInfo;
+this.ValueField = fieldInfo;
 }
 /// <summary>
 /// Branches use Clojure truthiness, where only null and false are treated as false.
@@ -85,7 +85,7 @@ result = new UnityEngine.iPhoneNetworkReachability();
 }
 // Each map entry is folded onto the new value. A :value__ entry sets the backing field through
 // reflection.
-result = ((clojure.lang.IFn)(object)const__8.getRawRoot()).invoke(new NetworkReachabilityFieldSetter(this.FieldInfo_for_value__10375), result, spec);
+result = ((clojure.lang.IFn)(object)const__8.getRawRoot()).invoke(new NetworkReachabilityFieldSetter(this.ValueField), result, spec);
 }
 else
 {

@@ -8,12 +8,12 @@ using clojure.lang;
 [System.Serializable]
 public class PhysicMaterialCombineFieldSetter : clojure.lang.AFunction {
 protected internal static clojure.lang.Keyword const__0;
-public object FieldInfo_for_value__11123;
+public object ValueField;
 static PhysicMaterialCombineFieldSetter(){
 const__0 = clojure.lang.RT.keyword(null, "value__");
 }
 public PhysicMaterialCombineFieldSetter(object fieldInfo){
-this.FieldInfo_for_value__11123 = fieldInfo;
+this.ValueField = fieldInfo;
 }
 /// <summary>
 /// Always returns target so the reduction carries the same boxed enum forward.
@@ -26,7 +26,7 @@ switch(clojure.lang.Util.hash(key))
 case 847938644:
 if(key == (object)const__0)
 {
-((System.Reflection.FieldInfo)this.FieldInfo_for_value__11123).SetValue(target, value);
+((System.Reflection.FieldInfo)this.ValueField).SetValue(target, value);
 }
 break;
 }

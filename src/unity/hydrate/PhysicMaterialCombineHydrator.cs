@@ -17,7 +17,7 @@ protected internal static clojure.lang.Var const__6;
 protected internal static object const__7;
 protected internal static clojure.lang.Var const__8;
 protected internal static clojure.lang.Keyword const__9;
-public object FieldInfo_for_value__11123;
+public object ValueField;
 static PhysicMaterialCombineHydrator(){
 const__0 = clojure.lang.RT.var("clojure.core", "instance?");
 const__1 = typeof(UnityEngine.PhysicMaterialCombine);
@@ -31,7 +31,7 @@ const__8 = clojure.lang.RT.var("clojure.core", "reduce-kv");
 const__9 = clojure.lang.RT.keyword(null, "else");
 }
 public PhysicMaterialCombineHydrator(object fieldInfo){
-this.FieldInfo_for_value__11123 = fieldInfo;
+this.ValueField = fieldInfo;
 }
 /// <summary>
 /// All tests here treat only null and false as false, following Clojure.
@@ -85,7 +85,7 @@ else
 result = new UnityEngine.PhysicMaterialCombine();
 }
 // Map entries are folded onto the new value, and only :value__ writes the backing field.
-result = ((clojure.lang.IFn)(object)const__8.getRawRoot()).invoke(new PhysicMaterialCombineFieldSetter(this.FieldInfo_for_value__11123), result, spec);
+result = ((clojure.lang.IFn)(object)const__8.getRawRoot()).invoke(new PhysicMaterialCombineFieldSetter(this.ValueField), result, spec);
 }
 else
 {

@@ -8,12 +8,12 @@ using clojure.lang;
 [System.Serializable]
 public class QualityLevelFieldSetter : clojure.lang.AFunction {
 protected internal static clojure.lang.Keyword const__0;
-public object FieldInfo_for_value__9906;
+public object ValueField;
 static QualityLevelFieldSetter(){
 const__0 = clojure.lang.RT.keyword(null, "value__");
 }
 public QualityLevelFieldSetter(object fieldInfo){
-this.FieldInfo_for_value__9906 = fieldInfo;
+this.ValueField = fieldInfo;
 }
 /// <summary>
 /// Returns target unchanged so that reduce-kv keeps accumulating on the same boxed enum.
@@ -26,7 +26,7 @@ switch(clojure.lang.Util.hash(key))
 case 847938644:
 if(key == (object)const__0)
 {
-((System.Reflection.FieldInfo)this.FieldInfo_for_value__9906).SetValue(target, value);
+((System.Reflection.FieldInfo)this.ValueField).SetValue(target, value);
 }
 break;
 }

@@ -17,7 +17,7 @@ protected internal static clojure.lang.Var const__6;
 protected internal static object const__7;
 protected internal static clojure.lang.Var const__8;
 protected internal static clojure.lang.Keyword const__9;
-public object FieldInfo_for_value__9906;
+public object ValueField;
 static QualityLevelHydrator(){
 const__0 = clojure.lang.RT.var("clojure.core", "instance?");
 const__1 = typeof(UnityEngine.QualityLevel);
@@ -31,7 +31,7 @@ const__8 = clojure.lang.RT.var("clojure.core", "reduce-kv");
 const__9 = clojure.lang.RT.keyword(null, "else");
 }
 public QualityLevelHydrator(object fieldInfo){
-this.FieldInfo_for_value__9906 = fieldInfo;
+this.ValueField = fieldInfo;
 }
 /// <summary>
 /// Branch tests follow Clojure truthiness, where only null and boolean false count as false.
@@ -84,7 +84,7 @@ else
 result = new UnityEngine.QualityLevel();
 }
 // Map entries are applied in reduce-kv order. Only :value__ has any effect.
-result = ((clojure.lang.IFn)(object)const__8.getRawRoot()).invoke(new QualityLevelFieldSetter(this.FieldInfo_for_value__9906), result, spec);
+result = ((clojure.lang.IFn)(object)const__8.getRawRoot()).invoke(new QualityLevelFieldSetter(this.ValueField), result, spec);
 }
 else
 {

@@ -8,12 +8,12 @@ using clojure.lang;
 [System.Serializable]
 public class ShadowProjectionFieldSetter : clojure.lang.AFunction {
 protected internal static clojure.lang.Keyword const__0;
-public object FieldInfo_for_value__9914;
+public object ValueField;
 static ShadowProjectionFieldSetter(){
 const__0 = clojure.lang.RT.keyword(null, "value__");
 }
 public ShadowProjectionFieldSetter(object fieldInfo){
-this.FieldInfo_for_value__9914 = fieldInfo;
+this.ValueField = fieldInfo;
 }
 /// <summary>
 /// Always returns target so reduce-kv threads the same boxed enum through every entry.
@@ -26,7 +26,7 @@ switch(clojure.lang.Util.hash(key))
 case 847938644:
 if(key == (object)const__0)
 {
-((System.Reflection.FieldInfo)this.FieldInfo_for_value__9914).SetValue(target, value);
+((System.Reflection.FieldInfo)this.ValueField).SetValue(target, value);
 }
 break;
 }

@@ -17,7 +17,7 @@ protected internal static clojure.lang.Var const__6;
 protected internal static object const__7;
 protected internal static clojure.lang.Var const__8;
 protected internal static clojure.lang.Keyword const__9;
-public object FieldInfo_for_value__9914;
+public object ValueField;
 static ShadowProjectionHydrator(){
 const__0 = clojure.lang.RT.var("clojure.core", "instance?");
 const__1 = typeof(UnityEngine.ShadowProjection);
@@ -31,7 +31,7 @@ const__8 = clojure.lang.RT.var("clojure.core", "reduce-kv");
 const__9 = clojure.lang.RT.keyword(null, "else");
 }
 public ShadowProjectionHydrator(object fieldInfo){
-this.FieldInfo_for_value__9914 = fieldInfo;
+this.ValueField = fieldInfo;
 }
 /// <summary>
 /// Each test treats any value except null and false as true, following Clojure.
@@ -85,7 +85,7 @@ result = new UnityEngine.ShadowProjection();
 }
 // A :value__ entry overwrites the backing field through the cached FieldInfo. Other keys have no
 // effect.
-result = ((clojure.lang.IFn)(object)const__8.getRawRoot()).invoke(new ShadowProjectionFieldSetter(this.FieldInfo_for_value__9914), result, spec);
+result = ((clojure.lang.IFn)(object)const__8.getRawRoot()).invoke(new ShadowProjectionFieldSetter(this.ValueField), result, spec);
 }
 else
 {

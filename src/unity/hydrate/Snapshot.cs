@@ -14,11 +14,11 @@ public class BodyDoFHydrator : AFunction
   protected internal static readonly object DefaultArity = 0;
   protected internal static readonly Var ReduceKvVar = RT.var("clojure.core", "reduce-kv");
   protected internal static readonly Keyword ElseKeyword = RT.keyword(null, "else");
-  public object FieldInfo_for_value__11538;
+  public object ValueField;
 
   public BodyDoFHydrator(object valueField)
   {
-    FieldInfo_for_value__11538 = valueField;
+    ValueField = valueField;
   }
 
   /// <summary>
@@ -69,7 +69,7 @@ public class BodyDoFHydrator : AFunction
           }
           // The boxed default is the reduce accumulator, so a :value__ entry sets the enum's
           // underlying field in place through reflection.
-          result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new EnumValueFieldSetter(FieldInfo_for_value__11538), initial, spec);
+          result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new EnumValueFieldSetter(ValueField), initial, spec);
         }
         else 
         {
@@ -124,11 +124,11 @@ public class BodyDoFHydratorFactory : AFunction
 public class RemoteNotificationTypeValueSetter : AFunction
 {
   protected internal static readonly Keyword ValueKeyword = RT.keyword(null, "value__");
-  public object FieldInfo_for_value__10399;
+  public object ValueField;
 
   public RemoteNotificationTypeValueSetter(object valueField)
   {
-    FieldInfo_for_value__10399 = valueField;
+    ValueField = valueField;
   }
 
   /// <summary>
@@ -139,7 +139,7 @@ public class RemoteNotificationTypeValueSetter : AFunction
   public override object invoke(object target, object key, object value)
   {
     if (ReferenceEquals(key, ValueKeyword))
-    ((System.Reflection.FieldInfo)FieldInfo_for_value__10399).SetValue(target, value);
+    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
     return target;
   }
 
@@ -166,11 +166,11 @@ public class RemoteNotificationTypeHydrator : AFunction
   protected internal static readonly object DefaultArity = 0;
   protected internal static readonly Var ReduceKvVar = RT.var("clojure.core", "reduce-kv");
   protected internal static readonly Keyword ElseKeyword = RT.keyword(null, "else");
-  public object FieldInfo_for_value__10399;
+  public object ValueField;
 
   public RemoteNotificationTypeHydrator(object valueField)
   {
-    FieldInfo_for_value__10399 = valueField;
+    ValueField = valueField;
   }
 
   /// <summary>
@@ -218,7 +218,7 @@ public class RemoteNotificationTypeHydrator : AFunction
           }
           // Reduction over the boxed default lets the :value__ field write persist in the returned
           // object.
-          result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new RemoteNotificationTypeValueSetter(FieldInfo_for_value__10399), initial, spec);
+          result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new RemoteNotificationTypeValueSetter(ValueField), initial, spec);
         }
         else 
         {
@@ -263,11 +263,11 @@ public class RemoteNotificationTypeHydratorFactory : AFunction
 public class AnimationPlayModeValueSetter : AFunction
 {
   protected internal static readonly Keyword ValueKeyword = RT.keyword(null, "value__");
-  public object FieldInfo_for_value__11405;
+  public object ValueField;
 
   public AnimationPlayModeValueSetter(object valueField)
   {
-    FieldInfo_for_value__11405 = valueField;
+    ValueField = valueField;
   }
 
   /// <summary>
@@ -277,7 +277,7 @@ public class AnimationPlayModeValueSetter : AFunction
   public override object invoke(object target, object key, object value)
   {
     if (ReferenceEquals(key, ValueKeyword))
-    ((System.Reflection.FieldInfo)FieldInfo_for_value__11405).SetValue(target, value);
+    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
     return target;
   }
 
@@ -301,11 +301,11 @@ public class AnimationPlayModeHydrator : AFunction
   protected internal static readonly object DefaultArity = 0;
   protected internal static readonly Var ReduceKvVar = RT.var("clojure.core", "reduce-kv");
   protected internal static readonly Keyword ElseKeyword = RT.keyword(null, "else");
-  public object FieldInfo_for_value__11405;
+  public object ValueField;
 
   public AnimationPlayModeHydrator(object valueField)
   {
-    FieldInfo_for_value__11405 = valueField;
+    ValueField = valueField;
   }
 
   /// <summary>
@@ -352,7 +352,7 @@ public class AnimationPlayModeHydrator : AFunction
             initial = default(UnityEngine.AnimationPlayMode);
           }
           // Each map entry is offered to the setter. Only :value__ changes the result.
-          result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new AnimationPlayModeValueSetter(FieldInfo_for_value__11405), initial, spec);
+          result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new AnimationPlayModeValueSetter(ValueField), initial, spec);
         }
         else 
         {
@@ -492,11 +492,11 @@ public class ContactPoint2DHydratorFactory : AFunction
 public class HumanBodyPartValueSetter : AFunction
 {
   protected internal static readonly Keyword ValueKeyword = RT.keyword(null, "value__");
-  public object FieldInfo_for_value__11602;
+  public object ValueField;
 
   public HumanBodyPartValueSetter(object valueField)
   {
-    FieldInfo_for_value__11602 = valueField;
+    ValueField = valueField;
   }
 
   /// <summary>
@@ -505,7 +505,7 @@ public class HumanBodyPartValueSetter : AFunction
   public override object invoke(object target, object key, object value)
   {
     if (ReferenceEquals(key, ValueKeyword))
-    ((System.Reflection.FieldInfo)FieldInfo_for_value__11602).SetValue(target, value);
+    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
     return target;
   }
 
@@ -529,11 +529,11 @@ public class HumanBodyPartHydrator : AFunction
   protected internal static readonly object DefaultArity = 0;
   protected internal static readonly Var ReduceKvVar = RT.var("clojure.core", "reduce-kv");
   protected internal static readonly Keyword ElseKeyword = RT.keyword(null, "else");
-  public object FieldInfo_for_value__11602;
+  public object ValueField;
 
   public HumanBodyPartHydrator(object valueField)
   {
-    FieldInfo_for_value__11602 = valueField;
+    ValueField = valueField;
   }
 
   /// <summary>
@@ -581,7 +581,7 @@ public class HumanBodyPartHydrator : AFunction
           }
           // The setter shares this hydrator's FieldInfo, so it writes the same backing field the
           // factory looked up.
-          result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new HumanBodyPartValueSetter(FieldInfo_for_value__11602), initial, spec);
+          result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new HumanBodyPartValueSetter(ValueField), initial, spec);
         }
         else 
         {
@@ -835,11 +835,11 @@ public class ContactPoint2DNoOpSetter : AFunction
 public class EnumValueSetter2 : AFunction
 {
   protected internal static readonly Keyword ValueKeyword = RT.keyword(null, "value__");
-  public object FieldInfo_for_value__10343;
+  public object ValueField;
 
   public EnumValueSetter2(object valueField)
   {
-    FieldInfo_for_value__10343 = valueField;
+    ValueField = valueField;
   }
 
   /// <summary>
@@ -849,7 +849,7 @@ public class EnumValueSetter2 : AFunction
   public override object invoke(object target, object key, object value)
   {
     if (ReferenceEquals(key, ValueKeyword))
-    ((System.Reflection.FieldInfo)FieldInfo_for_value__10343).SetValue(target, value);
+    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
     return target;
   }
 

@@ -17,7 +17,7 @@ public class SpriteAlignmentHydrator : clojure.lang.AFunction {
   protected internal static object ZeroCount;
   protected internal static clojure.lang.Var ReduceKvVar;
   protected internal static clojure.lang.Keyword ElseKeyword;
-  public object FieldInfo_for_value__10792;
+  public object ValueField;
   static SpriteAlignmentHydrator() {
     InstanceOfVar = RT.var("clojure.core", "instance?");
     SpriteAlignmentType = typeof(global::UnityEngine.SpriteAlignment);
@@ -30,8 +30,8 @@ public class SpriteAlignmentHydrator : clojure.lang.AFunction {
     ReduceKvVar = RT.var("clojure.core", "reduce-kv");
     ElseKeyword = Keyword.intern(null, "else");
   }
-  public SpriteAlignmentHydrator(object FieldInfo_for_value__10792) {
-    this.FieldInfo_for_value__10792 = FieldInfo_for_value__10792;
+  public SpriteAlignmentHydrator(object ValueField) {
+    this.ValueField = ValueField;
   }
   public override object invoke(object spec) {
     object result;
@@ -70,7 +70,7 @@ public class SpriteAlignmentHydrator : clojure.lang.AFunction {
           }
           // The setter gets this type's value__ field handle, so the map's :value__ entry sets the
           // enum's underlying number.
-          result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new FingerDoFSetter(FieldInfo_for_value__10792), initial, spec);
+          result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new FingerDoFSetter(ValueField), initial, spec);
         } else {
           object elseKey = ElseKeyword;
           // The else keyword is never null, so any other kind of spec throws.

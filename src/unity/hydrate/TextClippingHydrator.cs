@@ -20,7 +20,7 @@ public class TextClippingHydrator : AFunction
   protected internal static object ZeroArityAlt;
   protected internal static Var ReduceKvFunction;
   protected internal static Keyword ElseKeyword;
-  public object FieldInfo_for_value__10283;
+  public object ValueField;
 
 
   static TextClippingHydrator()
@@ -39,7 +39,7 @@ public class TextClippingHydrator : AFunction
 
   public TextClippingHydrator(object fieldInfo)
   {
-    FieldInfo_for_value__10283 = fieldInfo;
+    ValueField = fieldInfo;
   }
 
   public override object invoke(object spec)
@@ -92,7 +92,7 @@ public class TextClippingHydrator : AFunction
           else
             created = (object) new TextClipping();
           object instance = created;
-          TextClippingValueSetter setter = new TextClippingValueSetter(this.FieldInfo_for_value__10283);
+          TextClippingValueSetter setter = new TextClippingValueSetter(this.ValueField);
           // reduce-kv runs each map entry through the setter, starting from the value built here;
           // its return value is the result.
           result = ((IFn) (object) ReduceKvFunction.getRawRoot()).invoke((object) setter, instance, spec);

@@ -11,7 +11,7 @@ using clojure.lang;
 public class TextClippingValueSetter : AFunction
 {
   protected internal static Keyword ValueKeyword;
-  public object FieldInfo_for_value__10283;
+  public object ValueField;
 
 
   static TextClippingValueSetter()
@@ -21,7 +21,7 @@ public class TextClippingValueSetter : AFunction
 
   public TextClippingValueSetter(object fieldInfo)
   {
-    FieldInfo_for_value__10283 = fieldInfo;
+    ValueField = fieldInfo;
   }
 
   public override object invoke(object instance, object key, object value)
@@ -33,7 +33,7 @@ public class TextClippingValueSetter : AFunction
       case 847938644:
         if (key == ValueKeyword)
         {
-          ((System.Reflection.FieldInfo) FieldInfo_for_value__10283).SetValue(instance, value);
+          ((System.Reflection.FieldInfo) ValueField).SetValue(instance, value);
         }
         // Any other key leaves the value unchanged and raises no error.
         break;

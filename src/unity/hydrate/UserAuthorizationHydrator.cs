@@ -20,7 +20,7 @@ public class UserAuthorizationHydrator : AFunction
   protected internal static object ZeroArityAlt;
   protected internal static Var ReduceKvFunction;
   protected internal static Keyword ElseKeyword;
-  public object FieldInfo_for_value__10844;
+  public object ValueField;
 
 
   static UserAuthorizationHydrator()
@@ -39,7 +39,7 @@ public class UserAuthorizationHydrator : AFunction
 
   public UserAuthorizationHydrator(object fieldInfo)
   {
-    FieldInfo_for_value__10844 = fieldInfo;
+    ValueField = fieldInfo;
   }
 
   public override object invoke(object spec)
@@ -96,7 +96,7 @@ public class UserAuthorizationHydrator : AFunction
           object instance = created;
           // The setter is made for each call and carries the field handle from the factory, so it
           // works on the value made here.
-          UserAuthorizationValueSetter2 setter = new UserAuthorizationValueSetter2(this.FieldInfo_for_value__10844);
+          UserAuthorizationValueSetter2 setter = new UserAuthorizationValueSetter2(this.ValueField);
           // Every map entry passes through the setter in turn, and the last value reduce-kv
           // returns is the result. SetValue on a boxed value changes that box, so the setter keeps
           // handing on the same object.

@@ -10,7 +10,7 @@ using clojure.lang;
 public class UserAuthorizationValueSetter2 : AFunction
 {
   protected internal static Keyword ValueKeyword;
-  public object FieldInfo_for_value__10844;
+  public object ValueField;
 
 
   static UserAuthorizationValueSetter2()
@@ -20,7 +20,7 @@ public class UserAuthorizationValueSetter2 : AFunction
 
   public UserAuthorizationValueSetter2(object fieldInfo)
   {
-    FieldInfo_for_value__10844 = fieldInfo;
+    ValueField = fieldInfo;
   }
 
   public override object invoke(object instance, object key, object value)
@@ -33,7 +33,7 @@ public class UserAuthorizationValueSetter2 : AFunction
       case 847938644:
         if (key == ValueKeyword)
         {
-          ((System.Reflection.FieldInfo) FieldInfo_for_value__10844).SetValue(instance, value);
+          ((System.Reflection.FieldInfo) ValueField).SetValue(instance, value);
         }
         // Keys other than :value__ are skipped without error and the value comes back unchanged.
         break;

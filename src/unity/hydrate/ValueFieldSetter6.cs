@@ -8,12 +8,12 @@ using clojure.lang;
 [System.Serializable]
 public class ValueFieldSetter6 : clojure.lang.AFunction {
 protected internal static clojure.lang.Keyword const__0;
-public object FieldInfo_for_value__11068;
+public object ValueField;
 static ValueFieldSetter6(){
 const__0 = clojure.lang.RT.keyword(null, "value__");
 }
 public ValueFieldSetter6(object fieldInfo){
-this.FieldInfo_for_value__11068 = fieldInfo;
+this.ValueField = fieldInfo;
 }
 /// <summary>
 /// Returns target so that reduce-kv keeps the same boxed value.
@@ -26,7 +26,7 @@ switch(clojure.lang.Util.hash(key))
 case 847938644:
 if(key == (object)const__0)
 {
-((System.Reflection.FieldInfo)this.FieldInfo_for_value__11068).SetValue(target, value);
+((System.Reflection.FieldInfo)this.ValueField).SetValue(target, value);
 }
 break;
 }

@@ -230,7 +230,7 @@ public class ColorHydratorFactory : AFunction
 public class ScaleModeValueSetter : AFunction
 {
 	protected internal static Keyword ValueKeyword;
-	public object FieldInfo_for_value__10195;
+	public object ValueField;
 
 	static ScaleModeValueSetter()
 	{
@@ -239,7 +239,7 @@ public class ScaleModeValueSetter : AFunction
 	
 	public ScaleModeValueSetter(object valueField)
 	{
-		this.FieldInfo_for_value__10195 = valueField;
+		this.ValueField = valueField;
 	}
 
 	/// <summary>
@@ -249,7 +249,7 @@ public class ScaleModeValueSetter : AFunction
 	public override object invoke(object dest, object attr, object val)
 	{
 		if (attr == (object) ScaleModeValueSetter.ValueKeyword)
-			((FieldInfo) this.FieldInfo_for_value__10195).SetValue(dest, val);
+			((FieldInfo) this.ValueField).SetValue(dest, val);
 		// dest must be returned even when the key did not match, or the fold would lose its
 		// accumulator.
 		return dest;
@@ -276,7 +276,7 @@ public class ScaleModeHydrator : AFunction
 	protected internal static object ZeroIntAlt;
 	protected internal static Var ReduceKvVar;
 	protected internal static Keyword ElseKeyword;
-	public object FieldInfo_for_value__10195;
+	public object ValueField;
 
 	static ScaleModeHydrator()
 	{
@@ -294,7 +294,7 @@ public class ScaleModeHydrator : AFunction
 	
 	public ScaleModeHydrator(object valueField)
 	{
-		this.FieldInfo_for_value__10195 = valueField;
+		this.ValueField = valueField;
 	}
 
 	public override object invoke(object spec)
@@ -336,7 +336,7 @@ public class ScaleModeHydrator : AFunction
 				initial = default(ScaleMode);
 			// The only map key that has an effect is :value__. Its value is written straight into
 			// the enum's backing field through reflection. Other keys are ignored.
-			result = ((IFn) ReduceKvVar.getRawRoot()).invoke((object) new ScaleModeValueSetter(this.FieldInfo_for_value__10195), initial, spec);
+			result = ((IFn) ReduceKvVar.getRawRoot()).invoke((object) new ScaleModeValueSetter(this.ValueField), initial, spec);
 		}
 		else
 		{
@@ -389,7 +389,7 @@ public class ScaleModeHydratorFactory : AFunction
 public class HumanFingerBonesValueSetter : AFunction
 {
 	protected internal static Keyword ValueKeyword;
-	public object FieldInfo_for_value__11594;
+	public object ValueField;
 
 	static HumanFingerBonesValueSetter()
 	{
@@ -398,7 +398,7 @@ public class HumanFingerBonesValueSetter : AFunction
 	
 	public HumanFingerBonesValueSetter(object valueField)
 	{
-		this.FieldInfo_for_value__11594 = valueField;
+		this.ValueField = valueField;
 	}
 
 	/// <summary>
@@ -408,7 +408,7 @@ public class HumanFingerBonesValueSetter : AFunction
 	public override object invoke(object dest, object attr, object val)
 	{
 		if (attr == (object) HumanFingerBonesValueSetter.ValueKeyword)
-			((FieldInfo) this.FieldInfo_for_value__11594).SetValue(dest, val);
+			((FieldInfo) this.ValueField).SetValue(dest, val);
 		return dest;
 	}
 
@@ -433,7 +433,7 @@ public class HumanFingerBonesHydrator : AFunction
 	protected internal static object ZeroIntAlt;
 	protected internal static Var ReduceKvVar;
 	protected internal static Keyword ElseKeyword;
-	public object FieldInfo_for_value__11594;
+	public object ValueField;
 
 	static HumanFingerBonesHydrator()
 	{
@@ -451,7 +451,7 @@ public class HumanFingerBonesHydrator : AFunction
 	
 	public HumanFingerBonesHydrator(object valueField)
 	{
-		this.FieldInfo_for_value__11594 = valueField;
+		this.ValueField = valueField;
 	}
 
 	public override object invoke(object spec)
@@ -492,7 +492,7 @@ public class HumanFingerBonesHydrator : AFunction
 				initial = default(HumanFingerBones);
 			// Only the :value__ entry changes the result. It is written into the enum's backing
 			// field through reflection.
-			result = ((IFn) ReduceKvVar.getRawRoot()).invoke((object) new HumanFingerBonesValueSetter(this.FieldInfo_for_value__11594), initial, spec);
+			result = ((IFn) ReduceKvVar.getRawRoot()).invoke((object) new HumanFingerBonesValueSetter(this.ValueField), initial, spec);
 		}
 		else
 		{
@@ -812,7 +812,7 @@ public class PlaneHydratorFactory : AFunction
 public class ValueFieldSetter3 : AFunction
 {
 	protected internal static Keyword ValueKeyword;
-	public object FieldInfo_for_value__11030;
+	public object ValueField;
 
 	static ValueFieldSetter3()
 	{
@@ -821,7 +821,7 @@ public class ValueFieldSetter3 : AFunction
 	
 	public ValueFieldSetter3(object valueField)
 	{
-		this.FieldInfo_for_value__11030 = valueField;
+		this.ValueField = valueField;
 	}
 
 	/// <summary>
@@ -831,7 +831,7 @@ public class ValueFieldSetter3 : AFunction
 	public override object invoke(object dest, object attr, object val)
 	{
 		if (attr == (object) ValueFieldSetter3.ValueKeyword)
-			((FieldInfo) this.FieldInfo_for_value__11030).SetValue(dest, val);
+			((FieldInfo) this.ValueField).SetValue(dest, val);
 		return dest;
 	}
 

@@ -344,7 +344,7 @@ public class AudioTypeSetter : clojure.lang.AFunction
     public AudioTypeSetter(object valueField)
     {
     {
-        this.FieldInfo_for_value__4750 = valueField;
+        this.ValueField = valueField;
     }
     }
 
@@ -354,7 +354,7 @@ public class AudioTypeSetter : clojure.lang.AFunction
 
 
     #region 闭包
-    public object FieldInfo_for_value__4750;
+    public object ValueField;
     #endregion
 
 
@@ -381,7 +381,7 @@ public class AudioTypeSetter : clojure.lang.AFunction
                 {
                     /* (set! (.value__ v) p3__11) */
                     object fieldValue = value;
-                    ((System.Reflection.FieldInfo)(this.FieldInfo_for_value__4750)).SetValue(((object)(target)), fieldValue);
+                    ((System.Reflection.FieldInfo)(this.ValueField)).SetValue(((object)(target)), fieldValue);
                     result = (null);
                 }
                 else
@@ -425,7 +425,7 @@ public class AudioTypeReducer : clojure.lang.AFunction
     public AudioTypeReducer(object valueField)
     {
     {
-        this.FieldInfo_for_value__4750 = valueField;
+        this.ValueField = valueField;
     }
     }
 
@@ -435,7 +435,7 @@ public class AudioTypeReducer : clojure.lang.AFunction
 
 
     #region 闭包
-    public object FieldInfo_for_value__4750;
+    public object ValueField;
     #endregion
 
 
@@ -447,7 +447,7 @@ public class AudioTypeReducer : clojure.lang.AFunction
     {
         /* (reduce-kv (fn [v k __k] (case k :value__ (set! (.value__ v) __k) v)) t m) */
         return ((clojure.lang.IFn)(((object)(ReduceKvVar.getRawRoot()))))
-            .invoke(new AudioTypeSetter(FieldInfo_for_value__4750),target,map);
+            .invoke(new AudioTypeSetter(ValueField),target,map);
     }
     public override bool HasArity(int arity)
     {
@@ -918,7 +918,7 @@ public class AudioVelocityUpdateModeSetter : clojure.lang.AFunction
     public AudioVelocityUpdateModeSetter(object valueField)
     {
     {
-        this.FieldInfo_for_value__4757 = valueField;
+        this.ValueField = valueField;
     }
     }
 
@@ -928,7 +928,7 @@ public class AudioVelocityUpdateModeSetter : clojure.lang.AFunction
 
 
     #region 闭包
-    public object FieldInfo_for_value__4757;
+    public object ValueField;
     #endregion
 
 
@@ -953,7 +953,7 @@ public class AudioVelocityUpdateModeSetter : clojure.lang.AFunction
                 {
                     /* (set! (.value__ v) p3__24) */
                     object fieldValue = value;
-                    ((System.Reflection.FieldInfo)(this.FieldInfo_for_value__4757)).SetValue(((object)(target)), fieldValue);
+                    ((System.Reflection.FieldInfo)(this.ValueField)).SetValue(((object)(target)), fieldValue);
                     result = (null);
                 }
                 else
@@ -997,7 +997,7 @@ public class AudioVelocityUpdateModeReducer : clojure.lang.AFunction
     public AudioVelocityUpdateModeReducer(object valueField)
     {
     {
-        this.FieldInfo_for_value__4757 = valueField;
+        this.ValueField = valueField;
     }
     }
 
@@ -1007,7 +1007,7 @@ public class AudioVelocityUpdateModeReducer : clojure.lang.AFunction
 
 
     #region 闭包
-    public object FieldInfo_for_value__4757;
+    public object ValueField;
     #endregion
 
 
@@ -1019,7 +1019,7 @@ public class AudioVelocityUpdateModeReducer : clojure.lang.AFunction
     {
         /* (reduce-kv (fn [v k __k] (case k :value__ (set! (.value__ v) __k) v)) t m) */
         return ((clojure.lang.IFn)(((object)(ReduceKvVar.getRawRoot()))))
-            .invoke(new AudioVelocityUpdateModeSetter(FieldInfo_for_value__4757),target,map);
+            .invoke(new AudioVelocityUpdateModeSetter(ValueField),target,map);
     }
     public override bool HasArity(int arity)
     {
@@ -1093,7 +1093,7 @@ public class KeyboardTypeSetter : clojure.lang.AFunction
     public KeyboardTypeSetter(object valueField)
     {
     {
-        this.FieldInfo_for_value__3968 = valueField;
+        this.ValueField = valueField;
     }
     }
 
@@ -1103,7 +1103,7 @@ public class KeyboardTypeSetter : clojure.lang.AFunction
 
 
     #region 闭包
-    public object FieldInfo_for_value__3968;
+    public object ValueField;
     #endregion
 
 
@@ -1128,7 +1128,7 @@ public class KeyboardTypeSetter : clojure.lang.AFunction
                 {
                     /* (set! (.value__ v) p3__32) */
                     object fieldValue = value;
-                    ((System.Reflection.FieldInfo)(this.FieldInfo_for_value__3968)).SetValue(((object)(target)), fieldValue);
+                    ((System.Reflection.FieldInfo)(this.ValueField)).SetValue(((object)(target)), fieldValue);
                     result = (null);
                 }
                 else
@@ -1172,7 +1172,7 @@ public class KeyboardTypeReducer : clojure.lang.AFunction
     public KeyboardTypeReducer(object valueField)
     {
     {
-        this.FieldInfo_for_value__3968 = valueField;
+        this.ValueField = valueField;
     }
     }
 
@@ -1182,7 +1182,7 @@ public class KeyboardTypeReducer : clojure.lang.AFunction
 
 
     #region 闭包
-    public object FieldInfo_for_value__3968;
+    public object ValueField;
     #endregion
 
 
@@ -1194,7 +1194,7 @@ public class KeyboardTypeReducer : clojure.lang.AFunction
     {
         /* (reduce-kv (fn [v k __k] (case k :value__ (set! (.value__ v) __k) v)) t m) */
         return ((clojure.lang.IFn)(((object)(ReduceKvVar.getRawRoot()))))
-            .invoke(new KeyboardTypeSetter(FieldInfo_for_value__3968),target,map);
+            .invoke(new KeyboardTypeSetter(ValueField),target,map);
     }
     public override bool HasArity(int arity)
     {
@@ -1374,7 +1374,7 @@ public class ActivityIndicatorStyleSetter : clojure.lang.AFunction
     public ActivityIndicatorStyleSetter(object valueField)
     {
     {
-        this.FieldInfo_for_value__3867 = valueField;
+        this.ValueField = valueField;
     }
     }
 
@@ -1384,7 +1384,7 @@ public class ActivityIndicatorStyleSetter : clojure.lang.AFunction
 
 
     #region 闭包
-    public object FieldInfo_for_value__3867;
+    public object ValueField;
     #endregion
 
 
@@ -1409,7 +1409,7 @@ public class ActivityIndicatorStyleSetter : clojure.lang.AFunction
                 {
                     /* (set! (.value__ v) p3__44) */
                     object fieldValue = value;
-                    ((System.Reflection.FieldInfo)(this.FieldInfo_for_value__3867)).SetValue(((object)(target)), fieldValue);
+                    ((System.Reflection.FieldInfo)(this.ValueField)).SetValue(((object)(target)), fieldValue);
                     result = (null);
                 }
                 else
@@ -1453,7 +1453,7 @@ public class ActivityIndicatorStyleReducer : clojure.lang.AFunction
     public ActivityIndicatorStyleReducer(object valueField)
     {
     {
-        this.FieldInfo_for_value__3867 = valueField;
+        this.ValueField = valueField;
     }
     }
 
@@ -1463,7 +1463,7 @@ public class ActivityIndicatorStyleReducer : clojure.lang.AFunction
 
 
     #region 闭包
-    public object FieldInfo_for_value__3867;
+    public object ValueField;
     #endregion
 
 
@@ -1475,7 +1475,7 @@ public class ActivityIndicatorStyleReducer : clojure.lang.AFunction
     {
         /* (reduce-kv (fn [v k __k] (case k :value__ (set! (.value__ v) __k) v)) t m) */
         return ((clojure.lang.IFn)(((object)(ReduceKvVar.getRawRoot()))))
-            .invoke(new ActivityIndicatorStyleSetter(FieldInfo_for_value__3867),target,map);
+            .invoke(new ActivityIndicatorStyleSetter(ValueField),target,map);
     }
     public override bool HasArity(int arity)
     {

@@ -145,7 +145,7 @@ public class LocationInfoHydratorFactory:AFunction{
 public class AudioTypeValueSetter:AFunction{
 	
 	protected internal static Keyword ValueKeyword;
-	public Object FieldInfo_for_value__11296;
+	public Object ValueField;
 	
 	static AudioTypeValueSetter(){
 		ValueKeyword = ((Keyword)(RT.keyword(null, "value__")));
@@ -153,7 +153,7 @@ public class AudioTypeValueSetter:AFunction{
 	
 	public AudioTypeValueSetter(Object valueField)
 	{
-		FieldInfo_for_value__11296 = valueField;
+		ValueField = valueField;
 	}
 	
 	public override Object invoke(Object target,Object key,Object value){
@@ -165,7 +165,7 @@ public class AudioTypeValueSetter:AFunction{
 			 && ((G__11298178864 == ValueKeyword)))
 		))
 		{
-		((FieldInfo)FieldInfo_for_value__11296).SetValue(
+		((FieldInfo)ValueField).SetValue(
 		target,value);
 		}
 		return target;
@@ -201,7 +201,7 @@ public class AudioTypeHydrator:AFunction{
 	
 	protected internal static Keyword ElseKeyword;
 	
-	public Object FieldInfo_for_value__11296;
+	public Object ValueField;
 	
 	static AudioTypeHydrator(){
 		InstanceOfVar = ((Var)(RT.var("clojure.core", "instance?")));
@@ -218,7 +218,7 @@ public class AudioTypeHydrator:AFunction{
 	
 	public AudioTypeHydrator(Object valueField)
 	{
-		FieldInfo_for_value__11296 = valueField;
+		ValueField = valueField;
 	}
 	
 	/// <summary>
@@ -266,7 +266,7 @@ public class AudioTypeHydrator:AFunction{
 			// through every entry, so the setter's writes accumulate on it and it becomes the
 			// result.
 			res = ((IFn)(ReduceKvVar.getRawRoot()))
-.invoke(new AudioTypeValueSetter(FieldInfo_for_value__11296), construct178839, spec);
+.invoke(new AudioTypeValueSetter(ValueField), construct178839, spec);
 		}else {
 		Object temp__179757__auto__178827 = ElseKeyword;
 		if((((temp__179757__auto__178827) != null)) && ((!(((temp__179757__auto__178827) is Boolean)) || ((Boolean)(temp__179757__auto__178827))))) {
@@ -634,7 +634,7 @@ public class AudioVelocityUpdateModeValueSetter:AFunction{
 	
 	protected internal static Keyword ValueKeyword;
 	
-	public Object FieldInfo_for_value__11304;
+	public Object ValueField;
 	
 	static AudioVelocityUpdateModeValueSetter(){
 		ValueKeyword = ((Keyword)(RT.keyword(null, "value__")));
@@ -642,7 +642,7 @@ public class AudioVelocityUpdateModeValueSetter:AFunction{
 	
 	public AudioVelocityUpdateModeValueSetter(Object valueField)
 	{
-		FieldInfo_for_value__11304 = valueField;
+		ValueField = valueField;
 	}
 	
 	/// <summary>
@@ -654,7 +654,7 @@ public class AudioVelocityUpdateModeValueSetter:AFunction{
 			 && ((G__11306178893 == ValueKeyword)))
 		))
 		{
-		((FieldInfo)FieldInfo_for_value__11304).SetValue(
+		((FieldInfo)ValueField).SetValue(
 		target,value);
 		}
 		return target;
@@ -686,7 +686,7 @@ public class AudioVelocityUpdateModeHydrator:AFunction{
 	
 	protected internal static Keyword ElseKeyword;
 	
-	public Object FieldInfo_for_value__11304;
+	public Object ValueField;
 	
 	static AudioVelocityUpdateModeHydrator(){
 		InstanceOfVar = ((Var)(RT.var("clojure.core", "instance?")));
@@ -703,7 +703,7 @@ public class AudioVelocityUpdateModeHydrator:AFunction{
 	
 	public AudioVelocityUpdateModeHydrator(Object valueField)
 	{
-		FieldInfo_for_value__11304 = valueField;
+		ValueField = valueField;
 	}
 	
 	public override Object invoke(Object spec){
@@ -746,7 +746,7 @@ public class AudioVelocityUpdateModeHydrator:AFunction{
 				construct178931 = default(UnityEngine.AudioVelocityUpdateMode);
 			}
 			res = ((IFn)(ReduceKvVar.getRawRoot()))
-.invoke(new AudioVelocityUpdateModeValueSetter(FieldInfo_for_value__11304), construct178931, spec);
+.invoke(new AudioVelocityUpdateModeValueSetter(ValueField), construct178931, spec);
 		}else {
 		Object temp__179757__auto__178919 = ElseKeyword;
 		if((((temp__179757__auto__178919) != null)) && ((!(((temp__179757__auto__178919) is Boolean)) || ((Boolean)(temp__179757__auto__178919))))) {
@@ -788,7 +788,7 @@ public class IPhoneKeyboardTypeValueSetter:AFunction{
 	
 	protected internal static Keyword ValueKeyword;
 	
-	public Object FieldInfo_for_value__10351;
+	public Object ValueField;
 	
 	static IPhoneKeyboardTypeValueSetter(){
 		ValueKeyword = ((Keyword)(RT.keyword(null, "value__")));
@@ -796,7 +796,7 @@ public class IPhoneKeyboardTypeValueSetter:AFunction{
 	
 	public IPhoneKeyboardTypeValueSetter(Object valueField)
 	{
-		FieldInfo_for_value__10351 = valueField;
+		ValueField = valueField;
 	}
 	
 	/// <summary>
@@ -808,7 +808,7 @@ public class IPhoneKeyboardTypeValueSetter:AFunction{
 			 && ((G__10353178915 == ValueKeyword)))
 		))
 		{
-		((FieldInfo)FieldInfo_for_value__10351).SetValue(
+		((FieldInfo)ValueField).SetValue(
 		target,value);
 		}
 		return target;
@@ -840,7 +840,7 @@ public class IPhoneKeyboardTypeHydrator:AFunction{
 	
 	protected internal static Keyword ElseKeyword;
 	
-	public Object FieldInfo_for_value__10351;
+	public Object ValueField;
 	
 	static IPhoneKeyboardTypeHydrator(){
 		InstanceOfVar = ((Var)(RT.var("clojure.core", "instance?")));
@@ -857,7 +857,7 @@ public class IPhoneKeyboardTypeHydrator:AFunction{
 	
 	public IPhoneKeyboardTypeHydrator(Object valueField)
 	{
-		FieldInfo_for_value__10351 = valueField;
+		ValueField = valueField;
 	}
 	
 	public override Object invoke(Object spec){
@@ -900,7 +900,7 @@ public class IPhoneKeyboardTypeHydrator:AFunction{
 				construct178921 = default(UnityEngine.iPhoneKeyboardType);
 			}
 			res = ((IFn)(ReduceKvVar.getRawRoot()))
-.invoke(new IPhoneKeyboardTypeValueSetter(FieldInfo_for_value__10351), construct178921, spec);
+.invoke(new IPhoneKeyboardTypeValueSetter(ValueField), construct178921, spec);
 		}else {
 		Object temp__179757__auto__178909 = ElseKeyword;
 		if((((temp__179757__auto__178909) != null)) && ((!(((temp__179757__auto__178909) is Boolean)) || ((Boolean)(temp__179757__auto__178909))))) {

@@ -16,10 +16,10 @@ public class AnisotropicFilteringHydrator : AFunction{
     protected internal static Var ReduceKvFn = RT.var("clojure.core", "reduce-kv");
     protected internal static Keyword ElseKeyword = RT.keyword(null, "else");
 
-    public object FieldInfo_for_value__9946;
+    public object ValueField;
 
     public AnisotropicFilteringHydrator(object f){
-        FieldInfo_for_value__9946 = f;
+        ValueField = f;
     }
 
     public override object invoke(object spec){
@@ -73,7 +73,7 @@ public class AnisotropicFilteringHydrator : AFunction{
             // that box in place, and the setter returns the same box, so each entry accumulates
             // into one object. A value stored under the value__ key must already be of the enum's
             // underlying type, or SetValue throws.
-            return ((IFn)ReduceKvFn.getRawRoot()).invoke(new ValueFieldSetter2(FieldInfo_for_value__9946), initial, spec);
+            return ((IFn)ReduceKvFn.getRawRoot()).invoke(new ValueFieldSetter2(ValueField), initial, spec);
         }
 
         // A keyword is never null or false, so this branch always throws. Any spec that is neither
@@ -137,10 +137,10 @@ public class RenderTextureFormatFieldSetter : AFunction{
 
     protected internal static Keyword ValueKeyword = RT.keyword(null, "value__");
 
-    public object FieldInfo_for_value__9642;
+    public object ValueField;
 
     public RenderTextureFormatFieldSetter(object f){
-        FieldInfo_for_value__9642 = f;
+        ValueField = f;
     }
 
     public override object invoke(object target, object key, object value){
@@ -153,7 +153,7 @@ public class RenderTextureFormatFieldSetter : AFunction{
                 // spelled the same way will not match.
                 if (key == (object)ValueKeyword)
                 {
-                    ((System.Reflection.FieldInfo)FieldInfo_for_value__9642).SetValue(target, value);
+                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
                 }
                 break;
         }
@@ -189,10 +189,10 @@ public class RenderTextureFormatHydrator : AFunction{
     protected internal static Var ReduceKvFn = RT.var("clojure.core", "reduce-kv");
     protected internal static Keyword ElseKeyword = RT.keyword(null, "else");
 
-    public object FieldInfo_for_value__9642;
+    public object ValueField;
 
     public RenderTextureFormatHydrator(object f){
-        FieldInfo_for_value__9642 = f;
+        ValueField = f;
     }
 
     public override object invoke(object spec){
@@ -238,7 +238,7 @@ public class RenderTextureFormatHydrator : AFunction{
             }
             // The setter gets the same FieldInfo the factory looked up, so both refer to one field
             // of one type.
-            return ((IFn)ReduceKvFn.getRawRoot()).invoke(new RenderTextureFormatFieldSetter(FieldInfo_for_value__9642), initial, spec);
+            return ((IFn)ReduceKvFn.getRawRoot()).invoke(new RenderTextureFormatFieldSetter(ValueField), initial, spec);
         }
 
         // A keyword is never null or false, so this branch always throws for specs of an
@@ -290,10 +290,10 @@ public class TextAlignmentFieldSetter : AFunction{
 
     protected internal static Keyword ValueKeyword = RT.keyword(null, "value__");
 
-    public object FieldInfo_for_value__10120;
+    public object ValueField;
 
     public TextAlignmentFieldSetter(object f){
-        FieldInfo_for_value__10120 = f;
+        ValueField = f;
     }
 
     public override object invoke(object target, object key, object value){
@@ -302,7 +302,7 @@ public class TextAlignmentFieldSetter : AFunction{
             case 847938644:
                 if (key == (object)ValueKeyword)
                 {
-                    ((System.Reflection.FieldInfo)FieldInfo_for_value__10120).SetValue(target, value);
+                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
                 }
                 break;
         }
@@ -335,10 +335,10 @@ public class TextAlignmentHydrator : AFunction{
     protected internal static Var ReduceKvFn = RT.var("clojure.core", "reduce-kv");
     protected internal static Keyword ElseKeyword = RT.keyword(null, "else");
 
-    public object FieldInfo_for_value__10120;
+    public object ValueField;
 
     public TextAlignmentHydrator(object f){
-        FieldInfo_for_value__10120 = f;
+        ValueField = f;
     }
 
     public override object invoke(object spec){
@@ -380,7 +380,7 @@ public class TextAlignmentHydrator : AFunction{
                 initial = default(UnityEngine.TextAlignment);
             }
             // The boxed default seeds the reduction and is changed in place by the setter.
-            return ((IFn)ReduceKvFn.getRawRoot()).invoke(new TextAlignmentFieldSetter(FieldInfo_for_value__10120), initial, spec);
+            return ((IFn)ReduceKvFn.getRawRoot()).invoke(new TextAlignmentFieldSetter(ValueField), initial, spec);
         }
 
         object elseClause = ElseKeyword;
@@ -431,10 +431,10 @@ public class ProceduralCacheSizeFieldSetter : AFunction{
 
     protected internal static Keyword ValueKeyword = RT.keyword(null, "value__");
 
-    public object FieldInfo_for_value__10760;
+    public object ValueField;
 
     public ProceduralCacheSizeFieldSetter(object f){
-        FieldInfo_for_value__10760 = f;
+        ValueField = f;
     }
 
     public override object invoke(object target, object key, object value){
@@ -443,7 +443,7 @@ public class ProceduralCacheSizeFieldSetter : AFunction{
             case 847938644:
                 if (key == (object)ValueKeyword)
                 {
-                    ((System.Reflection.FieldInfo)FieldInfo_for_value__10760).SetValue(target, value);
+                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
                 }
                 break;
         }
@@ -475,10 +475,10 @@ public class ProceduralCacheSizeHydrator : AFunction{
     protected internal static Var ReduceKvFn = RT.var("clojure.core", "reduce-kv");
     protected internal static Keyword ElseKeyword = RT.keyword(null, "else");
 
-    public object FieldInfo_for_value__10760;
+    public object ValueField;
 
     public ProceduralCacheSizeHydrator(object f){
-        FieldInfo_for_value__10760 = f;
+        ValueField = f;
     }
 
     public override object invoke(object spec){
@@ -520,7 +520,7 @@ public class ProceduralCacheSizeHydrator : AFunction{
                 initial = default(UnityEngine.ProceduralCacheSize);
             }
             // The boxed default seeds the reduction and is changed in place by the setter.
-            return ((IFn)ReduceKvFn.getRawRoot()).invoke(new ProceduralCacheSizeFieldSetter(FieldInfo_for_value__10760), initial, spec);
+            return ((IFn)ReduceKvFn.getRawRoot()).invoke(new ProceduralCacheSizeFieldSetter(ValueField), initial, spec);
         }
 
         object elseClause = ElseKeyword;
@@ -789,10 +789,10 @@ public class EnumValueFieldSetter3 : AFunction{
 
     protected internal static Keyword ValueKeyword = RT.keyword(null, "value__");
 
-    public object FieldInfo_for_value__9602;
+    public object ValueField;
 
     public EnumValueFieldSetter3(object f){
-        FieldInfo_for_value__9602 = f;
+        ValueField = f;
     }
 
     public override object invoke(object target, object key, object value){
@@ -803,7 +803,7 @@ public class EnumValueFieldSetter3 : AFunction{
             case 847938644:
                 if (key == (object)ValueKeyword)
                 {
-                    ((System.Reflection.FieldInfo)FieldInfo_for_value__9602).SetValue(target, value);
+                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
                 }
                 break;
         }

@@ -26,7 +26,7 @@ public class JointProjectionModeHydrator : AFunction {
     /// Holds the FieldInfo for the enum's value__ field, which the factory looks up once so that
     /// calls to invoke need no reflection lookup.
     /// </summary>
-    public object FieldInfo_for_value__11030;
+    public object ValueField;
     
     static JointProjectionModeHydrator() {
         InstanceCheckVar = RT.var("clojure.core", "instance?");
@@ -42,7 +42,7 @@ public class JointProjectionModeHydrator : AFunction {
     }
     
     public JointProjectionModeHydrator(object f) {
-        this.FieldInfo_for_value__11030 = f;
+        this.ValueField = f;
     }
     
     /// <summary>
@@ -91,7 +91,7 @@ public class JointProjectionModeHydrator : AFunction {
             // reduce-kv calls the setter with (accumulator, key, value) for every map entry and
             // returns the final accumulator. An empty map therefore returns the starting default
             // unchanged.
-            return ((IFn)ReduceKvVar.getRawRoot()).invoke(new ValueFieldSetter3(this.FieldInfo_for_value__11030), initial, f);
+            return ((IFn)ReduceKvVar.getRawRoot()).invoke(new ValueFieldSetter3(this.ValueField), initial, f);
         }
         // Reached for nil, numbers, keywords, strings and any other input that is neither this
         // enum, a vector nor a map.
@@ -154,14 +154,14 @@ public class JointProjectionModeHydratorFactory : AFunction {
 public class JointProjectionModeFieldSetter : AFunction {
     protected internal static Keyword ValueKeyword;
     
-    public object FieldInfo_for_value__9834;
+    public object ValueField;
     
     static JointProjectionModeFieldSetter() {
         ValueKeyword = RT.keyword((string)null, "value__");
     }
     
     public JointProjectionModeFieldSetter(object f) {
-        this.FieldInfo_for_value__9834 = f;
+        this.ValueField = f;
     }
     
     public override object invoke(object f, object key, object value) {
@@ -174,7 +174,7 @@ public class JointProjectionModeFieldSetter : AFunction {
                 // Reflection writes into the boxed accumulator f, which is then returned. A value
                 // of the wrong type for the underlying field throws from SetValue.
                 if ((key == (object)ValueKeyword)) {
-                    ((System.Reflection.FieldInfo)FieldInfo_for_value__9834).SetValue((object)f, (object)value);
+                    ((System.Reflection.FieldInfo)ValueField).SetValue((object)f, (object)value);
                 }
                 break;
         }
@@ -206,7 +206,7 @@ public class SystemLanguageHydrator : AFunction {
     protected internal static Var ReduceKvVar;
     protected internal static Keyword ElseKeyword;
     
-    public object FieldInfo_for_value__9834;
+    public object ValueField;
     
     static SystemLanguageHydrator() {
         InstanceCheckVar = RT.var("clojure.core", "instance?");
@@ -222,7 +222,7 @@ public class SystemLanguageHydrator : AFunction {
     }
     
     public SystemLanguageHydrator(object f) {
-        this.FieldInfo_for_value__9834 = f;
+        this.ValueField = f;
     }
     
     /// <summary>
@@ -262,7 +262,7 @@ public class SystemLanguageHydrator : AFunction {
                 initial = default(global::UnityEngine.SystemLanguage);
             }
             // The setter gets the FieldInfo that the factory resolved from SystemLanguage.
-            return ((IFn)ReduceKvVar.getRawRoot()).invoke(new JointProjectionModeFieldSetter(this.FieldInfo_for_value__9834), initial, f);
+            return ((IFn)ReduceKvVar.getRawRoot()).invoke(new JointProjectionModeFieldSetter(this.ValueField), initial, f);
         }
         throw new System.Exception("Unsupported hydration spec");
     }
@@ -442,14 +442,14 @@ public class MathfHydratorFactory : AFunction {
 public class TerrainChangedFlagsFieldSetter : AFunction {
     protected internal static Keyword ValueKeyword;
     
-    public object FieldInfo_for_value__11642;
+    public object ValueField;
     
     static TerrainChangedFlagsFieldSetter() {
         ValueKeyword = RT.keyword((string)null, "value__");
     }
     
     public TerrainChangedFlagsFieldSetter(object f) {
-        this.FieldInfo_for_value__11642 = f;
+        this.ValueField = f;
     }
     
     public override object invoke(object f, object key, object value) {
@@ -458,7 +458,7 @@ public class TerrainChangedFlagsFieldSetter : AFunction {
         switch (clojure.lang.Util.hash(key)) {
             case 847938644:
                 if ((key == (object)ValueKeyword)) {
-                    ((System.Reflection.FieldInfo)FieldInfo_for_value__11642).SetValue((object)f, (object)value);
+                    ((System.Reflection.FieldInfo)ValueField).SetValue((object)f, (object)value);
                 }
                 break;
         }
@@ -490,7 +490,7 @@ public class TerrainChangedFlagsHydrator : AFunction {
     protected internal static Var ReduceKvVar;
     protected internal static Keyword ElseKeyword;
     
-    public object FieldInfo_for_value__11642;
+    public object ValueField;
     
     static TerrainChangedFlagsHydrator() {
         InstanceCheckVar = RT.var("clojure.core", "instance?");
@@ -506,7 +506,7 @@ public class TerrainChangedFlagsHydrator : AFunction {
     }
     
     public TerrainChangedFlagsHydrator(object f) {
-        this.FieldInfo_for_value__11642 = f;
+        this.ValueField = f;
     }
     
     public override object invoke(object f) {
@@ -544,7 +544,7 @@ public class TerrainChangedFlagsHydrator : AFunction {
             }
             // Each :value__ entry overwrites the previous one, so with several such entries only
             // the last one written stays.
-            return ((IFn)ReduceKvVar.getRawRoot()).invoke(new TerrainChangedFlagsFieldSetter(this.FieldInfo_for_value__11642), initial, f);
+            return ((IFn)ReduceKvVar.getRawRoot()).invoke(new TerrainChangedFlagsFieldSetter(this.ValueField), initial, f);
         }
         throw new System.Exception("Unsupported hydration spec");
     }
@@ -593,21 +593,21 @@ public class TerrainChangedFlagsHydratorFactory : AFunction {
 public class CompareFunctionFieldSetter : AFunction {
     protected internal static Keyword ValueKeyword;
     
-    public object FieldInfo_for_value__9674;
+    public object ValueField;
     
     static CompareFunctionFieldSetter() {
         ValueKeyword = RT.keyword((string)null, "value__");
     }
     
     public CompareFunctionFieldSetter(object f) {
-        this.FieldInfo_for_value__9674 = f;
+        this.ValueField = f;
     }
     
     public override object invoke(object f, object key, object value) {
         switch (clojure.lang.Util.hash(key)) {
             case 847938644:
                 if ((key == (object)ValueKeyword)) {
-                    ((System.Reflection.FieldInfo)FieldInfo_for_value__9674).SetValue((object)f, (object)value);
+                    ((System.Reflection.FieldInfo)ValueField).SetValue((object)f, (object)value);
                 }
                 break;
         }
@@ -638,7 +638,7 @@ public class CompareFunctionHydrator : AFunction {
     protected internal static Var ReduceKvVar;
     protected internal static Keyword ElseKeyword;
     
-    public object FieldInfo_for_value__9674;
+    public object ValueField;
     
     static CompareFunctionHydrator() {
         InstanceCheckVar = RT.var("clojure.core", "instance?");
@@ -654,7 +654,7 @@ public class CompareFunctionHydrator : AFunction {
     }
     
     public CompareFunctionHydrator(object f) {
-        this.FieldInfo_for_value__9674 = f;
+        this.ValueField = f;
     }
     
     public override object invoke(object f) {
@@ -690,7 +690,7 @@ public class CompareFunctionHydrator : AFunction {
                 initial = default(global::UnityEngine.Rendering.CompareFunction);
             }
             // The map is folded into the default, and only :value__ has any effect.
-            return ((IFn)ReduceKvVar.getRawRoot()).invoke(new CompareFunctionFieldSetter(this.FieldInfo_for_value__9674), initial, f);
+            return ((IFn)ReduceKvVar.getRawRoot()).invoke(new CompareFunctionFieldSetter(this.ValueField), initial, f);
         }
         throw new System.Exception("Unsupported hydration spec");
     }
@@ -739,21 +739,21 @@ public class CompareFunctionHydratorFactory : AFunction {
 public class ProceduralPropertyTypeFieldSetter : AFunction {
     protected internal static Keyword ValueKeyword;
     
-    public object FieldInfo_for_value__10776;
+    public object ValueField;
     
     static ProceduralPropertyTypeFieldSetter() {
         ValueKeyword = RT.keyword((string)null, "value__");
     }
     
     public ProceduralPropertyTypeFieldSetter(object f) {
-        this.FieldInfo_for_value__10776 = f;
+        this.ValueField = f;
     }
     
     public override object invoke(object f, object key, object value) {
         switch (clojure.lang.Util.hash(key)) {
             case 847938644:
                 if ((key == (object)ValueKeyword)) {
-                    ((System.Reflection.FieldInfo)FieldInfo_for_value__10776).SetValue((object)f, (object)value);
+                    ((System.Reflection.FieldInfo)ValueField).SetValue((object)f, (object)value);
                 }
                 break;
         }
@@ -784,7 +784,7 @@ public class ProceduralPropertyTypeHydrator : AFunction {
     protected internal static Var ReduceKvVar;
     protected internal static Keyword ElseKeyword;
     
-    public object FieldInfo_for_value__10776;
+    public object ValueField;
     
     static ProceduralPropertyTypeHydrator() {
         InstanceCheckVar = RT.var("clojure.core", "instance?");
@@ -800,7 +800,7 @@ public class ProceduralPropertyTypeHydrator : AFunction {
     }
     
     public ProceduralPropertyTypeHydrator(object f) {
-        this.FieldInfo_for_value__10776 = f;
+        this.ValueField = f;
     }
     
     public override object invoke(object f) {
@@ -834,7 +834,7 @@ public class ProceduralPropertyTypeHydrator : AFunction {
                 initial = default(global::UnityEngine.ProceduralPropertyType);
             }
             // The FieldInfo resolved by the factory is passed to each new setter.
-            return ((IFn)ReduceKvVar.getRawRoot()).invoke(new ProceduralPropertyTypeFieldSetter(this.FieldInfo_for_value__10776), initial, f);
+            return ((IFn)ReduceKvVar.getRawRoot()).invoke(new ProceduralPropertyTypeFieldSetter(this.ValueField), initial, f);
         }
         throw new System.Exception("Unsupported hydration spec");
     }
@@ -883,21 +883,21 @@ public class ProceduralPropertyTypeHydratorFactory : AFunction {
 public class RotationDriveModeFieldSetter : AFunction {
     protected internal static Keyword ValueKeyword;
     
-    public object FieldInfo_for_value__11060;
+    public object ValueField;
     
     static RotationDriveModeFieldSetter() {
         ValueKeyword = RT.keyword((string)null, "value__");
     }
     
     public RotationDriveModeFieldSetter(object f) {
-        this.FieldInfo_for_value__11060 = f;
+        this.ValueField = f;
     }
     
     public override object invoke(object f, object key, object value) {
         switch (clojure.lang.Util.hash(key)) {
             case 847938644:
                 if ((key == (object)ValueKeyword)) {
-                    ((System.Reflection.FieldInfo)FieldInfo_for_value__11060).SetValue((object)f, (object)value);
+                    ((System.Reflection.FieldInfo)ValueField).SetValue((object)f, (object)value);
                 }
                 break;
         }
@@ -929,7 +929,7 @@ public class RotationDriveModeHydrator : AFunction {
     protected internal static Var ReduceKvVar;
     protected internal static Keyword ElseKeyword;
     
-    public object FieldInfo_for_value__11060;
+    public object ValueField;
     
     static RotationDriveModeHydrator() {
         InstanceCheckVar = RT.var("clojure.core", "instance?");
@@ -945,7 +945,7 @@ public class RotationDriveModeHydrator : AFunction {
     }
     
     public RotationDriveModeHydrator(object f) {
-        this.FieldInfo_for_value__11060 = f;
+        this.ValueField = f;
     }
     
     public override object invoke(object f) {
@@ -979,7 +979,7 @@ public class RotationDriveModeHydrator : AFunction {
                 initial = default(global::UnityEngine.RotationDriveMode);
             }
             // An empty map returns the default RotationDriveMode unchanged.
-            return ((IFn)ReduceKvVar.getRawRoot()).invoke(new RotationDriveModeFieldSetter(this.FieldInfo_for_value__11060), initial, f);
+            return ((IFn)ReduceKvVar.getRawRoot()).invoke(new RotationDriveModeFieldSetter(this.ValueField), initial, f);
         }
         throw new System.Exception("Unsupported hydration spec");
     }

@@ -320,7 +320,7 @@ public class PlayModeValueUpdater : global::clojure.lang.AFunction
     
     protected internal static clojure.lang.Keyword ValueKeyword;
     
-    public object FieldInfo_for_value__11381;
+    public object ValueField;
     
     static PlayModeValueUpdater() {
         ValueKeyword = ((global::clojure.lang.Keyword)(RT.keyword((string)null, "value__")));
@@ -329,7 +329,7 @@ public class PlayModeValueUpdater : global::clojure.lang.AFunction
     
     public PlayModeValueUpdater(object __value__1) {
         
-        this.FieldInfo_for_value__11381 = ((object)(__value__1));
+        this.ValueField = ((object)(__value__1));
     }
 
     /// <summary>
@@ -338,7 +338,7 @@ public class PlayModeValueUpdater : global::clojure.lang.AFunction
     /// </summary>
     public override object invoke(object t, object k, object v) {
         if (object.ReferenceEquals(ValueKeyword, k)) {
-            ((global::System.Reflection.FieldInfo)(this.FieldInfo_for_value__11381)).SetValue(t, v);
+            ((global::System.Reflection.FieldInfo)(this.ValueField)).SetValue(t, v);
         }
 
         return ((object)(t));
@@ -376,7 +376,7 @@ public class PlayModeHydrator : global::clojure.lang.AFunction
     
     protected internal static clojure.lang.Keyword ElseKeyword;
     
-    public object FieldInfo_for_value__11381;
+    public object ValueField;
     
     static PlayModeHydrator() {
         InstanceCheckVar = ((global::clojure.lang.Var)(RT.var("clojure.core", "instance?")));
@@ -402,7 +402,7 @@ public class PlayModeHydrator : global::clojure.lang.AFunction
     
     public PlayModeHydrator(object __value__1) {
         
-        this.FieldInfo_for_value__11381 = ((object)(__value__1));
+        this.ValueField = ((object)(__value__1));
     }
     
     public override object invoke(object spec) {
@@ -455,7 +455,7 @@ public class PlayModeHydrator : global::clojure.lang.AFunction
 
                     // Each :value__ entry in the map overwrites the underlying number of the boxed
                     // default. With {:value__ 1}, the result is the PlayMode whose number is 1.
-                    result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new PlayModeValueUpdater(this.FieldInfo_for_value__11381),initial,spec);
+                    result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new PlayModeValueUpdater(this.ValueField),initial,spec);
                 } else {
                     // The keyword is never null, so a spec that is not a PlayMode, a vector or a
                     // map always throws.
@@ -512,7 +512,7 @@ public class CullModeValueUpdater : global::clojure.lang.AFunction
     
     protected internal static clojure.lang.Keyword ValueKeyword;
     
-    public object FieldInfo_for_value__9682;
+    public object ValueField;
     
     static CullModeValueUpdater() {
         ValueKeyword = ((global::clojure.lang.Keyword)(RT.keyword((string)null, "value__")));
@@ -521,13 +521,13 @@ public class CullModeValueUpdater : global::clojure.lang.AFunction
     
     public CullModeValueUpdater(object __value__1) {
         
-        this.FieldInfo_for_value__9682 = ((object)(__value__1));
+        this.ValueField = ((object)(__value__1));
     }
 
     public override object invoke(object t, object k, object v) {
         // The match relies on keyword interning. Only the unqualified :value__ keyword matches.
         if (object.ReferenceEquals(ValueKeyword, k)) {
-            ((global::System.Reflection.FieldInfo)(this.FieldInfo_for_value__9682)).SetValue(t, v);
+            ((global::System.Reflection.FieldInfo)(this.ValueField)).SetValue(t, v);
         }
 
         return ((object)(t));
@@ -565,7 +565,7 @@ public class CullModeHydrator : global::clojure.lang.AFunction
     
     protected internal static clojure.lang.Keyword ElseKeyword;
     
-    public object FieldInfo_for_value__9682;
+    public object ValueField;
     
     static CullModeHydrator() {
         InstanceCheckVar = ((global::clojure.lang.Var)(RT.var("clojure.core", "instance?")));
@@ -591,7 +591,7 @@ public class CullModeHydrator : global::clojure.lang.AFunction
     
     public CullModeHydrator(object __value__1) {
         
-        this.FieldInfo_for_value__9682 = ((object)(__value__1));
+        this.ValueField = ((object)(__value__1));
     }
     
     public override object invoke(object spec) {
@@ -641,7 +641,7 @@ public class CullModeHydrator : global::clojure.lang.AFunction
 
                     // Entries are applied in the map's own iteration order. If a key appears more
                     // than once, only one entry can survive in a Clojure map, so one write wins.
-                    result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new CullModeValueUpdater(this.FieldInfo_for_value__9682),initial,spec);
+                    result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new CullModeValueUpdater(this.ValueField),initial,spec);
                 } else {
                     // This branch always throws, because the keyword is never null.
                     if (((object)(ElseKeyword)) != null)
@@ -697,7 +697,7 @@ public class BlendModeValueUpdater : global::clojure.lang.AFunction
     
     protected internal static clojure.lang.Keyword ValueKeyword;
     
-    public object FieldInfo_for_value__9658;
+    public object ValueField;
     
     static BlendModeValueUpdater() {
         ValueKeyword = ((global::clojure.lang.Keyword)(RT.keyword((string)null, "value__")));
@@ -706,12 +706,12 @@ public class BlendModeValueUpdater : global::clojure.lang.AFunction
     
     public BlendModeValueUpdater(object __value__1) {
         
-        this.FieldInfo_for_value__9658 = ((object)(__value__1));
+        this.ValueField = ((object)(__value__1));
     }
 
     public override object invoke(object t, object k, object v) {
         if (object.ReferenceEquals(ValueKeyword, k)) {
-            ((global::System.Reflection.FieldInfo)(this.FieldInfo_for_value__9658)).SetValue(t, v);
+            ((global::System.Reflection.FieldInfo)(this.ValueField)).SetValue(t, v);
         }
 
         return ((object)(t));
@@ -749,7 +749,7 @@ public class BlendModeHydrator : global::clojure.lang.AFunction
     
     protected internal static clojure.lang.Keyword ElseKeyword;
     
-    public object FieldInfo_for_value__9658;
+    public object ValueField;
     
     static BlendModeHydrator() {
         InstanceCheckVar = ((global::clojure.lang.Var)(RT.var("clojure.core", "instance?")));
@@ -775,7 +775,7 @@ public class BlendModeHydrator : global::clojure.lang.AFunction
     
     public BlendModeHydrator(object __value__1) {
         
-        this.FieldInfo_for_value__9658 = ((object)(__value__1));
+        this.ValueField = ((object)(__value__1));
     }
     
     public override object invoke(object spec) {
@@ -825,7 +825,7 @@ public class BlendModeHydrator : global::clojure.lang.AFunction
                         initial = default(global::UnityEngine.Rendering.BlendMode);
                     }
 
-                    result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new BlendModeValueUpdater(this.FieldInfo_for_value__9658),initial,spec);
+                    result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new BlendModeValueUpdater(this.ValueField),initial,spec);
                 } else {
                     // Specs of any other kind, null included, throw here.
                     if (((object)(ElseKeyword)) != null)
@@ -880,7 +880,7 @@ public class SendMessageOptionsValueUpdater : global::clojure.lang.AFunction
     
     protected internal static clojure.lang.Keyword ValueKeyword;
     
-    public object FieldInfo_for_value__9794;
+    public object ValueField;
     
     static SendMessageOptionsValueUpdater() {
         ValueKeyword = ((global::clojure.lang.Keyword)(RT.keyword((string)null, "value__")));
@@ -889,12 +889,12 @@ public class SendMessageOptionsValueUpdater : global::clojure.lang.AFunction
     
     public SendMessageOptionsValueUpdater(object __value__1) {
         
-        this.FieldInfo_for_value__9794 = ((object)(__value__1));
+        this.ValueField = ((object)(__value__1));
     }
 
     public override object invoke(object t, object k, object v) {
         if (object.ReferenceEquals(ValueKeyword, k)) {
-            ((global::System.Reflection.FieldInfo)(this.FieldInfo_for_value__9794)).SetValue(t, v);
+            ((global::System.Reflection.FieldInfo)(this.ValueField)).SetValue(t, v);
         }
 
         return ((object)(t));
@@ -932,7 +932,7 @@ public class SendMessageOptionsHydrator : global::clojure.lang.AFunction
     
     protected internal static clojure.lang.Keyword ElseKeyword;
     
-    public object FieldInfo_for_value__9794;
+    public object ValueField;
     
     static SendMessageOptionsHydrator() {
         InstanceCheckVar = ((global::clojure.lang.Var)(RT.var("clojure.core", "instance?")));
@@ -958,7 +958,7 @@ public class SendMessageOptionsHydrator : global::clojure.lang.AFunction
     
     public SendMessageOptionsHydrator(object __value__1) {
         
-        this.FieldInfo_for_value__9794 = ((object)(__value__1));
+        this.ValueField = ((object)(__value__1));
     }
     
     public override object invoke(object spec) {
@@ -1007,7 +1007,7 @@ public class SendMessageOptionsHydrator : global::clojure.lang.AFunction
                     }
 
                     // Map keys other than :value__ are accepted and ignored.
-                    result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new SendMessageOptionsValueUpdater(this.FieldInfo_for_value__9794),initial,spec);
+                    result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new SendMessageOptionsValueUpdater(this.ValueField),initial,spec);
                 } else {
                     // Reached only for specs that are not an instance, a vector or a map, and it
                     // always throws.
@@ -1062,7 +1062,7 @@ public class PrimitiveTypeValueUpdater : global::clojure.lang.AFunction
     
     protected internal static clojure.lang.Keyword ValueKeyword;
     
-    public object FieldInfo_for_value__9802;
+    public object ValueField;
     
     static PrimitiveTypeValueUpdater() {
         ValueKeyword = ((global::clojure.lang.Keyword)(RT.keyword((string)null, "value__")));
@@ -1071,12 +1071,12 @@ public class PrimitiveTypeValueUpdater : global::clojure.lang.AFunction
     
     public PrimitiveTypeValueUpdater(object __value__1) {
         
-        this.FieldInfo_for_value__9802 = ((object)(__value__1));
+        this.ValueField = ((object)(__value__1));
     }
 
     public override object invoke(object t, object k, object v) {
         if (object.ReferenceEquals(ValueKeyword, k)) {
-            ((global::System.Reflection.FieldInfo)(this.FieldInfo_for_value__9802)).SetValue(t, v);
+            ((global::System.Reflection.FieldInfo)(this.ValueField)).SetValue(t, v);
         }
 
         return ((object)(t));
@@ -1114,7 +1114,7 @@ public class PrimitiveTypeHydrator : global::clojure.lang.AFunction
     
     protected internal static clojure.lang.Keyword ElseKeyword;
     
-    public object FieldInfo_for_value__9802;
+    public object ValueField;
     
     static PrimitiveTypeHydrator() {
         InstanceCheckVar = ((global::clojure.lang.Var)(RT.var("clojure.core", "instance?")));
@@ -1140,7 +1140,7 @@ public class PrimitiveTypeHydrator : global::clojure.lang.AFunction
     
     public PrimitiveTypeHydrator(object __value__1) {
         
-        this.FieldInfo_for_value__9802 = ((object)(__value__1));
+        this.ValueField = ((object)(__value__1));
     }
     
     public override object invoke(object spec) {
@@ -1190,7 +1190,7 @@ public class PrimitiveTypeHydrator : global::clojure.lang.AFunction
 
                     // The result is the boxed default after every :value__ entry has been written
                     // into it. A map without :value__ returns the default unchanged.
-                    result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new PrimitiveTypeValueUpdater(this.FieldInfo_for_value__9802),initial,spec);
+                    result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new PrimitiveTypeValueUpdater(this.ValueField),initial,spec);
                 } else {
                     // The keyword is never null, so unsupported specs always throw instead of
                     // returning null.

@@ -12,11 +12,11 @@ public class ThreadPriorityHydrator : AFunction
     /// The FieldInfo for the enum's value__ field, resolved once by the factory and reused on every
     /// invoke. It is held as object, so it is only cast back to FieldInfo where the setter uses it.
     /// </summary>
-    public object FieldInfo_for_value__9858;
+    public object ValueField;
 
     public ThreadPriorityHydrator(object valueField)
     {
-        FieldInfo_for_value__9858 = valueField;
+        ValueField = valueField;
     }
 
     protected internal static readonly global::clojure.lang.Var InstancePredicateVar = global::clojure.lang.RT.var("clojure.core", "instance?");
@@ -96,7 +96,7 @@ public class ThreadPriorityHydrator : AFunction
                     // FieldInfo.SetValue on a boxed struct or enum changes that same box, so each
                     // write is still there for the next entry. The box is returned as the result.
                     // An empty map returns the default value.
-                    return ((IFn)ReduceKvVar.getRawRoot()).invoke(new ValueFieldAssigner(FieldInfo_for_value__9858), initial, obj);
+                    return ((IFn)ReduceKvVar.getRawRoot()).invoke(new ValueFieldAssigner(ValueField), initial, obj);
                 }
                 else
                 {
@@ -159,11 +159,11 @@ public class ThreadPriorityHydratorFactory : AFunction
 public class ThreadPriorityFieldSetter : AFunction
 {
     protected internal static readonly global::clojure.lang.Keyword ValueKeyword = global::clojure.lang.RT.keyword(null, "value__");
-    public object FieldInfo_for_value__10698;
+    public object ValueField;
 
     public ThreadPriorityFieldSetter(object valueField)
     {
-        FieldInfo_for_value__10698 = valueField;
+        ValueField = valueField;
     }
 
     public override object invoke(object obj, object key, object val)
@@ -177,7 +177,7 @@ public class ThreadPriorityFieldSetter : AFunction
             {
                 if (key == (object)ValueKeyword)
                 {
-                    ((FieldInfo)FieldInfo_for_value__10698).SetValue(obj, val);
+                    ((FieldInfo)ValueField).SetValue(obj, val);
                 }
                 break;
             }
@@ -210,11 +210,11 @@ public class NetworkPeerTypeHydrator : AFunction
     protected internal static readonly object ZeroArgCount = 0;
     protected internal static readonly global::clojure.lang.Var ReduceKvVar = global::clojure.lang.RT.var("clojure.core", "reduce-kv");
     protected internal static readonly global::clojure.lang.Keyword ElseKeyword = global::clojure.lang.RT.keyword(null, "else");
-    public object FieldInfo_for_value__10698;
+    public object ValueField;
 
     public NetworkPeerTypeHydrator(object valueField)
     {
-        FieldInfo_for_value__10698 = valueField;
+        ValueField = valueField;
     }
 
     public override object invoke(object obj)
@@ -273,7 +273,7 @@ public class NetworkPeerTypeHydrator : AFunction
                     // The setter only writes to the FieldInfo it is given. Here that is
                     // NetworkPeerType's value__ field, taken from this hydrator, even though the
                     // setter class is named after ThreadPriority.
-                    return ((IFn)ReduceKvVar.getRawRoot()).invoke(new ThreadPriorityFieldSetter(FieldInfo_for_value__10698), initial, obj);
+                    return ((IFn)ReduceKvVar.getRawRoot()).invoke(new ThreadPriorityFieldSetter(ValueField), initial, obj);
                 }
                 else
                 {
@@ -560,11 +560,11 @@ public class NavMeshHitHydratorFactory : AFunction
 public class PlatformSelectionFieldSetter : AFunction
 {
     protected internal static readonly global::clojure.lang.Keyword ValueKeyword = global::clojure.lang.RT.keyword(null, "value__");
-    public object FieldInfo_for_value__10259;
+    public object ValueField;
 
     public PlatformSelectionFieldSetter(object valueField)
     {
-        FieldInfo_for_value__10259 = valueField;
+        ValueField = valueField;
     }
 
     public override object invoke(object obj, object key, object val)
@@ -577,7 +577,7 @@ public class PlatformSelectionFieldSetter : AFunction
             {
                 if (key == (object)ValueKeyword)
                 {
-                    ((FieldInfo)FieldInfo_for_value__10259).SetValue(obj, val);
+                    ((FieldInfo)ValueField).SetValue(obj, val);
                 }
                 break;
             }
@@ -608,11 +608,11 @@ public class PlatformSelectionHydrator : AFunction
     protected internal static readonly object ZeroArgCount = 0;
     protected internal static readonly global::clojure.lang.Var ReduceKvVar = global::clojure.lang.RT.var("clojure.core", "reduce-kv");
     protected internal static readonly global::clojure.lang.Keyword ElseKeyword = global::clojure.lang.RT.keyword(null, "else");
-    public object FieldInfo_for_value__10259;
+    public object ValueField;
 
     public PlatformSelectionHydrator(object valueField)
     {
-        FieldInfo_for_value__10259 = valueField;
+        ValueField = valueField;
     }
 
     public override object invoke(object obj)
@@ -668,7 +668,7 @@ public class PlatformSelectionHydrator : AFunction
                         initial = default(global::UnityEngine.PlatformSelection);
                     }
 
-                    return ((IFn)ReduceKvVar.getRawRoot()).invoke(new PlatformSelectionFieldSetter(FieldInfo_for_value__10259), initial, obj);
+                    return ((IFn)ReduceKvVar.getRawRoot()).invoke(new PlatformSelectionFieldSetter(ValueField), initial, obj);
                 }
                 else
                 {
@@ -857,11 +857,11 @@ public class WebCamDeviceHydratorFactory : AFunction
 public class HumanParameterFieldSetter : AFunction
 {
     protected internal static readonly global::clojure.lang.Keyword ValueKeyword = global::clojure.lang.RT.keyword(null, "value__");
-    public object FieldInfo_for_value__11610;
+    public object ValueField;
 
     public HumanParameterFieldSetter(object valueField)
     {
-        FieldInfo_for_value__11610 = valueField;
+        ValueField = valueField;
     }
 
     public override object invoke(object obj, object key, object val)
@@ -872,7 +872,7 @@ public class HumanParameterFieldSetter : AFunction
             {
                 if (key == (object)ValueKeyword)
                 {
-                    ((FieldInfo)FieldInfo_for_value__11610).SetValue(obj, val);
+                    ((FieldInfo)ValueField).SetValue(obj, val);
                 }
                 break;
             }
@@ -903,11 +903,11 @@ public class HumanParameterHydrator : AFunction
     protected internal static readonly object ZeroArgCount = 0;
     protected internal static readonly global::clojure.lang.Var ReduceKvVar = global::clojure.lang.RT.var("clojure.core", "reduce-kv");
     protected internal static readonly global::clojure.lang.Keyword ElseKeyword = global::clojure.lang.RT.keyword(null, "else");
-    public object FieldInfo_for_value__11610;
+    public object ValueField;
 
     public HumanParameterHydrator(object valueField)
     {
-        FieldInfo_for_value__11610 = valueField;
+        ValueField = valueField;
     }
 
     public override object invoke(object obj)
@@ -966,7 +966,7 @@ public class HumanParameterHydrator : AFunction
                     // Only a :value__ entry changes the result, and every other key is ignored. If
                     // a map sets :value__ more than once, the last write wins, following
                     // reduce-kv's order.
-                    return ((IFn)ReduceKvVar.getRawRoot()).invoke(new HumanParameterFieldSetter(FieldInfo_for_value__11610), initial, obj);
+                    return ((IFn)ReduceKvVar.getRawRoot()).invoke(new HumanParameterFieldSetter(ValueField), initial, obj);
                 }
                 else
                 {
@@ -1022,11 +1022,11 @@ public class HumanParameterHydratorFactory : AFunction
 public class ValueFieldSetter4 : AFunction
 {
     protected internal static readonly global::clojure.lang.Keyword ValueKeyword = global::clojure.lang.RT.keyword(null, "value__");
-    public object FieldInfo_for_value__9698;
+    public object ValueField;
 
     public ValueFieldSetter4(object valueField)
     {
-        FieldInfo_for_value__9698 = valueField;
+        ValueField = valueField;
     }
 
     public override object invoke(object obj, object key, object val)
@@ -1039,7 +1039,7 @@ public class ValueFieldSetter4 : AFunction
             {
                 if (key == (object)ValueKeyword)
                 {
-                    ((FieldInfo)FieldInfo_for_value__9698).SetValue(obj, val);
+                    ((FieldInfo)ValueField).SetValue(obj, val);
                 }
                 break;
             }

@@ -2,14 +2,14 @@
 public class LightmapsModeValueSetter : clojure.lang.AFunction {
     protected internal static clojure.lang.Keyword ValueKeyword;
 
-    public object FieldInfo_for_value__10096;
+    public object ValueField;
 
     static LightmapsModeValueSetter() {
         ValueKeyword = clojure.lang.RT.keyword((string)null, "value__");
     }
 
     public LightmapsModeValueSetter(object f) {
-        FieldInfo_for_value__10096 = f;
+        ValueField = f;
     }
 
     /// <summary>
@@ -21,7 +21,7 @@ public class LightmapsModeValueSetter : clojure.lang.AFunction {
         // Keywords are interned, so reference equality is enough to match the value__ key; a
         // string or symbol spelled the same does not match and is skipped.
         if (key == (object)ValueKeyword) {
-            ((System.Reflection.FieldInfo)FieldInfo_for_value__10096).SetValue(f, value);
+            ((System.Reflection.FieldInfo)ValueField).SetValue(f, value);
         }
         // The accumulator is returned whether or not the key matched, so a map without value__
         // yields the default enum value, which is whatever member has the underlying value 0.
@@ -61,7 +61,7 @@ public class LightmapsModeHydrator : clojure.lang.AFunction {
 
     protected internal static clojure.lang.Keyword ElseKeyword;
 
-    public object FieldInfo_for_value__10096;
+    public object ValueField;
 
     static LightmapsModeHydrator() {
         InstanceCheckVar = clojure.lang.RT.var("clojure.core", "instance?");
@@ -81,7 +81,7 @@ public class LightmapsModeHydrator : clojure.lang.AFunction {
     /// fails with a cast exception once a map holds value__.
     /// </summary>
     public LightmapsModeHydrator(object f) {
-        FieldInfo_for_value__10096 = f;
+        ValueField = f;
     }
 
     /// <summary>
@@ -125,7 +125,7 @@ public class LightmapsModeHydrator : clojure.lang.AFunction {
             }
             // Each map entry is folded into the enum value in turn; only the value__ key writes
             // anything, and every other key is ignored without error.
-            return ((clojure.lang.IFn)ReduceKvVar.getRawRoot()).invoke(new LightmapsModeValueSetter(FieldInfo_for_value__10096), initial, f);
+            return ((clojure.lang.IFn)ReduceKvVar.getRawRoot()).invoke(new LightmapsModeValueSetter(ValueField), initial, f);
         }
         // The else keyword is interned and is never null, so any input that reaches this point
         // throws and the return after it is never reached.
@@ -185,20 +185,20 @@ public class LightmapsModeHydratorFactory : clojure.lang.AFunction {
 public class ComputeBufferTypeValueSetter : clojure.lang.AFunction {
     protected internal static clojure.lang.Keyword ValueKeyword;
 
-    public object FieldInfo_for_value__10868;
+    public object ValueField;
 
     static ComputeBufferTypeValueSetter() {
         ValueKeyword = clojure.lang.RT.keyword((string)null, "value__");
     }
 
     public ComputeBufferTypeValueSetter(object f) {
-        FieldInfo_for_value__10868 = f;
+        ValueField = f;
     }
 
     public override object invoke(object f,object n,object value) {
         object key = n;
         if (key == (object)ValueKeyword) {
-            ((System.Reflection.FieldInfo)FieldInfo_for_value__10868).SetValue(f, value);
+            ((System.Reflection.FieldInfo)ValueField).SetValue(f, value);
         }
         return f;
     }
@@ -236,7 +236,7 @@ public class ComputeBufferTypeHydrator : clojure.lang.AFunction {
 
     protected internal static clojure.lang.Keyword ElseKeyword;
 
-    public object FieldInfo_for_value__10868;
+    public object ValueField;
 
     static ComputeBufferTypeHydrator() {
         InstanceCheckVar = clojure.lang.RT.var("clojure.core", "instance?");
@@ -252,7 +252,7 @@ public class ComputeBufferTypeHydrator : clojure.lang.AFunction {
     }
 
     public ComputeBufferTypeHydrator(object f) {
-        FieldInfo_for_value__10868 = f;
+        ValueField = f;
     }
 
     public override object invoke(object f) {
@@ -284,7 +284,7 @@ public class ComputeBufferTypeHydrator : clojure.lang.AFunction {
             }
             // The fold starts from a fresh boxed default, so writes through the field never reach
             // an enum value outside this call.
-            return ((clojure.lang.IFn)ReduceKvVar.getRawRoot()).invoke(new ComputeBufferTypeValueSetter(FieldInfo_for_value__10868), initial, f);
+            return ((clojure.lang.IFn)ReduceKvVar.getRawRoot()).invoke(new ComputeBufferTypeValueSetter(ValueField), initial, f);
         }
         if (ElseKeyword != null)
             throw new System.Exception("Unsupported hydration spec");
@@ -336,20 +336,20 @@ public class ComputeBufferTypeHydratorFactory : clojure.lang.AFunction {
 public class ProceduralOutputTypeValueSetter : clojure.lang.AFunction {
     protected internal static clojure.lang.Keyword ValueKeyword;
 
-    public object FieldInfo_for_value__10784;
+    public object ValueField;
 
     static ProceduralOutputTypeValueSetter() {
         ValueKeyword = clojure.lang.RT.keyword((string)null, "value__");
     }
 
     public ProceduralOutputTypeValueSetter(object f) {
-        FieldInfo_for_value__10784 = f;
+        ValueField = f;
     }
 
     public override object invoke(object f,object n,object value) {
         object key = n;
         if (key == (object)ValueKeyword) {
-            ((System.Reflection.FieldInfo)FieldInfo_for_value__10784).SetValue(f, value);
+            ((System.Reflection.FieldInfo)ValueField).SetValue(f, value);
         }
         return f;
     }
@@ -387,7 +387,7 @@ public class ProceduralOutputTypeHydrator : clojure.lang.AFunction {
 
     protected internal static clojure.lang.Keyword ElseKeyword;
 
-    public object FieldInfo_for_value__10784;
+    public object ValueField;
 
     static ProceduralOutputTypeHydrator() {
         InstanceCheckVar = clojure.lang.RT.var("clojure.core", "instance?");
@@ -403,7 +403,7 @@ public class ProceduralOutputTypeHydrator : clojure.lang.AFunction {
     }
 
     public ProceduralOutputTypeHydrator(object f) {
-        FieldInfo_for_value__10784 = f;
+        ValueField = f;
     }
 
     public override object invoke(object f) {
@@ -433,7 +433,7 @@ public class ProceduralOutputTypeHydrator : clojure.lang.AFunction {
             } else {
                 initial = default(UnityEngine.ProceduralOutputType);
             }
-            return ((clojure.lang.IFn)ReduceKvVar.getRawRoot()).invoke(new ProceduralOutputTypeValueSetter(FieldInfo_for_value__10784), initial, f);
+            return ((clojure.lang.IFn)ReduceKvVar.getRawRoot()).invoke(new ProceduralOutputTypeValueSetter(ValueField), initial, f);
         }
         if (ElseKeyword != null)
             throw new System.Exception("Unsupported hydration spec");
@@ -485,20 +485,20 @@ public class ProceduralOutputTypeHydratorFactory : clojure.lang.AFunction {
 public class CollisionDetectionMode2DValueSetter : clojure.lang.AFunction {
     protected internal static clojure.lang.Keyword ValueKeyword;
 
-    public object FieldInfo_for_value__11187;
+    public object ValueField;
 
     static CollisionDetectionMode2DValueSetter() {
         ValueKeyword = clojure.lang.RT.keyword((string)null, "value__");
     }
 
     public CollisionDetectionMode2DValueSetter(object f) {
-        FieldInfo_for_value__11187 = f;
+        ValueField = f;
     }
 
     public override object invoke(object f,object n,object value) {
         object key = n;
         if (key == (object)ValueKeyword) {
-            ((System.Reflection.FieldInfo)FieldInfo_for_value__11187).SetValue(f, value);
+            ((System.Reflection.FieldInfo)ValueField).SetValue(f, value);
         }
         return f;
     }
@@ -536,7 +536,7 @@ public class CollisionDetectionMode2DHydrator : clojure.lang.AFunction {
 
     protected internal static clojure.lang.Keyword ElseKeyword;
 
-    public object FieldInfo_for_value__11187;
+    public object ValueField;
 
     static CollisionDetectionMode2DHydrator() {
         InstanceCheckVar = clojure.lang.RT.var("clojure.core", "instance?");
@@ -552,7 +552,7 @@ public class CollisionDetectionMode2DHydrator : clojure.lang.AFunction {
     }
 
     public CollisionDetectionMode2DHydrator(object f) {
-        FieldInfo_for_value__11187 = f;
+        ValueField = f;
     }
 
     public override object invoke(object f) {
@@ -582,7 +582,7 @@ public class CollisionDetectionMode2DHydrator : clojure.lang.AFunction {
             } else {
                 initial = default(UnityEngine.CollisionDetectionMode2D);
             }
-            return ((clojure.lang.IFn)ReduceKvVar.getRawRoot()).invoke(new CollisionDetectionMode2DValueSetter(FieldInfo_for_value__11187), initial, f);
+            return ((clojure.lang.IFn)ReduceKvVar.getRawRoot()).invoke(new CollisionDetectionMode2DValueSetter(ValueField), initial, f);
         }
         if (ElseKeyword != null)
             throw new System.Exception("Unsupported hydration spec");
@@ -634,20 +634,20 @@ public class CollisionDetectionMode2DHydratorFactory : clojure.lang.AFunction {
 public class EventModifiersValueSetter : clojure.lang.AFunction {
     protected internal static clojure.lang.Keyword ValueKeyword;
 
-    public object FieldInfo_for_value__10307;
+    public object ValueField;
 
     static EventModifiersValueSetter() {
         ValueKeyword = clojure.lang.RT.keyword((string)null, "value__");
     }
 
     public EventModifiersValueSetter(object f) {
-        FieldInfo_for_value__10307 = f;
+        ValueField = f;
     }
 
     public override object invoke(object f,object n,object value) {
         object key = n;
         if (key == (object)ValueKeyword) {
-            ((System.Reflection.FieldInfo)FieldInfo_for_value__10307).SetValue(f, value);
+            ((System.Reflection.FieldInfo)ValueField).SetValue(f, value);
         }
         return f;
     }
@@ -686,7 +686,7 @@ public class EventModifiersHydrator : clojure.lang.AFunction {
 
     protected internal static clojure.lang.Keyword ElseKeyword;
 
-    public object FieldInfo_for_value__10307;
+    public object ValueField;
 
     static EventModifiersHydrator() {
         InstanceCheckVar = clojure.lang.RT.var("clojure.core", "instance?");
@@ -702,7 +702,7 @@ public class EventModifiersHydrator : clojure.lang.AFunction {
     }
 
     public EventModifiersHydrator(object f) {
-        FieldInfo_for_value__10307 = f;
+        ValueField = f;
     }
 
     public override object invoke(object f) {
@@ -732,7 +732,7 @@ public class EventModifiersHydrator : clojure.lang.AFunction {
             } else {
                 initial = default(UnityEngine.EventModifiers);
             }
-            return ((clojure.lang.IFn)ReduceKvVar.getRawRoot()).invoke(new EventModifiersValueSetter(FieldInfo_for_value__10307), initial, f);
+            return ((clojure.lang.IFn)ReduceKvVar.getRawRoot()).invoke(new EventModifiersValueSetter(ValueField), initial, f);
         }
         if (ElseKeyword != null)
             throw new System.Exception("Unsupported hydration spec");
@@ -784,20 +784,20 @@ public class EventModifiersHydratorFactory : clojure.lang.AFunction {
 public class CubemapFaceValueSetter : clojure.lang.AFunction {
     protected internal static clojure.lang.Keyword ValueKeyword;
 
-    public object FieldInfo_for_value__9634;
+    public object ValueField;
 
     static CubemapFaceValueSetter() {
         ValueKeyword = clojure.lang.RT.keyword((string)null, "value__");
     }
 
     public CubemapFaceValueSetter(object f) {
-        FieldInfo_for_value__9634 = f;
+        ValueField = f;
     }
 
     public override object invoke(object f,object n,object value) {
         object key = n;
         if (key == (object)ValueKeyword) {
-            ((System.Reflection.FieldInfo)FieldInfo_for_value__9634).SetValue(f, value);
+            ((System.Reflection.FieldInfo)ValueField).SetValue(f, value);
         }
         return f;
     }
@@ -835,7 +835,7 @@ public class CubemapFaceHydrator : clojure.lang.AFunction {
 
     protected internal static clojure.lang.Keyword ElseKeyword;
 
-    public object FieldInfo_for_value__9634;
+    public object ValueField;
 
     static CubemapFaceHydrator() {
         InstanceCheckVar = clojure.lang.RT.var("clojure.core", "instance?");
@@ -851,7 +851,7 @@ public class CubemapFaceHydrator : clojure.lang.AFunction {
     }
 
     public CubemapFaceHydrator(object f) {
-        FieldInfo_for_value__9634 = f;
+        ValueField = f;
     }
 
     public override object invoke(object f) {
@@ -881,7 +881,7 @@ public class CubemapFaceHydrator : clojure.lang.AFunction {
             } else {
                 initial = default(UnityEngine.CubemapFace);
             }
-            return ((clojure.lang.IFn)ReduceKvVar.getRawRoot()).invoke(new CubemapFaceValueSetter(FieldInfo_for_value__9634), initial, f);
+            return ((clojure.lang.IFn)ReduceKvVar.getRawRoot()).invoke(new CubemapFaceValueSetter(ValueField), initial, f);
         }
         if (ElseKeyword != null)
             throw new System.Exception("Unsupported hydration spec");
@@ -934,20 +934,20 @@ public class CubemapFaceHydratorFactory : clojure.lang.AFunction {
 public class EnumValueFieldSetter2 : clojure.lang.AFunction {
     protected internal static clojure.lang.Keyword ValueKeyword;
 
-    public object FieldInfo_for_value__10961;
+    public object ValueField;
 
     static EnumValueFieldSetter2() {
         ValueKeyword = clojure.lang.RT.keyword((string)null, "value__");
     }
 
     public EnumValueFieldSetter2(object f) {
-        FieldInfo_for_value__10961 = f;
+        ValueField = f;
     }
 
     public override object invoke(object f,object n,object value) {
         object key = n;
         if (key == (object)ValueKeyword) {
-            ((System.Reflection.FieldInfo)FieldInfo_for_value__10961).SetValue(f, value);
+            ((System.Reflection.FieldInfo)ValueField).SetValue(f, value);
         }
         return f;
     }

@@ -9,7 +9,7 @@ using clojure.lang;
 [Serializable]
 public class IPhoneScreenOrientationHydrator : AFunction
 {
-    public object FieldInfo_for_value__10343;
+    public object ValueField;
 
     protected internal static Var InstanceVar;
 
@@ -51,7 +51,7 @@ public class IPhoneScreenOrientationHydrator : AFunction
     public IPhoneScreenOrientationHydrator(object valueField)
     {
         
-        this.FieldInfo_for_value__10343 = valueField;
+        this.ValueField = valueField;
     }
 
 
@@ -109,7 +109,7 @@ public class IPhoneScreenOrientationHydrator : AFunction
             // reduce-kv runs with the default value as its seed. Because the value type is boxed
             // into an object, the setter changes that one box and keeps returning it, and the box
             // is the final result. An empty map returns the default unchanged.
-            return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new EnumValueSetter2(FieldInfo_for_value__10343), initial, spec);
+            return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new EnumValueSetter2(ValueField), initial, spec);
         }
 
         // A keyword is never null or false, so this test always passes. Every spec that is neither
@@ -186,7 +186,7 @@ public class IPhoneScreenOrientationHydratorFactory : AFunction
 [Serializable]
 public class IPhoneScreenOrientationFieldSetter : AFunction
 {
-    public object FieldInfo_for_value__10112;
+    public object ValueField;
 
     protected internal static Keyword ValueKey;
 
@@ -199,7 +199,7 @@ public class IPhoneScreenOrientationFieldSetter : AFunction
     public IPhoneScreenOrientationFieldSetter(object valueField)
     {
         
-        this.FieldInfo_for_value__10112 = valueField;
+        this.ValueField = valueField;
     }
 
 
@@ -215,7 +215,7 @@ public class IPhoneScreenOrientationFieldSetter : AFunction
         {
         case 847938644:
             if (key == (object)ValueKey)
-                ((System.Reflection.FieldInfo)FieldInfo_for_value__10112).SetValue(target, value);
+                ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
             break;
         }
         return target;
@@ -240,7 +240,7 @@ public class IPhoneScreenOrientationFieldSetter : AFunction
 [Serializable]
 public class ScreenOrientationHydrator : AFunction
 {
-    public object FieldInfo_for_value__10112;
+    public object ValueField;
 
     protected internal static Var InstanceVar;
 
@@ -280,7 +280,7 @@ public class ScreenOrientationHydrator : AFunction
     public ScreenOrientationHydrator(object valueField)
     {
         
-        this.FieldInfo_for_value__10112 = valueField;
+        this.ValueField = valueField;
     }
 
 
@@ -323,7 +323,7 @@ public class ScreenOrientationHydrator : AFunction
 
             // The setter gets the FieldInfo found for this hydrator's own type. Only that
             // FieldInfo determines which field is written.
-            return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new IPhoneScreenOrientationFieldSetter(FieldInfo_for_value__10112), initial, spec);
+            return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new IPhoneScreenOrientationFieldSetter(ValueField), initial, spec);
         }
 
         object elseTest = ElseKeyword;
@@ -380,7 +380,7 @@ public class ScreenOrientationHydratorFactory : AFunction
 [Serializable]
 public class ScreenOrientationFieldSetter : AFunction
 {
-    public object FieldInfo_for_value__11312;
+    public object ValueField;
 
     protected internal static Keyword ValueKey;
 
@@ -393,7 +393,7 @@ public class ScreenOrientationFieldSetter : AFunction
     public ScreenOrientationFieldSetter(object valueField)
     {
         
-        this.FieldInfo_for_value__11312 = valueField;
+        this.ValueField = valueField;
     }
 
 
@@ -404,7 +404,7 @@ public class ScreenOrientationFieldSetter : AFunction
         {
         case 847938644:
             if (key == (object)ValueKey)
-                ((System.Reflection.FieldInfo)FieldInfo_for_value__11312).SetValue(target, value);
+                ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
             break;
         }
         return target;
@@ -426,7 +426,7 @@ public class ScreenOrientationFieldSetter : AFunction
 [Serializable]
 public class FftWindowHydrator : AFunction
 {
-    public object FieldInfo_for_value__11312;
+    public object ValueField;
 
     protected internal static Var InstanceVar;
 
@@ -466,7 +466,7 @@ public class FftWindowHydrator : AFunction
     public FftWindowHydrator(object valueField)
     {
         
-        this.FieldInfo_for_value__11312 = valueField;
+        this.ValueField = valueField;
     }
 
 
@@ -509,7 +509,7 @@ public class FftWindowHydrator : AFunction
 
             // The setter only carries a FieldInfo, so the field it writes is whatever this
             // hydrator was built with.
-            return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new ScreenOrientationFieldSetter(FieldInfo_for_value__11312), initial, spec);
+            return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new ScreenOrientationFieldSetter(ValueField), initial, spec);
         }
 
         object elseTest = ElseKeyword;
@@ -566,7 +566,7 @@ public class FftWindowHydratorFactory : AFunction
 [Serializable]
 public class NetworkStateSyncFieldSetter : AFunction
 {
-    public object FieldInfo_for_value__10690;
+    public object ValueField;
 
     protected internal static Keyword ValueKey;
 
@@ -579,7 +579,7 @@ public class NetworkStateSyncFieldSetter : AFunction
     public NetworkStateSyncFieldSetter(object valueField)
     {
         
-        this.FieldInfo_for_value__10690 = valueField;
+        this.ValueField = valueField;
     }
 
 
@@ -590,7 +590,7 @@ public class NetworkStateSyncFieldSetter : AFunction
         {
         case 847938644:
             if (key == (object)ValueKey)
-                ((System.Reflection.FieldInfo)FieldInfo_for_value__10690).SetValue(target, value);
+                ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
             break;
         }
         return target;
@@ -612,7 +612,7 @@ public class NetworkStateSyncFieldSetter : AFunction
 [Serializable]
 public class NetworkStateSyncHydrator : AFunction
 {
-    public object FieldInfo_for_value__10690;
+    public object ValueField;
 
     protected internal static Var InstanceVar;
 
@@ -652,7 +652,7 @@ public class NetworkStateSyncHydrator : AFunction
     public NetworkStateSyncHydrator(object valueField)
     {
         
-        this.FieldInfo_for_value__10690 = valueField;
+        this.ValueField = valueField;
     }
 
 
@@ -693,7 +693,7 @@ public class NetworkStateSyncHydrator : AFunction
             else
                 initial = default(UnityEngine.NetworkStateSynchronization);
 
-            return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new NetworkStateSyncFieldSetter(FieldInfo_for_value__10690), initial, spec);
+            return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new NetworkStateSyncFieldSetter(ValueField), initial, spec);
         }
 
         object elseTest = ElseKeyword;
@@ -982,7 +982,7 @@ public class JointMotorHydratorFactory : AFunction
 [Serializable]
 public class TextureFormatFieldSetter : AFunction
 {
-    public object FieldInfo_for_value__9626;
+    public object ValueField;
 
     protected internal static Keyword ValueKey;
 
@@ -995,7 +995,7 @@ public class TextureFormatFieldSetter : AFunction
     public TextureFormatFieldSetter(object valueField)
     {
         
-        this.FieldInfo_for_value__9626 = valueField;
+        this.ValueField = valueField;
     }
 
 
@@ -1006,7 +1006,7 @@ public class TextureFormatFieldSetter : AFunction
         {
         case 847938644:
             if (key == (object)ValueKey)
-                ((System.Reflection.FieldInfo)FieldInfo_for_value__9626).SetValue(target, value);
+                ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
             break;
         }
         return target;
@@ -1028,7 +1028,7 @@ public class TextureFormatFieldSetter : AFunction
 [Serializable]
 public class TextureFormatHydrator : AFunction
 {
-    public object FieldInfo_for_value__9626;
+    public object ValueField;
 
     protected internal static Var InstanceVar;
 
@@ -1068,7 +1068,7 @@ public class TextureFormatHydrator : AFunction
     public TextureFormatHydrator(object valueField)
     {
         
-        this.FieldInfo_for_value__9626 = valueField;
+        this.ValueField = valueField;
     }
 
 
@@ -1109,7 +1109,7 @@ public class TextureFormatHydrator : AFunction
             else
                 initial = default(UnityEngine.TextureFormat);
 
-            return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new TextureFormatFieldSetter(FieldInfo_for_value__9626), initial, spec);
+            return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new TextureFormatFieldSetter(ValueField), initial, spec);
         }
 
         object elseTest = ElseKeyword;

@@ -26,10 +26,10 @@ public class JointMotorFieldResolver : clojure.lang.AFunction {
 [Serializable]
 public class ValueFieldSetter7 : clojure.lang.AFunction {
     private static clojure.lang.Keyword ValueKeyword = RT.keyword(null, "value__");
-    public object FieldInfo_for_value__10051;
+    public object ValueField;
 
-    public ValueFieldSetter7(object FieldInfo_for_value__10051) {
-        this.FieldInfo_for_value__10051 = FieldInfo_for_value__10051;
+    public ValueFieldSetter7(object ValueField) {
+        this.ValueField = ValueField;
     }
     public override object invoke(object dehydrated, object key, object value) {
         // The case value is the precomputed hash of the :value__ keyword, so only that keyword
@@ -39,7 +39,7 @@ public class ValueFieldSetter7 : clojure.lang.AFunction {
                 // Keywords are interned, so reference equality is enough here; a symbol or string
                 // spelled the same way does not match.
                 if (key == ValueKeyword)
-                    ((FieldInfo)this.FieldInfo_for_value__10051).SetValue(dehydrated, value);
+                    ((FieldInfo)this.ValueField).SetValue(dehydrated, value);
                 break;
         }
         return dehydrated;
@@ -67,10 +67,10 @@ public class ParticleRenderModeHydrator : clojure.lang.AFunction {
     private static object ZeroCount = 0;
     private static clojure.lang.Var ReduceKvVar = RT.var("clojure.core", "reduce-kv");
     private static clojure.lang.Keyword ElseKeyword = RT.keyword(null, "else");
-    public object FieldInfo_for_value__10051;
+    public object ValueField;
 
-    public ParticleRenderModeHydrator(object FieldInfo_for_value__10051) {
-        this.FieldInfo_for_value__10051 = FieldInfo_for_value__10051;
+    public ParticleRenderModeHydrator(object ValueField) {
+        this.ValueField = ValueField;
     }
     public override object invoke(object data) {
         object result;
@@ -116,7 +116,7 @@ public class ParticleRenderModeHydrator : clojure.lang.AFunction {
                     // than :value__ are skipped, so a map such as {:value__ 1} sets that field and
                     // nothing else. Because the accumulator is a box, the result is a boxed
                     // ParticleRenderMode.
-                    result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new ValueFieldSetter7(this.FieldInfo_for_value__10051), initial, data);
+                    result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new ValueFieldSetter7(this.ValueField), initial, data);
                 } else {
                     // The :else keyword is always truthy, so the throw below always runs for input
                     // that is neither the target type, a vector nor a map (null included), and the
@@ -164,10 +164,10 @@ public class ParticleRenderModeHydratorFactory : clojure.lang.AFunction {
 [Serializable]
 public class LocationStatusValueSetter : clojure.lang.AFunction {
     private static clojure.lang.Keyword ValueKeyword = RT.keyword(null, "value__");
-    public object FieldInfo_for_value__10918;
+    public object ValueField;
 
-    public LocationStatusValueSetter(object FieldInfo_for_value__10918) {
-        this.FieldInfo_for_value__10918 = FieldInfo_for_value__10918;
+    public LocationStatusValueSetter(object ValueField) {
+        this.ValueField = ValueField;
     }
     public override object invoke(object dehydrated, object key, object value) {
         // The case value is the precomputed hash of the :value__ keyword; keys with any other hash
@@ -177,7 +177,7 @@ public class LocationStatusValueSetter : clojure.lang.AFunction {
                 // Reference comparison works because keywords are interned; a same-named string or
                 // symbol key never matches.
                 if (key == ValueKeyword)
-                    ((FieldInfo)this.FieldInfo_for_value__10918).SetValue(dehydrated, value);
+                    ((FieldInfo)this.ValueField).SetValue(dehydrated, value);
                 break;
         }
         return dehydrated;
@@ -205,10 +205,10 @@ public class LocationServiceStatusHydrator : clojure.lang.AFunction {
     private static object ZeroCount = 0;
     private static clojure.lang.Var ReduceKvVar = RT.var("clojure.core", "reduce-kv");
     private static clojure.lang.Keyword ElseKeyword = RT.keyword(null, "else");
-    public object FieldInfo_for_value__10918;
+    public object ValueField;
 
-    public LocationServiceStatusHydrator(object FieldInfo_for_value__10918) {
-        this.FieldInfo_for_value__10918 = FieldInfo_for_value__10918;
+    public LocationServiceStatusHydrator(object ValueField) {
+        this.ValueField = ValueField;
     }
     public override object invoke(object data) {
         object result;
@@ -243,7 +243,7 @@ public class LocationServiceStatusHydrator : clojure.lang.AFunction {
                         initial = default(UnityEngine.LocationServiceStatus);
                     }
                     // The setter writes only the :value__ entry; every other map key is ignored.
-                    result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new LocationStatusValueSetter(this.FieldInfo_for_value__10918), initial, data);
+                    result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new LocationStatusValueSetter(this.ValueField), initial, data);
                 } else {
                     // This keyword is always truthy, so unsupported input, including null, always
                     // throws here.

@@ -7,15 +7,15 @@ using clojure.lang;
 [Serializable]
 public class CursorModeValueWriter : AFunction {
 	protected internal static Keyword ValueKeyword;
-	public object FieldInfo_for_value__3547;
+	public object ValueField;
 
 	static CursorModeValueWriter() {
 		ValueKeyword = RT.keyword (null, "value__");
 	}
 
-	public CursorModeValueWriter (object FieldInfo_for_value__3547)
+	public CursorModeValueWriter (object ValueField)
 	{
-		this.FieldInfo_for_value__3547 = FieldInfo_for_value__3547;
+		this.ValueField = ValueField;
 	}
 
 	public override object invoke (object target, object key, object value)
@@ -25,7 +25,7 @@ public class CursorModeValueWriter : AFunction {
 		switch (Util.hash (key)) {
 		case 847938644:
 			if (key == ValueKeyword) {
-				((System.Reflection.FieldInfo)FieldInfo_for_value__3547).SetValue (target, value);
+				((System.Reflection.FieldInfo)ValueField).SetValue (target, value);
 			}
 			break;
 		}
@@ -48,20 +48,20 @@ public class CursorModeValueWriter : AFunction {
 [Serializable]
 public class CursorModeReducer : AFunction {
 	protected internal static Var ReduceKvVar;
-	public object FieldInfo_for_value__3547;
+	public object ValueField;
 
 	static CursorModeReducer() {
 		ReduceKvVar = RT.var ("clojure.core", "reduce-kv");
 	}
 
-	public CursorModeReducer (object FieldInfo_for_value__3547)
+	public CursorModeReducer (object ValueField)
 	{
-		this.FieldInfo_for_value__3547 = FieldInfo_for_value__3547;
+		this.ValueField = ValueField;
 	}
 
 	public override object invoke (object target, object values)
 	{
-		return ((IFn)ReduceKvVar.getRawRoot ()).invoke (new CursorModeValueWriter (FieldInfo_for_value__3547), target, values);
+		return ((IFn)ReduceKvVar.getRawRoot ()).invoke (new CursorModeValueWriter (ValueField), target, values);
 	}
 
 	public override bool HasArity (int n)

@@ -7,15 +7,15 @@ using clojure.lang;
 [Serializable]
 public class FilterModeValueWriter : AFunction {
 	protected internal static Keyword ValueKeyword;
-	public object FieldInfo_for_value__3335;
+	public object ValueField;
 
 	static FilterModeValueWriter() {
 		ValueKeyword = RT.keyword (null, "value__");
 	}
 
-	public FilterModeValueWriter (object FieldInfo_for_value__3335)
+	public FilterModeValueWriter (object ValueField)
 	{
-		this.FieldInfo_for_value__3335 = FieldInfo_for_value__3335;
+		this.ValueField = ValueField;
 	}
 
 	public override object invoke (object target, object key, object value)
@@ -25,7 +25,7 @@ public class FilterModeValueWriter : AFunction {
 		switch (Util.hash (key)) {
 		case 847938644:
 			if (key == ValueKeyword) {
-				((System.Reflection.FieldInfo)FieldInfo_for_value__3335).SetValue (target, value);
+				((System.Reflection.FieldInfo)ValueField).SetValue (target, value);
 			}
 			break;
 		}
@@ -49,20 +49,20 @@ public class FilterModeValueWriter : AFunction {
 [Serializable]
 public class FilterModeReducer : AFunction {
 	protected internal static Var ReduceKvVar;
-	public object FieldInfo_for_value__3335;
+	public object ValueField;
 
 	static FilterModeReducer() {
 		ReduceKvVar = RT.var ("clojure.core", "reduce-kv");
 	}
 
-	public FilterModeReducer (object FieldInfo_for_value__3335)
+	public FilterModeReducer (object ValueField)
 	{
-		this.FieldInfo_for_value__3335 = FieldInfo_for_value__3335;
+		this.ValueField = ValueField;
 	}
 
 	public override object invoke (object target, object values)
 	{
-		return ((IFn)ReduceKvVar.getRawRoot ()).invoke (new FilterModeValueWriter (FieldInfo_for_value__3335), target, values);
+		return ((IFn)ReduceKvVar.getRawRoot ()).invoke (new FilterModeValueWriter (ValueField), target, values);
 	}
 
 	public override bool HasArity (int n)

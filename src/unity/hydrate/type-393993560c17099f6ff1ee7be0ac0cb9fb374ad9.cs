@@ -8,15 +8,15 @@ using clojure.lang;
 [Serializable]
 public class TextAlignmentValueWriter : AFunction {
 	protected internal static Keyword ValueKeyword;
-	public object FieldInfo_for_value__4271;
+	public object ValueField;
 
 	static TextAlignmentValueWriter() {
 		ValueKeyword = RT.keyword (null, "value__");
 	}
 
-	public TextAlignmentValueWriter (object FieldInfo_for_value__4271)
+	public TextAlignmentValueWriter (object ValueField)
 	{
-		this.FieldInfo_for_value__4271 = FieldInfo_for_value__4271;
+		this.ValueField = ValueField;
 	}
 
 	/// <summary>
@@ -29,7 +29,7 @@ public class TextAlignmentValueWriter : AFunction {
 		switch (Util.hash (key)) {
 		case 847938644:
 			if (key == ValueKeyword) {
-				((System.Reflection.FieldInfo)FieldInfo_for_value__4271).SetValue (target, value);
+				((System.Reflection.FieldInfo)ValueField).SetValue (target, value);
 			}
 			break;
 		}
@@ -54,15 +54,15 @@ public class TextAlignmentValueWriter : AFunction {
 [Serializable]
 public class TextAlignmentReducer : AFunction {
 	protected internal static Var ReduceKvVar;
-	public object FieldInfo_for_value__4271;
+	public object ValueField;
 
 	static TextAlignmentReducer() {
 		ReduceKvVar = RT.var ("clojure.core", "reduce-kv");
 	}
 
-	public TextAlignmentReducer (object FieldInfo_for_value__4271)
+	public TextAlignmentReducer (object ValueField)
 	{
-		this.FieldInfo_for_value__4271 = FieldInfo_for_value__4271;
+		this.ValueField = ValueField;
 	}
 
 	/// <summary>
@@ -71,7 +71,7 @@ public class TextAlignmentReducer : AFunction {
 	/// </summary>
 	public override object invoke (object target, object values)
 	{
-		return ((IFn)ReduceKvVar.getRawRoot ()).invoke (new TextAlignmentValueWriter (FieldInfo_for_value__4271), target, values);
+		return ((IFn)ReduceKvVar.getRawRoot ()).invoke (new TextAlignmentValueWriter (ValueField), target, values);
 	}
 
 	public override bool HasArity (int n)

@@ -7,15 +7,15 @@ using clojure.lang;
 [Serializable]
 public class ScaleModeValueWriter : AFunction {
 	protected internal static Keyword ValueKeyword;
-	public object FieldInfo_for_value__3832;
+	public object ValueField;
 
 	static ScaleModeValueWriter() {
 		ValueKeyword = RT.keyword (null, "value__");
 	}
 
-	public ScaleModeValueWriter (object FieldInfo_for_value__3832)
+	public ScaleModeValueWriter (object ValueField)
 	{
-		this.FieldInfo_for_value__3832 = FieldInfo_for_value__3832;
+		this.ValueField = ValueField;
 	}
 
 	public override object invoke (object target, object key, object value)
@@ -25,7 +25,7 @@ public class ScaleModeValueWriter : AFunction {
 		switch (Util.hash (key)) {
 		case 847938644:
 			if (key == ValueKeyword) {
-				((System.Reflection.FieldInfo)FieldInfo_for_value__3832).SetValue (target, value);
+				((System.Reflection.FieldInfo)ValueField).SetValue (target, value);
 			}
 			break;
 		}
@@ -48,20 +48,20 @@ public class ScaleModeValueWriter : AFunction {
 [Serializable]
 public class ScaleModeReducer : AFunction {
 	protected internal static Var ReduceKvVar;
-	public object FieldInfo_for_value__3832;
+	public object ValueField;
 
 	static ScaleModeReducer() {
 		ReduceKvVar = RT.var ("clojure.core", "reduce-kv");
 	}
 
-	public ScaleModeReducer (object FieldInfo_for_value__3832)
+	public ScaleModeReducer (object ValueField)
 	{
-		this.FieldInfo_for_value__3832 = FieldInfo_for_value__3832;
+		this.ValueField = ValueField;
 	}
 
 	public override object invoke (object target, object values)
 	{
-		return ((IFn)ReduceKvVar.getRawRoot ()).invoke (new ScaleModeValueWriter (FieldInfo_for_value__3832), target, values);
+		return ((IFn)ReduceKvVar.getRawRoot ()).invoke (new ScaleModeValueWriter (ValueField), target, values);
 	}
 
 	public override bool HasArity (int n)

@@ -7,15 +7,15 @@ using clojure.lang;
 [Serializable]
 public class ColorSpaceValueWriter : AFunction {
 	protected internal static Keyword ValueKeyword;
-	public object FieldInfo_for_value__3761;
+	public object ValueField;
 
 	static ColorSpaceValueWriter() {
 		ValueKeyword = RT.keyword (null, "value__");
 	}
 
-	public ColorSpaceValueWriter (object FieldInfo_for_value__3761)
+	public ColorSpaceValueWriter (object ValueField)
 	{
-		this.FieldInfo_for_value__3761 = FieldInfo_for_value__3761;
+		this.ValueField = ValueField;
 	}
 
 	public override object invoke (object target, object key, object value)
@@ -25,7 +25,7 @@ public class ColorSpaceValueWriter : AFunction {
 		switch (Util.hash (key)) {
 		case 847938644:
 			if (key == ValueKeyword) {
-				((System.Reflection.FieldInfo)FieldInfo_for_value__3761).SetValue (target, value);
+				((System.Reflection.FieldInfo)ValueField).SetValue (target, value);
 			}
 			break;
 		}
@@ -48,20 +48,20 @@ public class ColorSpaceValueWriter : AFunction {
 [Serializable]
 public class ColorSpaceReducer : AFunction {
 	protected internal static Var ReduceKvVar;
-	public object FieldInfo_for_value__3761;
+	public object ValueField;
 
 	static ColorSpaceReducer() {
 		ReduceKvVar = RT.var ("clojure.core", "reduce-kv");
 	}
 
-	public ColorSpaceReducer (object FieldInfo_for_value__3761)
+	public ColorSpaceReducer (object ValueField)
 	{
-		this.FieldInfo_for_value__3761 = FieldInfo_for_value__3761;
+		this.ValueField = ValueField;
 	}
 
 	public override object invoke (object target, object values)
 	{
-		return ((IFn)ReduceKvVar.getRawRoot ()).invoke (new ColorSpaceValueWriter (FieldInfo_for_value__3761), target, values);
+		return ((IFn)ReduceKvVar.getRawRoot ()).invoke (new ColorSpaceValueWriter (ValueField), target, values);
 	}
 
 	public override bool HasArity (int n)

@@ -7,15 +7,15 @@ using clojure.lang;
 [Serializable]
 public class HumanFingerBonesValueWriter : AFunction {
 	protected internal static Keyword ValueKeyword;
-	public object FieldInfo_for_value__5004;
+	public object ValueField;
 
 	static HumanFingerBonesValueWriter() {
 		ValueKeyword = RT.keyword (null, "value__");
 	}
 
-	public HumanFingerBonesValueWriter (object FieldInfo_for_value__5004)
+	public HumanFingerBonesValueWriter (object ValueField)
 	{
-		this.FieldInfo_for_value__5004 = FieldInfo_for_value__5004;
+		this.ValueField = ValueField;
 	}
 
 	public override object invoke (object target, object key, object value)
@@ -25,7 +25,7 @@ public class HumanFingerBonesValueWriter : AFunction {
 		switch (Util.hash (key)) {
 		case 847938644:
 			if (key == ValueKeyword) {
-				((System.Reflection.FieldInfo)FieldInfo_for_value__5004).SetValue (target, value);
+				((System.Reflection.FieldInfo)ValueField).SetValue (target, value);
 			}
 			break;
 		}
@@ -48,20 +48,20 @@ public class HumanFingerBonesValueWriter : AFunction {
 [Serializable]
 public class HumanFingerBonesReducer : AFunction {
 	protected internal static Var ReduceKvVar;
-	public object FieldInfo_for_value__5004;
+	public object ValueField;
 
 	static HumanFingerBonesReducer() {
 		ReduceKvVar = RT.var ("clojure.core", "reduce-kv");
 	}
 
-	public HumanFingerBonesReducer (object FieldInfo_for_value__5004)
+	public HumanFingerBonesReducer (object ValueField)
 	{
-		this.FieldInfo_for_value__5004 = FieldInfo_for_value__5004;
+		this.ValueField = ValueField;
 	}
 
 	public override object invoke (object target, object values)
 	{
-		return ((IFn)ReduceKvVar.getRawRoot ()).invoke (new HumanFingerBonesValueWriter (FieldInfo_for_value__5004), target, values);
+		return ((IFn)ReduceKvVar.getRawRoot ()).invoke (new HumanFingerBonesValueWriter (ValueField), target, values);
 	}
 
 	public override bool HasArity (int n)

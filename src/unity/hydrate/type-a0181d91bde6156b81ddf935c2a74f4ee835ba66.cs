@@ -8,15 +8,15 @@ using clojure.lang;
 [Serializable]
 public class ColorWriteMaskValueWriter : AFunction {
 	protected internal static Keyword ValueKeyword;
-	public object FieldInfo_for_value__3412;
+	public object ValueField;
 
 	static ColorWriteMaskValueWriter() {
 		ValueKeyword = RT.keyword (null, "value__");
 	}
 
-	public ColorWriteMaskValueWriter (object FieldInfo_for_value__3412)
+	public ColorWriteMaskValueWriter (object ValueField)
 	{
-		this.FieldInfo_for_value__3412 = FieldInfo_for_value__3412;
+		this.ValueField = ValueField;
 	}
 
 	public override object invoke (object target, object key, object value)
@@ -26,7 +26,7 @@ public class ColorWriteMaskValueWriter : AFunction {
 		switch (Util.hash (key)) {
 		case 847938644:
 			if (key == ValueKeyword) {
-				((System.Reflection.FieldInfo)FieldInfo_for_value__3412).SetValue (target, value);
+				((System.Reflection.FieldInfo)ValueField).SetValue (target, value);
 			}
 			break;
 		}
@@ -49,20 +49,20 @@ public class ColorWriteMaskValueWriter : AFunction {
 [Serializable]
 public class ColorWriteMaskReducer : AFunction {
 	protected internal static Var ReduceKvVar;
-	public object FieldInfo_for_value__3412;
+	public object ValueField;
 
 	static ColorWriteMaskReducer() {
 		ReduceKvVar = RT.var ("clojure.core", "reduce-kv");
 	}
 
-	public ColorWriteMaskReducer (object FieldInfo_for_value__3412)
+	public ColorWriteMaskReducer (object ValueField)
 	{
-		this.FieldInfo_for_value__3412 = FieldInfo_for_value__3412;
+		this.ValueField = ValueField;
 	}
 
 	public override object invoke (object target, object values)
 	{
-		return ((IFn)ReduceKvVar.getRawRoot ()).invoke (new ColorWriteMaskValueWriter (FieldInfo_for_value__3412), target, values);
+		return ((IFn)ReduceKvVar.getRawRoot ()).invoke (new ColorWriteMaskValueWriter (ValueField), target, values);
 	}
 
 	public override bool HasArity (int n)

@@ -7,15 +7,15 @@ using clojure.lang;
 [Serializable]
 public class SystemLanguageValueWriter : AFunction {
 	protected internal static Keyword ValueKeyword;
-	public object FieldInfo_for_value__3519;
+	public object ValueField;
 
 	static SystemLanguageValueWriter() {
 		ValueKeyword = RT.keyword (null, "value__");
 	}
 
-	public SystemLanguageValueWriter (object FieldInfo_for_value__3519)
+	public SystemLanguageValueWriter (object ValueField)
 	{
-		this.FieldInfo_for_value__3519 = FieldInfo_for_value__3519;
+		this.ValueField = ValueField;
 	}
 
 	public override object invoke (object target, object key, object value)
@@ -25,7 +25,7 @@ public class SystemLanguageValueWriter : AFunction {
 		switch (Util.hash (key)) {
 		case 847938644:
 			if (key == ValueKeyword) {
-				((System.Reflection.FieldInfo)FieldInfo_for_value__3519).SetValue (target, value);
+				((System.Reflection.FieldInfo)ValueField).SetValue (target, value);
 			}
 			break;
 		}
@@ -48,20 +48,20 @@ public class SystemLanguageValueWriter : AFunction {
 [Serializable]
 public class SystemLanguageReducer : AFunction {
 	protected internal static Var ReduceKvVar;
-	public object FieldInfo_for_value__3519;
+	public object ValueField;
 
 	static SystemLanguageReducer() {
 		ReduceKvVar = RT.var ("clojure.core", "reduce-kv");
 	}
 
-	public SystemLanguageReducer (object FieldInfo_for_value__3519)
+	public SystemLanguageReducer (object ValueField)
 	{
-		this.FieldInfo_for_value__3519 = FieldInfo_for_value__3519;
+		this.ValueField = ValueField;
 	}
 
 	public override object invoke (object target, object values)
 	{
-		return ((IFn)ReduceKvVar.getRawRoot ()).invoke (new SystemLanguageValueWriter (FieldInfo_for_value__3519), target, values);
+		return ((IFn)ReduceKvVar.getRawRoot ()).invoke (new SystemLanguageValueWriter (ValueField), target, values);
 	}
 
 	public override bool HasArity (int n)

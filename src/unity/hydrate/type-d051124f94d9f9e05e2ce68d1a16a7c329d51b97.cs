@@ -7,15 +7,15 @@ using clojure.lang;
 [Serializable]
 public class JointProjectionModeValueWriter : AFunction {
 	protected internal static Keyword ValueKeyword;
-	public object FieldInfo_for_value__4511;
+	public object ValueField;
 
 	static JointProjectionModeValueWriter() {
 		ValueKeyword = RT.keyword (null, "value__");
 	}
 
-	public JointProjectionModeValueWriter (object FieldInfo_for_value__4511)
+	public JointProjectionModeValueWriter (object ValueField)
 	{
-		this.FieldInfo_for_value__4511 = FieldInfo_for_value__4511;
+		this.ValueField = ValueField;
 	}
 
 	public override object invoke (object target, object key, object value)
@@ -25,7 +25,7 @@ public class JointProjectionModeValueWriter : AFunction {
 		switch (Util.hash (key)) {
 		case 847938644:
 			if (key == ValueKeyword) {
-				((System.Reflection.FieldInfo)FieldInfo_for_value__4511).SetValue (target, value);
+				((System.Reflection.FieldInfo)ValueField).SetValue (target, value);
 			}
 			break;
 		}
@@ -48,20 +48,20 @@ public class JointProjectionModeValueWriter : AFunction {
 [Serializable]
 public class JointProjectionModeReducer : AFunction {
 	protected internal static Var ReduceKvVar;
-	public object FieldInfo_for_value__4511;
+	public object ValueField;
 
 	static JointProjectionModeReducer() {
 		ReduceKvVar = RT.var ("clojure.core", "reduce-kv");
 	}
 
-	public JointProjectionModeReducer (object FieldInfo_for_value__4511)
+	public JointProjectionModeReducer (object ValueField)
 	{
-		this.FieldInfo_for_value__4511 = FieldInfo_for_value__4511;
+		this.ValueField = ValueField;
 	}
 
 	public override object invoke (object target, object values)
 	{
-		return ((IFn)ReduceKvVar.getRawRoot ()).invoke (new JointProjectionModeValueWriter (FieldInfo_for_value__4511), target, values);
+		return ((IFn)ReduceKvVar.getRawRoot ()).invoke (new JointProjectionModeValueWriter (ValueField), target, values);
 	}
 
 	public override bool HasArity (int n)

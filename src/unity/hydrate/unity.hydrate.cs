@@ -35,9 +35,9 @@ static  TouchPhaseValueSetter2(){
 const__0 = clojure.lang.Keyword.intern(null, "value__");
 }
 protected internal static clojure.lang.Keyword const__0 = default(clojure.lang.Keyword);
-public  System.Object FieldInfo_for_value__10876 = default(System.Object);
-public  TouchPhaseValueSetter2(System.Object FieldInfo_for_value__10876){
-this.FieldInfo_for_value__10876 = FieldInfo_for_value__10876;
+public  System.Object ValueField = default(System.Object);
+public  TouchPhaseValueSetter2(System.Object ValueField){
+this.ValueField = ValueField;
 }
 /// <summary>
 /// Called by reduce-kv once per map entry. It must return target so the next entry writes into the
@@ -50,7 +50,7 @@ public override object invoke(object target, object key, object value){
 switch(clojure.lang.Util.hash(key)){
 case 847938644:
 if (key == (object)const__0){
-((System.Reflection.FieldInfo)this.FieldInfo_for_value__10876).SetValue(target,value);
+((System.Reflection.FieldInfo)this.ValueField).SetValue(target,value);
 }
 break;
 }
@@ -88,9 +88,9 @@ protected internal static clojure.lang.Var const__6 = default(clojure.lang.Var);
 protected internal static object const__7 = default(object);
 protected internal static clojure.lang.Var const__8 = default(clojure.lang.Var);
 protected internal static clojure.lang.Keyword const__9 = default(clojure.lang.Keyword);
-public  System.Object FieldInfo_for_value__10876 = default(System.Object);
-public  TouchPhaseHydrator2(System.Object FieldInfo_for_value__10876){
-this.FieldInfo_for_value__10876 = FieldInfo_for_value__10876;
+public  System.Object ValueField = default(System.Object);
+public  TouchPhaseHydrator2(System.Object ValueField){
+this.ValueField = ValueField;
 }
 /// <summary>
 /// Tried in order: an existing TouchPhase is returned unchanged, a vector is treated as constructor
@@ -135,7 +135,7 @@ instance = default(UnityEngine.TouchPhase);
 }
 // Every map entry is then applied through the setter. reduce-kv threads the same boxed instance
 // through each call, so field writes build up on one object, and that box is the result.
-return ((IFn)const__8.getRawRoot()).invoke(new TouchPhaseValueSetter2(FieldInfo_for_value__10876),instance,spec);
+return ((IFn)const__8.getRawRoot()).invoke(new TouchPhaseValueSetter2(ValueField),instance,spec);
 }
 // The :else keyword is never null and is not a bool, so this path always throws for a spec that is
 // neither the target type, a vector nor a map.
@@ -170,8 +170,8 @@ public  TouchPhaseFields(){
 public override object invoke(){
 // The FieldInfo is looked up once by name and shared with every hydrator made from this call.
 // GetField returns null if the name is absent, and the setter would then fail on first use.
-object FieldInfo_for_value__10876 = ((System.Type)((IFn)const__0.getRawRoot()).invoke(const__1)).GetField("value__");
-return new TouchPhaseHydrator2(FieldInfo_for_value__10876);
+object ValueField = ((System.Type)((IFn)const__0.getRawRoot()).invoke(const__1)).GetField("value__");
+return new TouchPhaseHydrator2(ValueField);
 }
 public override bool HasArity(int index){
 if (index != 0) return false;
@@ -184,9 +184,9 @@ static  AudioRolloffModeValueSetter(){
 const__0 = clojure.lang.Keyword.intern(null, "value__");
 }
 protected internal static clojure.lang.Keyword const__0 = default(clojure.lang.Keyword);
-public  System.Object FieldInfo_for_value__11320 = default(System.Object);
-public  AudioRolloffModeValueSetter(System.Object FieldInfo_for_value__11320){
-this.FieldInfo_for_value__11320 = FieldInfo_for_value__11320;
+public  System.Object ValueField = default(System.Object);
+public  AudioRolloffModeValueSetter(System.Object ValueField){
+this.ValueField = ValueField;
 }
 /// <summary>
 /// Same contract as the touch-phase setter: one map entry per call, non-value__ keys ignored, and
@@ -196,7 +196,7 @@ public override object invoke(object target,object key,object value){
 switch(clojure.lang.Util.hash(key)){
 case 847938644:
 if (key == (object)const__0){
-((System.Reflection.FieldInfo)this.FieldInfo_for_value__11320).SetValue(target,value);
+((System.Reflection.FieldInfo)this.ValueField).SetValue(target,value);
 }
 break;
 }
@@ -231,9 +231,9 @@ protected internal static clojure.lang.Var const__6 = default(clojure.lang.Var);
 protected internal static object const__7 = default(object);
 protected internal static clojure.lang.Var const__8 = default(clojure.lang.Var);
 protected internal static clojure.lang.Keyword const__9 = default(clojure.lang.Keyword);
-public  System.Object FieldInfo_for_value__11320 = default(System.Object);
-public  AudioRolloffModeHydrator(System.Object FieldInfo_for_value__11320){
-this.FieldInfo_for_value__11320 = FieldInfo_for_value__11320;
+public  System.Object ValueField = default(System.Object);
+public  AudioRolloffModeHydrator(System.Object ValueField){
+this.ValueField = ValueField;
 }
 /// <summary>
 /// Same dispatch as the other hydrators: passthrough, then vector, then map, otherwise throw.
@@ -271,7 +271,7 @@ else {
 instance = default(UnityEngine.AudioRolloffMode);
 }
 // The map's value__ entry, if present, overwrites the default set just above.
-return ((IFn)const__8.getRawRoot()).invoke(new AudioRolloffModeValueSetter(FieldInfo_for_value__11320),instance,spec);
+return ((IFn)const__8.getRawRoot()).invoke(new AudioRolloffModeValueSetter(ValueField),instance,spec);
 }
 // Always throws, since the keyword test is never false.
 clojure.lang.Keyword elseKey = const__9;
@@ -300,8 +300,8 @@ public  AudioRolloffModeFields(){
 }
 public override object invoke(){
 // Caches the enum backing field for the hydrator it returns.
-object FieldInfo_for_value__11320 = ((System.Type)((IFn)const__0.getRawRoot()).invoke(const__1)).GetField("value__");
-return new AudioRolloffModeHydrator(FieldInfo_for_value__11320);
+object ValueField = ((System.Type)((IFn)const__0.getRawRoot()).invoke(const__1)).GetField("value__");
+return new AudioRolloffModeHydrator(ValueField);
 }
 public override bool HasArity(int index){
 if (index != 0) return false;
@@ -314,15 +314,15 @@ static  RigidbodyConstraintsValueSetter2(){
 const__0 = clojure.lang.Keyword.intern(null, "value__");
 }
 protected internal static clojure.lang.Keyword const__0 = default(clojure.lang.Keyword);
-public  System.Object FieldInfo_for_value__10953 = default(System.Object);
-public  RigidbodyConstraintsValueSetter2(System.Object FieldInfo_for_value__10953){
-this.FieldInfo_for_value__10953 = FieldInfo_for_value__10953;
+public  System.Object ValueField = default(System.Object);
+public  RigidbodyConstraintsValueSetter2(System.Object ValueField){
+this.ValueField = ValueField;
 }
 public override object invoke(object target,object key,object value){
 switch(clojure.lang.Util.hash(key)){
 case 847938644:
 if (key == (object)const__0){
-((System.Reflection.FieldInfo)this.FieldInfo_for_value__10953).SetValue(target,value);
+((System.Reflection.FieldInfo)this.ValueField).SetValue(target,value);
 }
 break;
 }
@@ -357,9 +357,9 @@ protected internal static clojure.lang.Var const__6 = default(clojure.lang.Var);
 protected internal static object const__7 = default(object);
 protected internal static clojure.lang.Var const__8 = default(clojure.lang.Var);
 protected internal static clojure.lang.Keyword const__9 = default(clojure.lang.Keyword);
-public  System.Object FieldInfo_for_value__10953 = default(System.Object);
-public  RigidbodyConstraintsHydrator(System.Object FieldInfo_for_value__10953){
-this.FieldInfo_for_value__10953 = FieldInfo_for_value__10953;
+public  System.Object ValueField = default(System.Object);
+public  RigidbodyConstraintsHydrator(System.Object ValueField){
+this.ValueField = ValueField;
 }
 /// <summary>
 /// Passthrough, vector, map, otherwise error, in that order.
@@ -396,7 +396,7 @@ else {
 instance = default(UnityEngine.RigidbodyConstraints);
 }
 // The field writes land on the boxed default, which is returned as the result.
-return ((IFn)const__8.getRawRoot()).invoke(new RigidbodyConstraintsValueSetter2(FieldInfo_for_value__10953),instance,spec);
+return ((IFn)const__8.getRawRoot()).invoke(new RigidbodyConstraintsValueSetter2(ValueField),instance,spec);
 }
 clojure.lang.Keyword elseKey = const__9;
 object elseTest = elseKey;
@@ -424,8 +424,8 @@ public  RigidbodyConstraintsFields(){
 }
 public override object invoke(){
 // Builds the hydrator with the backing-field handle resolved once.
-object FieldInfo_for_value__10953 = ((System.Type)((IFn)const__0.getRawRoot()).invoke(const__1)).GetField("value__");
-return new RigidbodyConstraintsHydrator(FieldInfo_for_value__10953);
+object ValueField = ((System.Type)((IFn)const__0.getRawRoot()).invoke(const__1)).GetField("value__");
+return new RigidbodyConstraintsHydrator(ValueField);
 }
 public override bool HasArity(int index){
 if (index != 0) return false;

@@ -5,7 +5,7 @@ using clojure.lang;
 [System.Serializable]
 public class TextureCompressionQualityGetterReducer : AFunction {
   protected internal static Var ReduceKvVar;
-  public object FieldInfo_for_value__3631;
+  public object ValueField;
   /// <summary>
   /// The static constructor runs before first use, so ReduceKvVar is set before invoke can read it.
   /// </summary>
@@ -19,13 +19,13 @@ public class TextureCompressionQualityGetterReducer : AFunction {
   }
 
   public TextureCompressionQualityGetterReducer(object __hyd_deref_obj4002){
-    FieldInfo_for_value__3631 = __hyd_deref_obj4002;
+    ValueField = __hyd_deref_obj4002;
   }
 
   public override object invoke(object __hydrate_2v0, object state__LP__v1_RP_){
     // The root of reduce-kv is read on every call rather than cached, so redefining that var takes
     // effect on the next restore.
-    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new EnumValueSetter(FieldInfo_for_value__3631), __hydrate_2v0, state__LP__v1_RP_);
+    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new EnumValueSetter(ValueField), __hydrate_2v0, state__LP__v1_RP_);
   }
 
   /// <summary>
@@ -79,7 +79,7 @@ public class TextureCompressionQualityFieldGetter : AFunction {
 [System.Serializable]
 public class ParticleSystemRenderModeSetter : AFunction {
   protected internal static Keyword ValueKeyword;
-  public object FieldInfo_for_value__4250;
+  public object ValueField;
   static ParticleSystemRenderModeSetter() {
     non_eval_inline_roots();
   }
@@ -90,7 +90,7 @@ public class ParticleSystemRenderModeSetter : AFunction {
   }
 
   public ParticleSystemRenderModeSetter(object __hyd_deref_obj4249){
-    FieldInfo_for_value__4250 = __hyd_deref_obj4249;
+    ValueField = __hyd_deref_obj4249;
   }
 
   /// <summary>
@@ -103,7 +103,7 @@ public class ParticleSystemRenderModeSetter : AFunction {
     if(Util.identical(k,ValueKeyword))
     {
         var x = v;
-        ((FieldInfo)FieldInfo_for_value__4250).SetValue(obj, x);
+        ((FieldInfo)ValueField).SetValue(obj, x);
     }
     return obj;
   }
@@ -125,7 +125,7 @@ public class ParticleSystemRenderModeSetter : AFunction {
 [System.Serializable]
 public class ParticleSystemRenderModeSetterReducer : AFunction {
   protected internal static Var ReduceKvVar;
-  public object FieldInfo_for_value__4250;
+  public object ValueField;
   static ParticleSystemRenderModeSetterReducer() {
     non_eval_inline_roots();
   }
@@ -136,7 +136,7 @@ public class ParticleSystemRenderModeSetterReducer : AFunction {
   }
 
   public ParticleSystemRenderModeSetterReducer(object __hyd_deref_obj4248){
-    FieldInfo_for_value__4250 = __hyd_deref_obj4248;
+    ValueField = __hyd_deref_obj4248;
   }
 
   /// <summary>
@@ -145,7 +145,7 @@ public class ParticleSystemRenderModeSetterReducer : AFunction {
   /// target unchanged.
   /// </summary>
   public override object invoke(object __hydrate_2v0, object state__LP__v1_RP_){
-    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new ParticleSystemRenderModeSetter(FieldInfo_for_value__4250), __hydrate_2v0, state__LP__v1_RP_);
+    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new ParticleSystemRenderModeSetter(ValueField), __hydrate_2v0, state__LP__v1_RP_);
   }
 
   public override bool HasArity(int arity){
@@ -279,7 +279,7 @@ public class NoOpSetterFactory : AFunction {
 [System.Serializable]
 public class SpriteMeshTypeSetter : AFunction {
   protected internal static Keyword ValueKeyword;
-  public object FieldInfo_for_value__4320;
+  public object ValueField;
   static SpriteMeshTypeSetter() {
     non_eval_inline_roots();
   }
@@ -290,14 +290,14 @@ public class SpriteMeshTypeSetter : AFunction {
   }
 
   public SpriteMeshTypeSetter(object __hyd_deref_obj4319){
-    FieldInfo_for_value__4320 = __hyd_deref_obj4319;
+    ValueField = __hyd_deref_obj4319;
   }
 
   public override object invoke(object obj, object k, object v){
     if(Util.identical(k,ValueKeyword))
     {
         var x = v;
-        ((FieldInfo)FieldInfo_for_value__4320).SetValue(obj, x);
+        ((FieldInfo)ValueField).SetValue(obj, x);
     }
     return obj;
   }
@@ -315,7 +315,7 @@ public class SpriteMeshTypeSetter : AFunction {
 [System.Serializable]
 public class SpriteMeshTypeSetterReducer : AFunction {
   protected internal static Var ReduceKvVar;
-  public object FieldInfo_for_value__4320;
+  public object ValueField;
   static SpriteMeshTypeSetterReducer() {
     non_eval_inline_roots();
   }
@@ -326,11 +326,11 @@ public class SpriteMeshTypeSetterReducer : AFunction {
   }
 
   public SpriteMeshTypeSetterReducer(object __hyd_deref_obj4318){
-    FieldInfo_for_value__4320 = __hyd_deref_obj4318;
+    ValueField = __hyd_deref_obj4318;
   }
 
   public override object invoke(object __hydrate_2v0, object state__LP__v1_RP_){
-    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new SpriteMeshTypeSetter(FieldInfo_for_value__4320), __hydrate_2v0, state__LP__v1_RP_);
+    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new SpriteMeshTypeSetter(ValueField), __hydrate_2v0, state__LP__v1_RP_);
   }
 
   public override bool HasArity(int arity){
@@ -374,7 +374,7 @@ public class SpriteMeshTypeFieldGetter : AFunction {
 [System.Serializable]
 public class WrapModeSetter : AFunction {
   protected internal static Keyword ValueKeyword;
-  public object FieldInfo_for_value__4797;
+  public object ValueField;
   static WrapModeSetter() {
     non_eval_inline_roots();
   }
@@ -385,14 +385,14 @@ public class WrapModeSetter : AFunction {
   }
 
   public WrapModeSetter(object __hyd_deref_obj4796){
-    FieldInfo_for_value__4797 = __hyd_deref_obj4796;
+    ValueField = __hyd_deref_obj4796;
   }
 
   public override object invoke(object obj, object k, object v){
     if(Util.identical(k,ValueKeyword))
     {
         var x = v;
-        ((FieldInfo)FieldInfo_for_value__4797).SetValue(obj, x);
+        ((FieldInfo)ValueField).SetValue(obj, x);
     }
     return obj;
   }
@@ -410,7 +410,7 @@ public class WrapModeSetter : AFunction {
 [System.Serializable]
 public class WrapModeSetterReducer : AFunction {
   protected internal static Var ReduceKvVar;
-  public object FieldInfo_for_value__4797;
+  public object ValueField;
   static WrapModeSetterReducer() {
     non_eval_inline_roots();
   }
@@ -421,11 +421,11 @@ public class WrapModeSetterReducer : AFunction {
   }
 
   public WrapModeSetterReducer(object __hyd_deref_obj4795){
-    FieldInfo_for_value__4797 = __hyd_deref_obj4795;
+    ValueField = __hyd_deref_obj4795;
   }
 
   public override object invoke(object __hydrate_2v0, object state__LP__v1_RP_){
-    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new WrapModeSetter(FieldInfo_for_value__4797), __hydrate_2v0, state__LP__v1_RP_);
+    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new WrapModeSetter(ValueField), __hydrate_2v0, state__LP__v1_RP_);
   }
 
   public override bool HasArity(int arity){
@@ -469,7 +469,7 @@ public class WrapModeFieldGetter : AFunction {
 [System.Serializable]
 public class WindZoneModeSetter : AFunction {
   protected internal static Keyword ValueKeyword;
-  public object FieldInfo_for_value__5061;
+  public object ValueField;
   static WindZoneModeSetter() {
     non_eval_inline_roots();
   }
@@ -480,14 +480,14 @@ public class WindZoneModeSetter : AFunction {
   }
 
   public WindZoneModeSetter(object __hyd_deref_obj5060){
-    FieldInfo_for_value__5061 = __hyd_deref_obj5060;
+    ValueField = __hyd_deref_obj5060;
   }
 
   public override object invoke(object obj, object k, object v){
     if(Util.identical(k,ValueKeyword))
     {
         var x = v;
-        ((FieldInfo)FieldInfo_for_value__5061).SetValue(obj, x);
+        ((FieldInfo)ValueField).SetValue(obj, x);
     }
     return obj;
   }
@@ -505,7 +505,7 @@ public class WindZoneModeSetter : AFunction {
 [System.Serializable]
 public class WindZoneModeSetterReducer : AFunction {
   protected internal static Var ReduceKvVar;
-  public object FieldInfo_for_value__5061;
+  public object ValueField;
   static WindZoneModeSetterReducer() {
     non_eval_inline_roots();
   }
@@ -516,11 +516,11 @@ public class WindZoneModeSetterReducer : AFunction {
   }
 
   public WindZoneModeSetterReducer(object __hyd_deref_obj5059){
-    FieldInfo_for_value__5061 = __hyd_deref_obj5059;
+    ValueField = __hyd_deref_obj5059;
   }
 
   public override object invoke(object __hydrate_2v0, object state__LP__v1_RP_){
-    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new WindZoneModeSetter(FieldInfo_for_value__5061), __hydrate_2v0, state__LP__v1_RP_);
+    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new WindZoneModeSetter(ValueField), __hydrate_2v0, state__LP__v1_RP_);
   }
 
   public override bool HasArity(int arity){
@@ -772,7 +772,7 @@ public class JvalueFieldGetter : AFunction {
 [System.Serializable]
 public class CalendarUnitSetter : AFunction {
   protected internal static Keyword ValueKeyword;
-  public object FieldInfo_for_value__4003;
+  public object ValueField;
   static CalendarUnitSetter() {
     non_eval_inline_roots();
   }
@@ -783,14 +783,14 @@ public class CalendarUnitSetter : AFunction {
   }
 
   public CalendarUnitSetter(object __hyd_deref_obj4002){
-    FieldInfo_for_value__4003 = __hyd_deref_obj4002;
+    ValueField = __hyd_deref_obj4002;
   }
 
   public override object invoke(object obj, object k, object v){
     if(Util.identical(k,ValueKeyword))
     {
         var x = v;
-        ((FieldInfo)FieldInfo_for_value__4003).SetValue(obj, x);
+        ((FieldInfo)ValueField).SetValue(obj, x);
     }
     return obj;
   }
@@ -808,7 +808,7 @@ public class CalendarUnitSetter : AFunction {
 [System.Serializable]
 public class CalendarUnitSetterReducer : AFunction {
   protected internal static Var ReduceKvVar;
-  public object FieldInfo_for_value__4003;
+  public object ValueField;
   static CalendarUnitSetterReducer() {
     non_eval_inline_roots();
   }
@@ -819,11 +819,11 @@ public class CalendarUnitSetterReducer : AFunction {
   }
 
   public CalendarUnitSetterReducer(object __hyd_deref_obj4001){
-    FieldInfo_for_value__4003 = __hyd_deref_obj4001;
+    ValueField = __hyd_deref_obj4001;
   }
 
   public override object invoke(object __hydrate_2v0, object state__LP__v1_RP_){
-    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new CalendarUnitSetter(FieldInfo_for_value__4003), __hydrate_2v0, state__LP__v1_RP_);
+    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new CalendarUnitSetter(ValueField), __hydrate_2v0, state__LP__v1_RP_);
   }
 
   public override bool HasArity(int arity){
@@ -867,7 +867,7 @@ public class CalendarUnitFieldGetter : AFunction {
 [System.Serializable]
 public class MasterServerEventSetter : AFunction {
   protected internal static Keyword ValueKeyword;
-  public object FieldInfo_for_value__4207;
+  public object ValueField;
   static MasterServerEventSetter() {
     non_eval_inline_roots();
   }
@@ -878,14 +878,14 @@ public class MasterServerEventSetter : AFunction {
   }
 
   public MasterServerEventSetter(object __hyd_deref_obj4206){
-    FieldInfo_for_value__4207 = __hyd_deref_obj4206;
+    ValueField = __hyd_deref_obj4206;
   }
 
   public override object invoke(object obj, object k, object v){
     if(Util.identical(k,ValueKeyword))
     {
         var x = v;
-        ((FieldInfo)FieldInfo_for_value__4207).SetValue(obj, x);
+        ((FieldInfo)ValueField).SetValue(obj, x);
     }
     return obj;
   }
@@ -903,7 +903,7 @@ public class MasterServerEventSetter : AFunction {
 [System.Serializable]
 public class MasterServerEventSetterReducer : AFunction {
   protected internal static Var ReduceKvVar;
-  public object FieldInfo_for_value__4207;
+  public object ValueField;
   static MasterServerEventSetterReducer() {
     non_eval_inline_roots();
   }
@@ -914,11 +914,11 @@ public class MasterServerEventSetterReducer : AFunction {
   }
 
   public MasterServerEventSetterReducer(object __hyd_deref_obj4205){
-    FieldInfo_for_value__4207 = __hyd_deref_obj4205;
+    ValueField = __hyd_deref_obj4205;
   }
 
   public override object invoke(object __hydrate_2v0, object state__LP__v1_RP_){
-    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new MasterServerEventSetter(FieldInfo_for_value__4207), __hydrate_2v0, state__LP__v1_RP_);
+    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new MasterServerEventSetter(ValueField), __hydrate_2v0, state__LP__v1_RP_);
   }
 
   public override bool HasArity(int arity){
@@ -962,7 +962,7 @@ public class MasterServerEventFieldGetter : AFunction {
 [System.Serializable]
 public class ProceduralLoadingBehaviorSetter : AFunction {
   protected internal static Keyword ValueKeyword;
-  public object FieldInfo_for_value__4278;
+  public object ValueField;
   static ProceduralLoadingBehaviorSetter() {
     non_eval_inline_roots();
   }
@@ -973,14 +973,14 @@ public class ProceduralLoadingBehaviorSetter : AFunction {
   }
 
   public ProceduralLoadingBehaviorSetter(object __hyd_deref_obj4277){
-    FieldInfo_for_value__4278 = __hyd_deref_obj4277;
+    ValueField = __hyd_deref_obj4277;
   }
 
   public override object invoke(object obj, object k, object v){
     if(Util.identical(k,ValueKeyword))
     {
         var x = v;
-        ((FieldInfo)FieldInfo_for_value__4278).SetValue(obj, x);
+        ((FieldInfo)ValueField).SetValue(obj, x);
     }
     return obj;
   }
@@ -998,7 +998,7 @@ public class ProceduralLoadingBehaviorSetter : AFunction {
 [System.Serializable]
 public class ProceduralLoadingBehaviorSetterReducer : AFunction {
   protected internal static Var ReduceKvVar;
-  public object FieldInfo_for_value__4278;
+  public object ValueField;
   static ProceduralLoadingBehaviorSetterReducer() {
     non_eval_inline_roots();
   }
@@ -1009,11 +1009,11 @@ public class ProceduralLoadingBehaviorSetterReducer : AFunction {
   }
 
   public ProceduralLoadingBehaviorSetterReducer(object __hyd_deref_obj4276){
-    FieldInfo_for_value__4278 = __hyd_deref_obj4276;
+    ValueField = __hyd_deref_obj4276;
   }
 
   public override object invoke(object __hydrate_2v0, object state__LP__v1_RP_){
-    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new ProceduralLoadingBehaviorSetter(FieldInfo_for_value__4278), __hydrate_2v0, state__LP__v1_RP_);
+    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new ProceduralLoadingBehaviorSetter(ValueField), __hydrate_2v0, state__LP__v1_RP_);
   }
 
   public override bool HasArity(int arity){
@@ -1057,7 +1057,7 @@ public class ProceduralLoadingBehaviorFieldGetter : AFunction {
 [System.Serializable]
 public class IMECompositionModeSetter : AFunction {
   protected internal static Keyword ValueKeyword;
-  public object FieldInfo_for_value__4380;
+  public object ValueField;
   static IMECompositionModeSetter() {
     non_eval_inline_roots();
   }
@@ -1068,14 +1068,14 @@ public class IMECompositionModeSetter : AFunction {
   }
 
   public IMECompositionModeSetter(object __hyd_deref_obj4379){
-    FieldInfo_for_value__4380 = __hyd_deref_obj4379;
+    ValueField = __hyd_deref_obj4379;
   }
 
   public override object invoke(object obj, object k, object v){
     if(Util.identical(k,ValueKeyword))
     {
         var x = v;
-        ((FieldInfo)FieldInfo_for_value__4380).SetValue(obj, x);
+        ((FieldInfo)ValueField).SetValue(obj, x);
     }
     return obj;
   }
@@ -1093,7 +1093,7 @@ public class IMECompositionModeSetter : AFunction {
 [System.Serializable]
 public class IMECompositionModeSetterReducer : AFunction {
   protected internal static Var ReduceKvVar;
-  public object FieldInfo_for_value__4380;
+  public object ValueField;
   static IMECompositionModeSetterReducer() {
     non_eval_inline_roots();
   }
@@ -1104,11 +1104,11 @@ public class IMECompositionModeSetterReducer : AFunction {
   }
 
   public IMECompositionModeSetterReducer(object __hyd_deref_obj4378){
-    FieldInfo_for_value__4380 = __hyd_deref_obj4378;
+    ValueField = __hyd_deref_obj4378;
   }
 
   public override object invoke(object __hydrate_2v0, object state__LP__v1_RP_){
-    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new IMECompositionModeSetter(FieldInfo_for_value__4380), __hydrate_2v0, state__LP__v1_RP_);
+    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new IMECompositionModeSetter(ValueField), __hydrate_2v0, state__LP__v1_RP_);
   }
 
   public override bool HasArity(int arity){
@@ -1321,7 +1321,7 @@ public class JointLimitsFieldGetter : AFunction {
 [System.Serializable]
 public class UnboundValueFieldSetter : AFunction {
   protected internal static Keyword ValueKeyword;
-  public object FieldInfo_for_value__4373;
+  public object ValueField;
   static UnboundValueFieldSetter() {
     non_eval_inline_roots();
   }
@@ -1332,7 +1332,7 @@ public class UnboundValueFieldSetter : AFunction {
   }
 
   public UnboundValueFieldSetter(object __hyd_deref_obj4372){
-    FieldInfo_for_value__4373 = __hyd_deref_obj4372;
+    ValueField = __hyd_deref_obj4372;
   }
 
   /// <summary>
@@ -1343,7 +1343,7 @@ public class UnboundValueFieldSetter : AFunction {
     if(Util.identical(k,ValueKeyword))
     {
         var x = v;
-        ((FieldInfo)FieldInfo_for_value__4373).SetValue(obj, x);
+        ((FieldInfo)ValueField).SetValue(obj, x);
     }
     return obj;
   }
