@@ -73,7 +73,7 @@ public class ChainableProtocol
     /// </summary>
     public static void Initialize()
     {
-        ((IFn)(object)InNsVar.getRawRoot()).invoke(ProtocolsNsSymbol);
+        ((IFn)InNsVar.getRawRoot()).invoke(ProtocolsNsSymbol);
         ((IFn)new RefersCoreInit()).invoke();
         // Only a namespace other than clojure.core is added to *loaded-libs*; the core namespace
         // is tracked separately.
@@ -85,10 +85,10 @@ public class ChainableProtocol
         }
 
         ((IFn)new ChainableVarMeta()).invoke();
-        ((IFn)(object)AlterMetaVar.getRawRoot()).invoke(ChainableVar, AssocVar.getRawRoot(), DocKeyword, null);
-        ((IFn)(object)AssertSameProtocolVar).invoke(ChainableVar, MethodSigs);
-        ((IFn)(object)AlterVarRootVar.getRawRoot()).invoke(ChainableVar, MergeVar.getRawRoot(), (((IFn)(object)AssocVar.getRawRoot()).invoke((object)RT.mapUniqueKeys(OnKeyword, ChainableInterfaceSymbol, OnInterfaceKeyword, ChainableClass), SigsKeyword, MethodMap, VarKeyword, ChainableVar, MethodMapKeyword, RT.mapUniqueKeys(LinksKeyword, LinksKeyword, LinkKeyword, LinkKeyword, UnlinkKeyword, UnlinkKeyword), MethodBuildersKeyword, RT.map(((IFn)(object)InternVar.getRawRoot()).invoke((object)NsVar.deref(), ((IFn)(object)WithMetaVar.getRawRoot()).invoke((object)LinkSymbolMeta, ((IFn)(object)MergeVar.getRawRoot()).invoke((object)LinkSigMap, (object)RT.mapUniqueKeys(ProtocolKeyword, ChainableVar)))), new LinkDispatchFactory(), ((IFn)(object)InternVar.getRawRoot()).invoke((object)NsVar.deref(), ((IFn)(object)WithMetaVar.getRawRoot()).invoke((object)LinksSymbolMeta, ((IFn)(object)MergeVar.getRawRoot()).invoke((object)LinksSigMap, (object)RT.mapUniqueKeys(ProtocolKeyword, ChainableVar)))), new LinksDispatchFactory(), ((IFn)(object)InternVar.getRawRoot()).invoke((object)NsVar.deref(), ((IFn)(object)WithMetaVar.getRawRoot()).invoke((object)UnlinkSymbolMeta, ((IFn)(object)MergeVar.getRawRoot()).invoke((object)UnlinkSigMap, (object)RT.mapUniqueKeys(ProtocolKeyword, ChainableVar)))), new UnlinkDispatchFactory()))));
-        ((IFn)(object)ResetMethodsVar.getRawRoot()).invoke((object)ChainableVar.getRawRoot());
+        ((IFn)AlterMetaVar.getRawRoot()).invoke(ChainableVar, AssocVar.getRawRoot(), DocKeyword, null);
+        ((IFn)AssertSameProtocolVar).invoke(ChainableVar, MethodSigs);
+        ((IFn)AlterVarRootVar.getRawRoot()).invoke(ChainableVar, MergeVar.getRawRoot(), (((IFn)AssocVar.getRawRoot()).invoke((object)RT.mapUniqueKeys(OnKeyword, ChainableInterfaceSymbol, OnInterfaceKeyword, ChainableClass), SigsKeyword, MethodMap, VarKeyword, ChainableVar, MethodMapKeyword, RT.mapUniqueKeys(LinksKeyword, LinksKeyword, LinkKeyword, LinkKeyword, UnlinkKeyword, UnlinkKeyword), MethodBuildersKeyword, RT.map(((IFn)InternVar.getRawRoot()).invoke((object)NsVar.deref(), ((IFn)WithMetaVar.getRawRoot()).invoke((object)LinkSymbolMeta, ((IFn)MergeVar.getRawRoot()).invoke((object)LinkSigMap, (object)RT.mapUniqueKeys(ProtocolKeyword, ChainableVar)))), new LinkDispatchFactory(), ((IFn)InternVar.getRawRoot()).invoke((object)NsVar.deref(), ((IFn)WithMetaVar.getRawRoot()).invoke((object)LinksSymbolMeta, ((IFn)MergeVar.getRawRoot()).invoke((object)LinksSigMap, (object)RT.mapUniqueKeys(ProtocolKeyword, ChainableVar)))), new LinksDispatchFactory(), ((IFn)InternVar.getRawRoot()).invoke((object)NsVar.deref(), ((IFn)WithMetaVar.getRawRoot()).invoke((object)UnlinkSymbolMeta, ((IFn)MergeVar.getRawRoot()).invoke((object)UnlinkSigMap, (object)RT.mapUniqueKeys(ProtocolKeyword, ChainableVar)))), new UnlinkDispatchFactory()))));
+        ((IFn)ResetMethodsVar.getRawRoot()).invoke((object)ChainableVar.getRawRoot());
     }
     private static void __static_ctor_helper_constants()
     {
@@ -166,7 +166,7 @@ public class RefersCoreInit : AFunction
         Var.pushThreadBindings(PersistentArrayMap.EMPTY);
         try
         {
-            object result = ((IFn)(object)ReferVar.getRawRoot()).invoke(CoreNsSymbol);
+            object result = ((IFn)ReferVar.getRawRoot()).invoke(CoreNsSymbol);
             return result;
         }
         finally
@@ -219,7 +219,7 @@ public class CommuteLoadedLibs : AFunction
     {
         // Adds this namespace's symbol to the set held in *loaded-libs*; commute allows the update
         // to retry without conflict.
-        object result = ((IFn)(object)CommuteVar.getRawRoot()).invoke(((IFn)(object)DerefVar.getRawRoot()).invoke(LoadedLibsVar), ConjVar.getRawRoot(), ProtocolsNsSymbol);
+        object result = ((IFn)CommuteVar.getRawRoot()).invoke(((IFn)DerefVar.getRawRoot()).invoke(LoadedLibsVar), ConjVar.getRawRoot(), ProtocolsNsSymbol);
         return result;
     }
     public override bool HasArity(int n)
@@ -371,7 +371,7 @@ public class LinkDispatcher : AFunction
         // On a cache miss, -cache-protocol-fn resolves the implementation for the target's type,
         // stores it in this dispatcher's cache and returns it; the fallback is used when the type
         // implements the Chainable interface directly.
-        return ((IFn)(object)((IFn)(object)CacheProtocolFnVar.getRawRoot()).invoke(this, target, ChainableClass, FallbackFn)).invoke(target, other);
+        return ((IFn)((IFn)CacheProtocolFnVar.getRawRoot()).invoke(this, target, ChainableClass, FallbackFn)).invoke(target, other);
     }
     public override bool HasArity(int n)
     {
@@ -488,7 +488,7 @@ public class LinksDispatcher : AFunction
 
         // Cache miss: resolve and cache the implementation for this type, then call it with the
         // single target argument.
-        return ((IFn)(object)((IFn)(object)CacheProtocolFnVar.getRawRoot()).invoke(this, target, ChainableClass, FallbackFn)).invoke(target);
+        return ((IFn)((IFn)CacheProtocolFnVar.getRawRoot()).invoke(this, target, ChainableClass, FallbackFn)).invoke(target);
     }
     public override bool HasArity(int n)
     {
@@ -605,7 +605,7 @@ public class UnlinkDispatcher : AFunction
 
         // The resolved function is cached per type, so later calls with the same target type skip
         // this lookup.
-        return ((IFn)(object)((IFn)(object)CacheProtocolFnVar.getRawRoot()).invoke(this, target, ChainableClass, FallbackFn)).invoke(target, other);
+        return ((IFn)((IFn)CacheProtocolFnVar.getRawRoot()).invoke(this, target, ChainableClass, FallbackFn)).invoke(target, other);
     }
     public override bool HasArity(int n)
     {

@@ -53,7 +53,7 @@ public class FullScreenMovieScalingModeHydrator : AFunction
     else
     {
       object isVector;
-      if ((isVector = (object) ((IFn) (object) VectorPredicate.getRawRoot()).invoke(spec)) != null && (!(isVector is bool) || (bool) isVector))
+      if ((isVector = (object) ((IFn) VectorPredicate.getRawRoot()).invoke(spec)) != null && (!(isVector is bool) || (bool) isVector))
       {
         int count = RT.count(spec);
         // An empty vector gives the default enum value, which is zero; any vector with elements
@@ -71,10 +71,10 @@ public class FullScreenMovieScalingModeHydrator : AFunction
       else
       {
         object isMap;
-        if ((isMap = (object) ((IFn) (object) MapPredicate.getRawRoot()).invoke(spec)) != null && (!(isMap is bool) || (bool) isMap))
+        if ((isMap = (object) ((IFn) MapPredicate.getRawRoot()).invoke(spec)) != null && (!(isMap is bool) || (bool) isMap))
         {
           // A null or false result from constructor-vec means the default constructor is used.
-          object ctorArgs = ((IFn) (object) ConstructorVecFunction.getRawRoot()).invoke(spec);
+          object ctorArgs = ((IFn) ConstructorVecFunction.getRawRoot()).invoke(spec);
           object test;
           if ((test = ctorArgs) != null && (!(test is bool) || (bool) test))
           {
@@ -95,7 +95,7 @@ public class FullScreenMovieScalingModeHydrator : AFunction
           FullScreenMovieScalingModeValueSetter setter = new FullScreenMovieScalingModeValueSetter(this.ValueField);
           // Each map entry goes through the setter, so {:value__ n} sets the underlying number to
           // n on the boxed enum.
-          result = ((IFn) (object) ReduceKvFunction.getRawRoot()).invoke((object) setter, instance, spec);
+          result = ((IFn) ReduceKvFunction.getRawRoot()).invoke((object) setter, instance, spec);
         }
         else
         {

@@ -26,7 +26,7 @@ public class FullScreenMovieScalingModeHydratorFactory : AFunction
   public override object invoke()
   {
     // "value__" holds an enum's numeric value and is looked up once for each hydrator.
-    object field = ((Type) ((IFn) (object) IdentityFunction.getRawRoot()).invoke(FullScreenMovieScalingModeType)).GetField("value__");
+    object field = ((Type) ((IFn) IdentityFunction.getRawRoot()).invoke(FullScreenMovieScalingModeType)).GetField("value__");
     FullScreenMovieScalingModeHydrator hydrator = new FullScreenMovieScalingModeHydrator(field);
     return (object) hydrator;
   }

@@ -53,7 +53,7 @@ public class LegDoFHydrator : AFunction
     else
     {
       object isVector;
-      if ((isVector = (object) ((IFn) (object) VectorPredicate.getRawRoot()).invoke(spec)) != null && (!(isVector is bool) || (bool) isVector))
+      if ((isVector = (object) ((IFn) VectorPredicate.getRawRoot()).invoke(spec)) != null && (!(isVector is bool) || (bool) isVector))
       {
         int count = RT.count(spec);
         // Only a zero-element vector builds a value; any other length throws.
@@ -70,10 +70,10 @@ public class LegDoFHydrator : AFunction
       else
       {
         object isMap;
-        if ((isMap = (object) ((IFn) (object) MapPredicate.getRawRoot()).invoke(spec)) != null && (!(isMap is bool) || (bool) isMap))
+        if ((isMap = (object) ((IFn) MapPredicate.getRawRoot()).invoke(spec)) != null && (!(isMap is bool) || (bool) isMap))
         {
           // A null or false result from constructor-vec falls back to the default constructor.
-          object ctorArgs = ((IFn) (object) ConstructorVecFunction.getRawRoot()).invoke(spec);
+          object ctorArgs = ((IFn) ConstructorVecFunction.getRawRoot()).invoke(spec);
           object test;
           if ((test = ctorArgs) != null && (!(test is bool) || (bool) test))
           {
@@ -94,7 +94,7 @@ public class LegDoFHydrator : AFunction
           LegDoFValueSetter setter = new LegDoFValueSetter(this.ValueField);
           // The result is whatever reduce-kv returns after every map entry has passed through the
           // setter.
-          result = ((IFn) (object) ReduceKvFunction.getRawRoot()).invoke((object) setter, instance, spec);
+          result = ((IFn) ReduceKvFunction.getRawRoot()).invoke((object) setter, instance, spec);
         }
         else
         {

@@ -26,7 +26,7 @@ public class LegDoFHydratorFactory : AFunction
   public override object invoke()
   {
     // "value__" is the field that holds an enum's numeric value.
-    object field = ((Type) ((IFn) (object) IdentityFunction.getRawRoot()).invoke(LegDoFType)).GetField("value__");
+    object field = ((Type) ((IFn) IdentityFunction.getRawRoot()).invoke(LegDoFType)).GetField("value__");
     LegDoFHydrator hydrator = new LegDoFHydrator(field);
     return (object) hydrator;
   }

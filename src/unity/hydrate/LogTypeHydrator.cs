@@ -53,7 +53,7 @@ public class LogTypeHydrator : AFunction
     else
     {
       object isVector;
-      if ((isVector = (object) ((IFn) (object) VectorPredicate.getRawRoot()).invoke(spec)) != null && (!(isVector is bool) || (bool) isVector))
+      if ((isVector = (object) ((IFn) VectorPredicate.getRawRoot()).invoke(spec)) != null && (!(isVector is bool) || (bool) isVector))
       {
         int count = RT.count(spec);
         // [] gives the default value, which is zero; any non-empty vector throws an arity error.
@@ -70,10 +70,10 @@ public class LogTypeHydrator : AFunction
       else
       {
         object isMap;
-        if ((isMap = (object) ((IFn) (object) MapPredicate.getRawRoot()).invoke(spec)) != null && (!(isMap is bool) || (bool) isMap))
+        if ((isMap = (object) ((IFn) MapPredicate.getRawRoot()).invoke(spec)) != null && (!(isMap is bool) || (bool) isMap))
         {
           // A null or false result from constructor-vec means the default constructor is used.
-          object ctorArgs = ((IFn) (object) ConstructorVecFunction.getRawRoot()).invoke(spec);
+          object ctorArgs = ((IFn) ConstructorVecFunction.getRawRoot()).invoke(spec);
           object test;
           if ((test = ctorArgs) != null && (!(test is bool) || (bool) test))
           {
@@ -94,7 +94,7 @@ public class LogTypeHydrator : AFunction
           LogTypeValueSetter setter = new LogTypeValueSetter(this.ValueField);
           // {:value__ n} sets the number underlying the boxed LogType, and the box is what gets
           // returned.
-          result = ((IFn) (object) ReduceKvFunction.getRawRoot()).invoke((object) setter, instance, spec);
+          result = ((IFn) ReduceKvFunction.getRawRoot()).invoke((object) setter, instance, spec);
         }
         else
         {

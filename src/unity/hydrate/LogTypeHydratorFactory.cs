@@ -26,7 +26,7 @@ public class LogTypeHydratorFactory : AFunction
   public override object invoke()
   {
     // "value__" is the field that holds an enum's numeric value.
-    object field = ((Type) ((IFn) (object) IdentityFunction.getRawRoot()).invoke(LogTypeType)).GetField("value__");
+    object field = ((Type) ((IFn) IdentityFunction.getRawRoot()).invoke(LogTypeType)).GetField("value__");
     LogTypeHydrator hydrator = new LogTypeHydrator(field);
     return (object) hydrator;
   }

@@ -61,7 +61,7 @@ public class RaycastHitHydrator : AFunction
     else
     {
       object isVector;
-      if ((isVector = (object) ((IFn) (object) VectorPredicate.getRawRoot()).invoke(spec)) != null && (!(isVector is bool) || (bool) isVector))
+      if ((isVector = (object) ((IFn) VectorPredicate.getRawRoot()).invoke(spec)) != null && (!(isVector is bool) || (bool) isVector))
       {
         int count = RT.count(spec);
         // Only the no-argument constructor is supported: [] builds a zeroed RaycastHit and any
@@ -79,11 +79,11 @@ public class RaycastHitHydrator : AFunction
       else
       {
         object isMap;
-        if ((isMap = (object) ((IFn) (object) MapPredicate.getRawRoot()).invoke(spec)) != null && (!(isMap is bool) || (bool) isMap))
+        if ((isMap = (object) ((IFn) MapPredicate.getRawRoot()).invoke(spec)) != null && (!(isMap is bool) || (bool) isMap))
         {
           // A null or false result from constructor-vec means the default constructor is used;
           // otherwise its count must be zero.
-          object ctorArgs = ((IFn) (object) ConstructorVecFunction.getRawRoot()).invoke(spec);
+          object ctorArgs = ((IFn) ConstructorVecFunction.getRawRoot()).invoke(spec);
           object test;
           if ((test = ctorArgs) != null && (!(test is bool) || (bool) test))
           {
@@ -106,7 +106,7 @@ public class RaycastHitHydrator : AFunction
           RaycastHitFieldSetter setter = new RaycastHitFieldSetter(this.FieldInfo_for_normal11110, this.FieldInfo_for_distance11112, this.FieldInfo_for_barycentricCoordinate11111, this.FieldInfo_for_point11109);
           // RaycastHit is a struct, so the instance is boxed; SetValue changes that box and
           // reduce-kv hands the same box on, which keeps every field write.
-          result = ((IFn) (object) ReduceKvFunction.getRawRoot()).invoke((object) setter, instance, spec);
+          result = ((IFn) ReduceKvFunction.getRawRoot()).invoke((object) setter, instance, spec);
         }
         else
         {

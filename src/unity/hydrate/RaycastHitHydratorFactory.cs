@@ -27,10 +27,10 @@ public class RaycastHitHydratorFactory : AFunction
   {
     // GetField finds only public fields by name; a name that is not found gives null, which would
     // fail only when that key is set.
-    object pointField = ((Type) ((IFn) (object) IdentityFunction.getRawRoot()).invoke(RaycastHitType)).GetField("point");
-    object normalField = ((Type) ((IFn) (object) IdentityFunction.getRawRoot()).invoke(RaycastHitType)).GetField("normal");
-    object barycentricCoordinateField = ((Type) ((IFn) (object) IdentityFunction.getRawRoot()).invoke(RaycastHitType)).GetField("barycentricCoordinate");
-    object distanceField = ((Type) ((IFn) (object) IdentityFunction.getRawRoot()).invoke(RaycastHitType)).GetField("distance");
+    object pointField = ((Type) ((IFn) IdentityFunction.getRawRoot()).invoke(RaycastHitType)).GetField("point");
+    object normalField = ((Type) ((IFn) IdentityFunction.getRawRoot()).invoke(RaycastHitType)).GetField("normal");
+    object barycentricCoordinateField = ((Type) ((IFn) IdentityFunction.getRawRoot()).invoke(RaycastHitType)).GetField("barycentricCoordinate");
+    object distanceField = ((Type) ((IFn) IdentityFunction.getRawRoot()).invoke(RaycastHitType)).GetField("distance");
     // The handles are passed in a different order from the lookups above, matching the hydrator's
     // parameter order.
     RaycastHitHydrator hydrator = new RaycastHitHydrator(normalField, distanceField, barycentricCoordinateField, pointField);

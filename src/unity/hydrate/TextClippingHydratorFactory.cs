@@ -27,7 +27,7 @@ public class TextClippingHydratorFactory : AFunction
   public override object invoke()
   {
     // "value__" is the field that holds an enum's numeric value.
-    object field = ((Type) ((IFn) (object) IdentityFunction.getRawRoot()).invoke(TextClippingType)).GetField("value__");
+    object field = ((Type) ((IFn) IdentityFunction.getRawRoot()).invoke(TextClippingType)).GetField("value__");
     TextClippingHydrator hydrator = new TextClippingHydrator(field);
     return (object) hydrator;
   }

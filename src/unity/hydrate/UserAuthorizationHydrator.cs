@@ -54,7 +54,7 @@ public class UserAuthorizationHydrator : AFunction
     else
     {
       object isVector;
-      if ((isVector = (object) ((IFn) (object) VectorPredicate.getRawRoot()).invoke(spec)) != null && (!(isVector is bool) || (bool) isVector))
+      if ((isVector = (object) ((IFn) VectorPredicate.getRawRoot()).invoke(spec)) != null && (!(isVector is bool) || (bool) isVector))
       {
         int count = RT.count(spec);
         // A vector lists constructor arguments, and only the no-argument form exists, so any
@@ -72,11 +72,11 @@ public class UserAuthorizationHydrator : AFunction
       else
       {
         object isMap;
-        if ((isMap = (object) ((IFn) (object) MapPredicate.getRawRoot()).invoke(spec)) != null && (!(isMap is bool) || (bool) isMap))
+        if ((isMap = (object) ((IFn) MapPredicate.getRawRoot()).invoke(spec)) != null && (!(isMap is bool) || (bool) isMap))
         {
           // constructor-vec may pull constructor arguments out of the map; a null or false result
           // means the default constructor is used.
-          object ctorArgs = ((IFn) (object) ConstructorVecFunction.getRawRoot()).invoke(spec);
+          object ctorArgs = ((IFn) ConstructorVecFunction.getRawRoot()).invoke(spec);
           object test;
           if ((test = ctorArgs) != null && (!(test is bool) || (bool) test))
           {
@@ -100,7 +100,7 @@ public class UserAuthorizationHydrator : AFunction
           // Every map entry passes through the setter in turn, and the last value reduce-kv
           // returns is the result. SetValue on a boxed value changes that box, so the setter keeps
           // handing on the same object.
-          result = ((IFn) (object) ReduceKvFunction.getRawRoot()).invoke((object) setter, instance, spec);
+          result = ((IFn) ReduceKvFunction.getRawRoot()).invoke((object) setter, instance, spec);
         }
         else
         {

@@ -28,7 +28,7 @@ public class UserAuthorizationHydratorFactory : AFunction
   {
     // Enum types keep their numeric value in a field named "value__", so a map key of :value__
     // sets the underlying number directly.
-    object field = ((Type) ((IFn) (object) IdentityFunction.getRawRoot()).invoke(UserAuthorizationType)).GetField("value__");
+    object field = ((Type) ((IFn) IdentityFunction.getRawRoot()).invoke(UserAuthorizationType)).GetField("value__");
     UserAuthorizationHydrator hydrator = new UserAuthorizationHydrator(field);
     return (object) hydrator;
   }
