@@ -48,7 +48,7 @@ result = spec;
 else
 {
 object isVector;
-if((isVector = ((clojure.lang.IFn)(object)const__2.getRawRoot()).invoke(spec)) != null && (!(isVector is bool) || (bool)isVector))
+if((isVector = ((clojure.lang.IFn)const__2.getRawRoot()).invoke(spec)) != null && (!(isVector is bool) || (bool)isVector))
 {
 // The enum is built only with zero arguments. Any other argument count throws, so [] gives the
 // zero value.
@@ -65,11 +65,11 @@ throw new System.Exception("Unsupported constructor arity");
 else
 {
 object isMap;
-if((isMap = ((clojure.lang.IFn)(object)const__5.getRawRoot()).invoke(spec)) != null && (!(isMap is bool) || (bool)isMap))
+if((isMap = ((clojure.lang.IFn)const__5.getRawRoot()).invoke(spec)) != null && (!(isMap is bool) || (bool)isMap))
 {
 // constructor-vec may return a vector of arguments. When it returns nil or false, the zero-valued
 // enum is used as the starting point.
-object constructorVec = ((clojure.lang.IFn)(object)const__6.getRawRoot()).invoke(spec);
+object constructorVec = ((clojure.lang.IFn)const__6.getRawRoot()).invoke(spec);
 if(constructorVec != null && (!(constructorVec is bool) || (bool)constructorVec))
 {
 int constructorArgCount = RT.count(constructorVec);
@@ -88,7 +88,7 @@ result = new UnityEngine.DeviceOrientation();
 }
 // Each map entry is then folded over the new value. A :value__ entry writes the enum's backing
 // field through reflection.
-result = ((clojure.lang.IFn)(object)const__8.getRawRoot()).invoke(new DeviceOrientationFieldSetter(this.ValueField), result, spec);
+result = ((clojure.lang.IFn)const__8.getRawRoot()).invoke(new DeviceOrientationFieldSetter(this.ValueField), result, spec);
 }
 else
 {

@@ -18,7 +18,7 @@ public DeviceOrientationHydratorFactory(){
 public override object invoke(){
 // "value__" is the backing field that .NET gives every enum. The lookup returns null if the field
 // is absent.
-object fieldInfo = ((System.Type)(object)((clojure.lang.IFn)(object)const__0.getRawRoot()).invoke(const__1)).GetField("value__");
+object fieldInfo = ((System.Type)(object)((clojure.lang.IFn)const__0.getRawRoot()).invoke(const__1)).GetField("value__");
 return (object)new DeviceOrientationHydrator(fieldInfo);
 }
 public override bool HasArity(int arity){

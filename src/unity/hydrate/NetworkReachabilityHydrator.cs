@@ -46,7 +46,7 @@ result = spec;
 else
 {
 object isVector;
-if((isVector = ((clojure.lang.IFn)(object)const__2.getRawRoot()).invoke(spec)) != null && (!(isVector is bool) || (bool)isVector))
+if((isVector = ((clojure.lang.IFn)const__2.getRawRoot()).invoke(spec)) != null && (!(isVector is bool) || (bool)isVector))
 {
 // Only zero arguments are allowed. [] gives the zero-valued enum, and any other count throws.
 int argCount = RT.count(spec);
@@ -62,11 +62,11 @@ throw new System.Exception("Unsupported constructor arity");
 else
 {
 object isMap;
-if((isMap = ((clojure.lang.IFn)(object)const__5.getRawRoot()).invoke(spec)) != null && (!(isMap is bool) || (bool)isMap))
+if((isMap = ((clojure.lang.IFn)const__5.getRawRoot()).invoke(spec)) != null && (!(isMap is bool) || (bool)isMap))
 {
 // When constructor-vec returns nil or false, hydration starts from the zero value and relies on
 // the map entries alone.
-object constructorVec = ((clojure.lang.IFn)(object)const__6.getRawRoot()).invoke(spec);
+object constructorVec = ((clojure.lang.IFn)const__6.getRawRoot()).invoke(spec);
 if(constructorVec != null && (!(constructorVec is bool) || (bool)constructorVec))
 {
 int constructorArgCount = RT.count(constructorVec);
@@ -85,7 +85,7 @@ result = new UnityEngine.iPhoneNetworkReachability();
 }
 // Each map entry is folded onto the new value. A :value__ entry sets the backing field through
 // reflection.
-result = ((clojure.lang.IFn)(object)const__8.getRawRoot()).invoke(new NetworkReachabilityFieldSetter(this.ValueField), result, spec);
+result = ((clojure.lang.IFn)const__8.getRawRoot()).invoke(new NetworkReachabilityFieldSetter(this.ValueField), result, spec);
 }
 else
 {

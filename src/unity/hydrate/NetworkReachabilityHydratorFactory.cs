@@ -17,7 +17,7 @@ public NetworkReachabilityHydratorFactory(){
 }
 public override object invoke(){
 // "value__" is the standard .NET enum backing field. GetField returns null if it is absent.
-object fieldInfo = ((System.Type)(object)((clojure.lang.IFn)(object)const__0.getRawRoot()).invoke(const__1)).GetField("value__");
+object fieldInfo = ((System.Type)(object)((clojure.lang.IFn)const__0.getRawRoot()).invoke(const__1)).GetField("value__");
 return (object)new NetworkReachabilityHydrator(fieldInfo);
 }
 public override bool HasArity(int arity){

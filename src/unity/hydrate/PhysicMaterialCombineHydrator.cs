@@ -46,7 +46,7 @@ result = spec;
 else
 {
 object isVector;
-if((isVector = ((clojure.lang.IFn)(object)const__2.getRawRoot()).invoke(spec)) != null && (!(isVector is bool) || (bool)isVector))
+if((isVector = ((clojure.lang.IFn)const__2.getRawRoot()).invoke(spec)) != null && (!(isVector is bool) || (bool)isVector))
 {
 // Only the zero-argument form is accepted. [] gives the zero-valued enum, and a longer vector
 // throws.
@@ -63,11 +63,11 @@ throw new System.Exception("Unsupported constructor arity");
 else
 {
 object isMap;
-if((isMap = ((clojure.lang.IFn)(object)const__5.getRawRoot()).invoke(spec)) != null && (!(isMap is bool) || (bool)isMap))
+if((isMap = ((clojure.lang.IFn)const__5.getRawRoot()).invoke(spec)) != null && (!(isMap is bool) || (bool)isMap))
 {
 // Arguments from constructor-vec must also number zero. If there are none, the zero value is the
 // base for the map.
-object constructorVec = ((clojure.lang.IFn)(object)const__6.getRawRoot()).invoke(spec);
+object constructorVec = ((clojure.lang.IFn)const__6.getRawRoot()).invoke(spec);
 if(constructorVec != null && (!(constructorVec is bool) || (bool)constructorVec))
 {
 int constructorArgCount = RT.count(constructorVec);
@@ -85,7 +85,7 @@ else
 result = new UnityEngine.PhysicMaterialCombine();
 }
 // Map entries are folded onto the new value, and only :value__ writes the backing field.
-result = ((clojure.lang.IFn)(object)const__8.getRawRoot()).invoke(new PhysicMaterialCombineFieldSetter(this.ValueField), result, spec);
+result = ((clojure.lang.IFn)const__8.getRawRoot()).invoke(new PhysicMaterialCombineFieldSetter(this.ValueField), result, spec);
 }
 else
 {

@@ -18,7 +18,7 @@ public PhysicMaterialCombineHydratorFactory(){
 public override object invoke(){
 // "value__" is the backing field .NET gives every enum. GetField returns null if the type has no
 // such field.
-object fieldInfo = ((System.Type)(object)((clojure.lang.IFn)(object)const__0.getRawRoot()).invoke(const__1)).GetField("value__");
+object fieldInfo = ((System.Type)(object)((clojure.lang.IFn)const__0.getRawRoot()).invoke(const__1)).GetField("value__");
 return (object)new PhysicMaterialCombineHydrator(fieldInfo);
 }
 public override bool HasArity(int arity){

@@ -46,7 +46,7 @@ result = spec;
 else
 {
 object isVector;
-if((isVector = ((clojure.lang.IFn)(object)const__2.getRawRoot()).invoke(spec)) != null && (!(isVector is bool) || (bool)isVector))
+if((isVector = ((clojure.lang.IFn)const__2.getRawRoot()).invoke(spec)) != null && (!(isVector is bool) || (bool)isVector))
 {
 // Only zero arguments are supported. For example, [] yields the zero-valued enum and [1] throws.
 int argCount = RT.count(spec);
@@ -62,11 +62,11 @@ throw new System.Exception("Unsupported constructor arity");
 else
 {
 object isMap;
-if((isMap = ((clojure.lang.IFn)(object)const__5.getRawRoot()).invoke(spec)) != null && (!(isMap is bool) || (bool)isMap))
+if((isMap = ((clojure.lang.IFn)const__5.getRawRoot()).invoke(spec)) != null && (!(isMap is bool) || (bool)isMap))
 {
 // When constructor-vec returns nothing, the map goes straight to field assignment, starting from
 // the zero value.
-object constructorVec = ((clojure.lang.IFn)(object)const__6.getRawRoot()).invoke(spec);
+object constructorVec = ((clojure.lang.IFn)const__6.getRawRoot()).invoke(spec);
 if(constructorVec != null && (!(constructorVec is bool) || (bool)constructorVec))
 {
 int constructorArgCount = RT.count(constructorVec);
@@ -84,7 +84,7 @@ else
 result = new UnityEngine.QualityLevel();
 }
 // Map entries are applied in reduce-kv order. Only :value__ has any effect.
-result = ((clojure.lang.IFn)(object)const__8.getRawRoot()).invoke(new QualityLevelFieldSetter(this.ValueField), result, spec);
+result = ((clojure.lang.IFn)const__8.getRawRoot()).invoke(new QualityLevelFieldSetter(this.ValueField), result, spec);
 }
 else
 {

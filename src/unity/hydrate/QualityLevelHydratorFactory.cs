@@ -18,7 +18,7 @@ public QualityLevelHydratorFactory(){
 public override object invoke(){
 // The lookup is done once per factory call rather than once per hydrated spec. It returns null if
 // no such field exists.
-object fieldInfo = ((System.Type)(object)((clojure.lang.IFn)(object)const__0.getRawRoot()).invoke(const__1)).GetField("value__");
+object fieldInfo = ((System.Type)(object)((clojure.lang.IFn)const__0.getRawRoot()).invoke(const__1)).GetField("value__");
 return (object)new QualityLevelHydrator(fieldInfo);
 }
 public override bool HasArity(int arity){

@@ -43,7 +43,7 @@ result = spec;
 else
 {
 object isVector;
-if((isVector = ((clojure.lang.IFn)(object)const__2.getRawRoot()).invoke(spec)) != null && (!(isVector is bool) || (bool)isVector))
+if((isVector = ((clojure.lang.IFn)const__2.getRawRoot()).invoke(spec)) != null && (!(isVector is bool) || (bool)isVector))
 {
 // Only the parameterless construction is supported. [] gives a default RenderBuffer, and any other
 // argument count throws.
@@ -60,11 +60,11 @@ throw new System.Exception("Unsupported constructor arity");
 else
 {
 object isMap;
-if((isMap = ((clojure.lang.IFn)(object)const__5.getRawRoot()).invoke(spec)) != null && (!(isMap is bool) || (bool)isMap))
+if((isMap = ((clojure.lang.IFn)const__5.getRawRoot()).invoke(spec)) != null && (!(isMap is bool) || (bool)isMap))
 {
 // If constructor-vec yields arguments, their count must be zero. Otherwise a default RenderBuffer
 // is used.
-object constructorVec = ((clojure.lang.IFn)(object)const__6.getRawRoot()).invoke(spec);
+object constructorVec = ((clojure.lang.IFn)const__6.getRawRoot()).invoke(spec);
 if(constructorVec != null && (!(constructorVec is bool) || (bool)constructorVec))
 {
 int constructorArgCount = RT.count(constructorVec);
@@ -83,7 +83,7 @@ result = new UnityEngine.RenderBuffer();
 }
 // The map is still folded, but the setter ignores every key, so a map always gives a default
 // RenderBuffer.
-result = ((clojure.lang.IFn)(object)const__8.getRawRoot()).invoke(new RenderBufferFieldSetter(), result, spec);
+result = ((clojure.lang.IFn)const__8.getRawRoot()).invoke(new RenderBufferFieldSetter(), result, spec);
 }
 else
 {

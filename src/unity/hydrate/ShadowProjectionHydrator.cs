@@ -46,7 +46,7 @@ result = spec;
 else
 {
 object isVector;
-if((isVector = ((clojure.lang.IFn)(object)const__2.getRawRoot()).invoke(spec)) != null && (!(isVector is bool) || (bool)isVector))
+if((isVector = ((clojure.lang.IFn)const__2.getRawRoot()).invoke(spec)) != null && (!(isVector is bool) || (bool)isVector))
 {
 // Only a zero-argument vector is accepted and gives the zero-valued enum. A longer vector throws.
 int argCount = RT.count(spec);
@@ -62,11 +62,11 @@ throw new System.Exception("Unsupported constructor arity");
 else
 {
 object isMap;
-if((isMap = ((clojure.lang.IFn)(object)const__5.getRawRoot()).invoke(spec)) != null && (!(isMap is bool) || (bool)isMap))
+if((isMap = ((clojure.lang.IFn)const__5.getRawRoot()).invoke(spec)) != null && (!(isMap is bool) || (bool)isMap))
 {
 // constructor-vec may supply arguments. Without them the zero value is the base that the map
 // entries are applied to.
-object constructorVec = ((clojure.lang.IFn)(object)const__6.getRawRoot()).invoke(spec);
+object constructorVec = ((clojure.lang.IFn)const__6.getRawRoot()).invoke(spec);
 if(constructorVec != null && (!(constructorVec is bool) || (bool)constructorVec))
 {
 int constructorArgCount = RT.count(constructorVec);
@@ -85,7 +85,7 @@ result = new UnityEngine.ShadowProjection();
 }
 // A :value__ entry overwrites the backing field through the cached FieldInfo. Other keys have no
 // effect.
-result = ((clojure.lang.IFn)(object)const__8.getRawRoot()).invoke(new ShadowProjectionFieldSetter(this.ValueField), result, spec);
+result = ((clojure.lang.IFn)const__8.getRawRoot()).invoke(new ShadowProjectionFieldSetter(this.ValueField), result, spec);
 }
 else
 {

@@ -17,7 +17,7 @@ public ShadowProjectionHydratorFactory(){
 public override object invoke(){
 // Every .NET enum stores its value in the "value__" field. GetField returns null if that field is
 // not found.
-object fieldInfo = ((System.Type)(object)((clojure.lang.IFn)(object)const__0.getRawRoot()).invoke(const__1)).GetField("value__");
+object fieldInfo = ((System.Type)(object)((clojure.lang.IFn)const__0.getRawRoot()).invoke(const__1)).GetField("value__");
 return (object)new ShadowProjectionHydrator(fieldInfo);
 }
 public override bool HasArity(int arity){

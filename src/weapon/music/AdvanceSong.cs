@@ -8,7 +8,7 @@ public class AdvanceSong : clojure.lang.AFunction {
     static AdvanceSong() => const__0 = clojure.lang.RT.var("weapon.music", "advance-song");
     public AdvanceSong() {
     }
-    public override object invoke(object id) => ((clojure.lang.IFn)(object)const__0.getRawRoot()).invoke(id);
+    public override object invoke(object id) => ((clojure.lang.IFn)const__0.getRawRoot()).invoke(id);
     public override bool HasArity(int ab) {
         switch (ab) {
         case 1:

@@ -35,11 +35,11 @@ public class BallStep : clojure.lang.AFunction {
     public override object invoke(object i, object ball2) {
         // Notes that are nil get no ball and yield nil; any other value, including false, still
         // produces one.
-        object ball3 = ((clojure.lang.IFn)(object)const__0.getRawRoot()).invoke((object)clojure.lang.Util.identical((object)ball2, (object)(object)null));
+        object ball3 = ((clojure.lang.IFn)const__0.getRawRoot()).invoke((object)clojure.lang.Util.identical((object)ball2, (object)null));
         object ball4;
         // The clone sits at x = i * 4 from the music object's position, so note 3 lands 12 units
         // along x, and it is then reparented under music.
-        return (ball4 = (ball3)) != null && (!(ball4 is bool) || (bool)ball4) ? ((clojure.lang.IFn)(object)const__2.getRawRoot()).invoke((object)((clojure.lang.IFn)(object)const__3.getRawRoot()).invoke(ball, (object)((clojure.lang.IFn)(object)const__4.getRawRoot()).invoke((object)clojure.lang.RT.vector(new object[]{clojure.lang.Numbers.multiply(i, const__6), const__7, const__8}), (object)((clojure.lang.IFn)(object)const__9.getRawRoot()).invoke(music))), music) : (object)null;
+        return (ball4 = (ball3)) != null && (!(ball4 is bool) || (bool)ball4) ? ((clojure.lang.IFn)const__2.getRawRoot()).invoke((object)((clojure.lang.IFn)const__3.getRawRoot()).invoke(ball, (object)((clojure.lang.IFn)const__4.getRawRoot()).invoke((object)clojure.lang.RT.vector(new object[]{clojure.lang.Numbers.multiply(i, const__6), const__7, const__8}), (object)((clojure.lang.IFn)const__9.getRawRoot()).invoke(music))), music) : (object)null;
     }
     public override bool HasArity(int ab) {
         switch (ab) {

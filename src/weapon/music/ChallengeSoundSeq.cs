@@ -70,26 +70,26 @@ public class ChallengeSoundSeq : clojure.lang.AFunction {
     public override object invoke() {
         // Per index: a run of one random sound, challenge to challenge + 2 long, then 0 to 2 rests.
         System.Func<object> run = () => {
-            object length = ((clojure.lang.IFn)(object)const__13.getRawRoot()).invoke(challenge, (object)((clojure.lang.IFn)(object)const__14.getRawRoot()).invoke(const__15));
-            object notes = ((clojure.lang.IFn)(object)const__12.getRawRoot()).invoke(length, (object)((clojure.lang.IFn)(object)const__16.getRawRoot()).invoke((object)((clojure.lang.IFn)(object)const__17.getRawRoot()).invoke(sounds)));
-            object rests = ((clojure.lang.IFn)(object)const__12.getRawRoot()).invoke((object)((clojure.lang.IFn)(object)const__14.getRawRoot()).invoke(const__15), (object)((clojure.lang.IFn)(object)const__16.getRawRoot()).invoke((object)null));
-            return ((clojure.lang.IFn)(object)const__11.getRawRoot()).invoke(notes, rests);
+            object length = ((clojure.lang.IFn)const__13.getRawRoot()).invoke(challenge, (object)((clojure.lang.IFn)const__14.getRawRoot()).invoke(const__15));
+            object notes = ((clojure.lang.IFn)const__12.getRawRoot()).invoke(length, (object)((clojure.lang.IFn)const__16.getRawRoot()).invoke((object)((clojure.lang.IFn)const__17.getRawRoot()).invoke(sounds)));
+            object rests = ((clojure.lang.IFn)const__12.getRawRoot()).invoke((object)((clojure.lang.IFn)const__14.getRawRoot()).invoke(const__15), (object)((clojure.lang.IFn)const__16.getRawRoot()).invoke((object)null));
+            return ((clojure.lang.IFn)const__11.getRawRoot()).invoke(notes, rests);
         };
-        object s = ((clojure.lang.IFn)(object)const__0.getRawRoot()).invoke(RemainingSounds);
+        object s = ((clojure.lang.IFn)const__0.getRawRoot()).invoke(RemainingSounds);
         object test;
         if ((test = s) == null || test is bool && !(bool)test) {
             return null;
         }
-        if ((test = ((clojure.lang.IFn)(object)const__1.getRawRoot()).invoke(s)) != null && (!(test is bool) || (bool)test)) {
-            object chunk = ((clojure.lang.IFn)(object)const__2.getRawRoot()).invoke(s);
-            int size = clojure.lang.RT.intCast(((clojure.lang.IFn)(object)const__4.getRawRoot()).invoke(chunk));
-            object buffer = ((clojure.lang.IFn)(object)const__5.getRawRoot()).invoke((object)size);
+        if ((test = ((clojure.lang.IFn)const__1.getRawRoot()).invoke(s)) != null && (!(test is bool) || (bool)test)) {
+            object chunk = ((clojure.lang.IFn)const__2.getRawRoot()).invoke(s);
+            int size = clojure.lang.RT.intCast(((clojure.lang.IFn)const__4.getRawRoot()).invoke(chunk));
+            object buffer = ((clojure.lang.IFn)const__5.getRawRoot()).invoke((object)size);
             for (int i = 0; i < size; i++) {
                 ((clojure.lang.ChunkBuffer)buffer).add(run());
             }
-            return ((clojure.lang.IFn)(object)const__6.getRawRoot()).invoke((object)((clojure.lang.IFn)(object)const__7.getRawRoot()).invoke(buffer), (object)((clojure.lang.IFn)iter).invoke((object)((clojure.lang.IFn)(object)const__8.getRawRoot()).invoke(s)));
+            return ((clojure.lang.IFn)const__6.getRawRoot()).invoke((object)((clojure.lang.IFn)const__7.getRawRoot()).invoke(buffer), (object)((clojure.lang.IFn)iter).invoke((object)((clojure.lang.IFn)const__8.getRawRoot()).invoke(s)));
         }
-        return ((clojure.lang.IFn)(object)const__10.getRawRoot()).invoke(run(), (object)((clojure.lang.IFn)iter).invoke((object)((clojure.lang.IFn)(object)const__18.getRawRoot()).invoke(s)));
+        return ((clojure.lang.IFn)const__10.getRawRoot()).invoke(run(), (object)((clojure.lang.IFn)iter).invoke((object)((clojure.lang.IFn)const__18.getRawRoot()).invoke(s)));
     }
     /// <summary>
     /// Only the zero-argument form exists, which matches how LazySeq calls its body.

@@ -20,7 +20,7 @@ public class RecordStep : clojure.lang.AFunction {
     /// When the argument is a map, conj with a map merges it in, so an existing entry for the same
     /// score key is replaced.
     /// </summary>
-    public override object invoke(object _) => ((clojure.lang.IFn)(object)const__0.getRawRoot()).invoke(_, (object)clojure.lang.RT.mapUniqueKeys(new object[]{score, ((clojure.lang.IFn)(object)const__1.getRawRoot()).invoke(song)}));
+    public override object invoke(object _) => ((clojure.lang.IFn)const__0.getRawRoot()).invoke(_, (object)clojure.lang.RT.mapUniqueKeys(new object[]{score, ((clojure.lang.IFn)const__1.getRawRoot()).invoke(song)}));
     public override bool HasArity(int ab) {
         switch (ab) {
         case 1:

@@ -12,7 +12,7 @@ public class ScoreRecord : clojure.lang.AFunction {
         score = score2;
         song = song2;
     }
-    public override object invoke(object _) => ((clojure.lang.IFn)(object)const__0.getRawRoot()).invoke(_, (object)clojure.lang.RT.mapUniqueKeys(new object[]{score, song}));
+    public override object invoke(object _) => ((clojure.lang.IFn)const__0.getRawRoot()).invoke(_, (object)clojure.lang.RT.mapUniqueKeys(new object[]{score, song}));
     public override bool HasArity(int ab) {
         switch (ab) {
         case 1:

@@ -35,14 +35,14 @@ public class SongComposer : clojure.lang.AFunction {
     public override object invoke(object pattern, object challenge) {
         // Keeps 8 sound names taken from a shuffled key set. If sound-names holds fewer than 8
         // keys, take returns all of them and no error is raised.
-        object sounds = ((clojure.lang.IFn)(object)const__3.getRawRoot()).invoke(const__4, (object)((clojure.lang.IFn)(object)const__5.getRawRoot()).invoke((object)((clojure.lang.IFn)(object)const__6.getRawRoot()).invoke((object)const__7.getRawRoot())));
-        clojure.lang.IFn vecFn = (clojure.lang.IFn)(object)const__8.getRawRoot();
-        clojure.lang.IFn applyFn = (clojure.lang.IFn)(object)const__9.getRawRoot();
+        object sounds = ((clojure.lang.IFn)const__3.getRawRoot()).invoke(const__4, (object)((clojure.lang.IFn)const__5.getRawRoot()).invoke((object)((clojure.lang.IFn)const__6.getRawRoot()).invoke((object)const__7.getRawRoot())));
+        clojure.lang.IFn vecFn = (clojure.lang.IFn)const__8.getRawRoot();
+        clojure.lang.IFn applyFn = (clojure.lang.IFn)const__9.getRawRoot();
         object concatFn = const__10.getRawRoot();
         object soundSequence = new SoundSequence(sounds, challenge);
         // The pattern count is passed to range, so a pattern of 20 gives indices 0 to 19, and a
         // pattern of 0 gives an empty song.
-        object indices = ((clojure.lang.IFn)(object)const__11.getRawRoot()).invoke(pattern);
+        object indices = ((clojure.lang.IFn)const__11.getRawRoot()).invoke(pattern);
         // vec makes the result eager, so the random choices are made once here and not again every
         // time the song is read.
         return vecFn.invoke((object)applyFn.invoke(concatFn, (object)((clojure.lang.IFn)soundSequence).invoke(indices)));
@@ -50,7 +50,7 @@ public class SongComposer : clojure.lang.AFunction {
     /// <summary>
     /// The zero-argument form calls compose with the preset values 20 and 4.
     /// </summary>
-    public override object invoke() => ((clojure.lang.IFn)(object)const__0.getRawRoot()).invoke(const__1, const__2);
+    public override object invoke() => ((clojure.lang.IFn)const__0.getRawRoot()).invoke(const__1, const__2);
     public override bool HasArity(int ab) {
         switch (ab) {
         case 2:

@@ -16,7 +16,7 @@ public class SoundSequence : clojure.lang.AFunction {
     /// Nothing is computed here; the work happens only when the returned LazySeq is first read, so
     /// an unused song costs nothing.
     /// </summary>
-    public override object invoke(object remainingSounds) => new clojure.lang.LazySeq((clojure.lang.IFn)(object)new ChallengeSoundSeq(this, sounds, challenge, remainingSounds));
+    public override object invoke(object remainingSounds) => new clojure.lang.LazySeq((clojure.lang.IFn)new ChallengeSoundSeq(this, sounds, challenge, remainingSounds));
     public override bool HasArity(int ab) {
         switch (ab) {
         case 1:

@@ -37,16 +37,16 @@ public class PlaySongStep : clojure.lang.AFunction {
     }
     public override object invoke(object music) {
         // Rows destroyed since the last beat leave SONGS first.
-        ((clojure.lang.IFn)(object)const__0.getRawRoot()).invoke(const__1.getRawRoot(), const__2.getRawRoot(), (object)((clojure.lang.IFn)(object)const__3.getRawRoot()).invoke(const__4.getRawRoot(), (object)((clojure.lang.IFn)(object)const__5.getRawRoot()).invoke((object)((clojure.lang.IFn)(object)const__6.getRawRoot()).invoke(const__1.getRawRoot()))));
-        object score = ((clojure.lang.IFn)(object)const__7.getRawRoot()).invoke(__interop_parent3803(__interop_transform3804(music)));
-        object song = ((clojure.lang.IFn)(object)const__8.getRawRoot()).invoke((object)((clojure.lang.IFn)(object)const__6.getRawRoot()).invoke(const__1.getRawRoot()), score);
-        object note = ((clojure.lang.IFn)(object)const__9.getRawRoot()).invoke(song);
+        ((clojure.lang.IFn)const__0.getRawRoot()).invoke(const__1.getRawRoot(), const__2.getRawRoot(), (object)((clojure.lang.IFn)const__3.getRawRoot()).invoke(const__4.getRawRoot(), (object)((clojure.lang.IFn)const__5.getRawRoot()).invoke((object)((clojure.lang.IFn)const__6.getRawRoot()).invoke(const__1.getRawRoot()))));
+        object score = ((clojure.lang.IFn)const__7.getRawRoot()).invoke(__interop_parent3803(__interop_transform3804(music)));
+        object song = ((clojure.lang.IFn)const__8.getRawRoot()).invoke((object)((clojure.lang.IFn)const__6.getRawRoot()).invoke(const__1.getRawRoot()), score);
+        object note = ((clojure.lang.IFn)const__9.getRawRoot()).invoke(song);
         object test;
         // A rest (nil) sounds nothing; a note sounds on one of the orchestra's 8 players.
-        if ((test = ((clojure.lang.IFn)(object)const__10.getRawRoot()).invoke(note)) != null && (!(test is bool) || (bool)test)) {
-            ((clojure.lang.IFn)(object)const__11.getRawRoot()).invoke(note, (object)((clojure.lang.IFn)(object)const__12.getRawRoot()).invoke(const__13));
+        if ((test = ((clojure.lang.IFn)const__10.getRawRoot()).invoke(note)) != null && (!(test is bool) || (bool)test)) {
+            ((clojure.lang.IFn)const__11.getRawRoot()).invoke(note, (object)((clojure.lang.IFn)const__12.getRawRoot()).invoke(const__13));
         }
-        return ((clojure.lang.IFn)(object)const__0.getRawRoot()).invoke(const__1.getRawRoot(), (object)new RecordStep(score, song));
+        return ((clojure.lang.IFn)const__0.getRawRoot()).invoke(const__1.getRawRoot(), (object)new RecordStep(score, song));
     }
     /// <summary>
     /// Reads the "parent" member of target through a DLR call site that is bound at runtime. The

@@ -69,28 +69,28 @@ public class InitializeBallView : clojure.lang.AFunction {
     public InitializeBallView() {
     }
     public override object invoke(object score, object i, object song) {
-        object score2 = ((clojure.lang.IFn)(object)const__0.getRawRoot()).invoke((object)const__1);
-        object ball = ((clojure.lang.IFn)(object)const__0.getRawRoot()).invoke((object)const__2);
-        object line = ((clojure.lang.IFn)(object)const__0.getRawRoot()).invoke((object)const__3);
-        object sound = ((clojure.lang.IFn)(object)const__4.getRawRoot()).invoke(score2, (object)"music");
+        object score2 = ((clojure.lang.IFn)const__0.getRawRoot()).invoke((object)const__1);
+        object ball = ((clojure.lang.IFn)const__0.getRawRoot()).invoke((object)const__2);
+        object line = ((clojure.lang.IFn)const__0.getRawRoot()).invoke((object)const__3);
+        object sound = ((clojure.lang.IFn)const__4.getRawRoot()).invoke(score2, (object)"music");
         // song is treated as a vector and added element-wise to [0 0 0 -0.5], so only the fourth
         // (alpha) component goes down by 0.5, for example from 1.0 to 0.5.
-        object COLORS = ((clojure.lang.IFn)(object)const__5.getRawRoot()).invoke((object)((clojure.lang.IFn)(object)const__6.getRawRoot()).invoke(song, (object)const__11));
+        object COLORS = ((clojure.lang.IFn)const__5.getRawRoot()).invoke((object)((clojure.lang.IFn)const__6.getRawRoot()).invoke(song, (object)const__11));
         // The colour is set on the ball template before the clones are made, so every ball cloned
         // from it takes on this colour.
         clojure.lang.Reflector.SetInstanceFieldOrProperty(__interop_GetComponent3834(ball, "Image"), "color", COLORS);
-        ((clojure.lang.IFn)(object)const__12.getRawRoot()).invoke((object)const__13.getRawRoot(), (object)new ScoreRecord(score2, score));
-        ((clojure.lang.IFn)(object)const__14.getRawRoot()).invoke((object)((clojure.lang.IFn)(object)const__15.getRawRoot()).invoke((object)new BallStep(sound, ball), score));
-        object scores = ((clojure.lang.IFn)(object)const__16.getRawRoot()).invoke((object)"scores");
+        ((clojure.lang.IFn)const__12.getRawRoot()).invoke((object)const__13.getRawRoot(), (object)new ScoreRecord(score2, score));
+        ((clojure.lang.IFn)const__14.getRawRoot()).invoke((object)((clojure.lang.IFn)const__15.getRawRoot()).invoke((object)new BallStep(sound, ball), score));
+        object scores = ((clojure.lang.IFn)const__16.getRawRoot()).invoke((object)"scores");
         object scoresFound;
         // If no "scores" object is found, the row stays wherever it was cloned and is not
         // parented.
         if ((scoresFound = (scores)) != null && (!(scoresFound is bool) || (bool)scoresFound) && scores != null) {
-            ((clojure.lang.IFn)(object)const__17.getRawRoot()).invoke(score2, (object)scores);
-            ((clojure.lang.IFn)(object)const__18.getRawRoot()).invoke(score2, (object)((clojure.lang.IFn)(object)const__6.getRawRoot()).invoke((object)((clojure.lang.IFn)(object)const__19.getRawRoot()).invoke((object)scores), (object)clojure.lang.RT.vector(new object[]{const__20, clojure.lang.Numbers.multiply(i, const__22), const__23})));
+            ((clojure.lang.IFn)const__17.getRawRoot()).invoke(score2, (object)scores);
+            ((clojure.lang.IFn)const__18.getRawRoot()).invoke(score2, (object)((clojure.lang.IFn)const__6.getRawRoot()).invoke((object)((clojure.lang.IFn)const__19.getRawRoot()).invoke((object)scores), (object)clojure.lang.RT.vector(new object[]{const__20, clojure.lang.Numbers.multiply(i, const__22), const__23})));
         }
-        ((clojure.lang.IFn)(object)const__24.getRawRoot()).invoke(sound, (object)const__28);
-        ((clojure.lang.IFn)(object)const__29.getRawRoot()).invoke(sound);
+        ((clojure.lang.IFn)const__24.getRawRoot()).invoke(sound, (object)const__28);
+        ((clojure.lang.IFn)const__29.getRawRoot()).invoke(sound);
         // Returns the input score paired with the cloned row object.
         return clojure.lang.RT.vector(new object[]{score, score2});
     }
