@@ -17,7 +17,7 @@ public delegate object ComponentInvokeDelegate(CallSite p0, object p1, object p2
 /// Call sites are built once in the static constructor and cached in public static fields, so
 /// dynamic member binding is paid only on first use of each site.
 /// </summary>
-public class __InternalDynamicExpressionInits_231364
+public class RecalculateNormalsSites
 {
     public static CallSite<ComponentLookupDelegate> GetComponentSite;
     public static CallSite<Func<CallSite, object, object>> VerticesSite;
@@ -25,38 +25,38 @@ public class __InternalDynamicExpressionInits_231364
     public static CallSite<Func<CallSite, object, object>> RecalculateNormalsSite;
     public static CallSite<Func<CallSite, object, object>> MeshAltSite;
 
-    static __InternalDynamicExpressionInits_231364()
+    static RecalculateNormalsSites()
     {
-        __InternalDynamicExpressionInits_231364.CreateGetComponentSite();
-        __InternalDynamicExpressionInits_231364.CreateVerticesSite();
-        __InternalDynamicExpressionInits_231364.CreateMeshSite();
-        __InternalDynamicExpressionInits_231364.CreateRecalculateNormalsSite();
-        __InternalDynamicExpressionInits_231364.CreateMeshAltSite();
+        RecalculateNormalsSites.CreateGetComponentSite();
+        RecalculateNormalsSites.CreateVerticesSite();
+        RecalculateNormalsSites.CreateMeshSite();
+        RecalculateNormalsSites.CreateRecalculateNormalsSite();
+        RecalculateNormalsSites.CreateMeshAltSite();
     }
 
     public static CallSite<ComponentLookupDelegate> CreateGetComponentSite()
     {
-        return __InternalDynamicExpressionInits_231364.GetComponentSite = CallSite<ComponentLookupDelegate>.Create((CallSiteBinder) ClojureInvokeMemberBinder.CreateMe(global::clojure.lang.Runtime.ClojureContext.Default, "GetComponent", 2, false));
+        return RecalculateNormalsSites.GetComponentSite = CallSite<ComponentLookupDelegate>.Create((CallSiteBinder) ClojureInvokeMemberBinder.CreateMe(global::clojure.lang.Runtime.ClojureContext.Default, "GetComponent", 2, false));
     }
 
     public static CallSite<Func<CallSite, object, object>> CreateVerticesSite()
     {
-        return __InternalDynamicExpressionInits_231364.VerticesSite = CallSite<Func<CallSite, object, object>>.Create((CallSiteBinder) ClojureGetZeroArityMemberBinder.CreateMe(global::clojure.lang.Runtime.ClojureContext.Default, "vertices", false));
+        return RecalculateNormalsSites.VerticesSite = CallSite<Func<CallSite, object, object>>.Create((CallSiteBinder) ClojureGetZeroArityMemberBinder.CreateMe(global::clojure.lang.Runtime.ClojureContext.Default, "vertices", false));
     }
 
     public static CallSite<Func<CallSite, object, object>> CreateMeshSite()
     {
-        return __InternalDynamicExpressionInits_231364.MeshSite = CallSite<Func<CallSite, object, object>>.Create((CallSiteBinder) ClojureGetZeroArityMemberBinder.CreateMe(global::clojure.lang.Runtime.ClojureContext.Default, "mesh", false));
+        return RecalculateNormalsSites.MeshSite = CallSite<Func<CallSite, object, object>>.Create((CallSiteBinder) ClojureGetZeroArityMemberBinder.CreateMe(global::clojure.lang.Runtime.ClojureContext.Default, "mesh", false));
     }
 
     public static CallSite<Func<CallSite, object, object>> CreateRecalculateNormalsSite()
     {
-        return __InternalDynamicExpressionInits_231364.RecalculateNormalsSite = CallSite<Func<CallSite, object, object>>.Create((CallSiteBinder) ClojureGetZeroArityMemberBinder.CreateMe(global::clojure.lang.Runtime.ClojureContext.Default, "RecalculateNormals", false));
+        return RecalculateNormalsSites.RecalculateNormalsSite = CallSite<Func<CallSite, object, object>>.Create((CallSiteBinder) ClojureGetZeroArityMemberBinder.CreateMe(global::clojure.lang.Runtime.ClojureContext.Default, "RecalculateNormals", false));
     }
 
     public static CallSite<Func<CallSite, object, object>> CreateMeshAltSite()
     {
-        return __InternalDynamicExpressionInits_231364.MeshAltSite = CallSite<Func<CallSite, object, object>>.Create((CallSiteBinder) ClojureGetZeroArityMemberBinder.CreateMe(global::clojure.lang.Runtime.ClojureContext.Default, "mesh", false));
+        return RecalculateNormalsSites.MeshAltSite = CallSite<Func<CallSite, object, object>>.Create((CallSiteBinder) ClojureGetZeroArityMemberBinder.CreateMe(global::clojure.lang.Runtime.ClojureContext.Default, "mesh", false));
     }
 }
 
@@ -120,13 +120,13 @@ public class ChunkedNormalsLoop : AFunction
 
     public static object GetNormals(object obj)
     {
-        var site = __InternalDynamicExpressionInits_231392.NormalsSite;
+        var site = ChunkedNormalsLoopSites.NormalsSite;
         return site.Target(site, obj);
     }
 
     public static object GetMesh(object obj)
     {
-        var site = __InternalDynamicExpressionInits_231392.MeshSite;
+        var site = ChunkedNormalsLoopSites.MeshSite;
         return site.Target(site, obj);
     }
     
@@ -142,25 +142,25 @@ public class ChunkedNormalsLoop : AFunction
 }
 
 
-public class __InternalDynamicExpressionInits_231392
+public class ChunkedNormalsLoopSites
 {
     public static CallSite<Func<CallSite, object, object>> NormalsSite;
     public static CallSite<Func<CallSite, object, object>> MeshSite;
 
-    static __InternalDynamicExpressionInits_231392()
+    static ChunkedNormalsLoopSites()
     {
-        __InternalDynamicExpressionInits_231392.CreateNormalsSite();
-        __InternalDynamicExpressionInits_231392.CreateMeshSite();
+        ChunkedNormalsLoopSites.CreateNormalsSite();
+        ChunkedNormalsLoopSites.CreateMeshSite();
     }
 
     public static CallSite<Func<CallSite, object, object>> CreateNormalsSite()
     {
-        return __InternalDynamicExpressionInits_231392.NormalsSite = CallSite<Func<CallSite, object, object>>.Create((CallSiteBinder) ClojureGetZeroArityMemberBinder.CreateMe(global::clojure.lang.Runtime.ClojureContext.Default, "normals", false));
+        return ChunkedNormalsLoopSites.NormalsSite = CallSite<Func<CallSite, object, object>>.Create((CallSiteBinder) ClojureGetZeroArityMemberBinder.CreateMe(global::clojure.lang.Runtime.ClojureContext.Default, "normals", false));
     }
 
     public static CallSite<Func<CallSite, object, object>> CreateMeshSite()
     {
-        return __InternalDynamicExpressionInits_231392.MeshSite = CallSite<Func<CallSite, object, object>>.Create((CallSiteBinder) ClojureGetZeroArityMemberBinder.CreateMe(global::clojure.lang.Runtime.ClojureContext.Default, "mesh", false));
+        return ChunkedNormalsLoopSites.MeshSite = CallSite<Func<CallSite, object, object>>.Create((CallSiteBinder) ClojureGetZeroArityMemberBinder.CreateMe(global::clojure.lang.Runtime.ClojureContext.Default, "mesh", false));
     }
 }
 
@@ -253,13 +253,13 @@ public class NormalsLazySeqBuilder : AFunction
 
     public static object GetNormals(object obj)
     {
-        var site = __InternalDynamicExpressionInits_231397.NormalsSite;
+        var site = NormalsLazySeqBuilderSites.NormalsSite;
         return site.Target(site, obj);
     }
 
     public static object GetMesh(object obj)
     {
-        var site = __InternalDynamicExpressionInits_231397.MeshSite;
+        var site = NormalsLazySeqBuilderSites.MeshSite;
         return site.Target(site, obj);
     }
 
@@ -271,25 +271,25 @@ public class NormalsLazySeqBuilder : AFunction
     }
 }
 
-public class __InternalDynamicExpressionInits_231397
+public class NormalsLazySeqBuilderSites
 {
     public static CallSite<Func<CallSite, object, object>> NormalsSite;
     public static CallSite<Func<CallSite, object, object>> MeshSite;
 
-    static __InternalDynamicExpressionInits_231397()
+    static NormalsLazySeqBuilderSites()
     {
-        __InternalDynamicExpressionInits_231397.CreateNormalsSite();
-        __InternalDynamicExpressionInits_231397.CreateMeshSite();
+        NormalsLazySeqBuilderSites.CreateNormalsSite();
+        NormalsLazySeqBuilderSites.CreateMeshSite();
     }
 
     public static CallSite<Func<CallSite, object, object>> CreateNormalsSite()
     {
-        return __InternalDynamicExpressionInits_231397.NormalsSite = CallSite<Func<CallSite, object, object>>.Create((CallSiteBinder) ClojureGetZeroArityMemberBinder.CreateMe(global::clojure.lang.Runtime.ClojureContext.Default, "normals", false));
+        return NormalsLazySeqBuilderSites.NormalsSite = CallSite<Func<CallSite, object, object>>.Create((CallSiteBinder) ClojureGetZeroArityMemberBinder.CreateMe(global::clojure.lang.Runtime.ClojureContext.Default, "normals", false));
     }
 
     public static CallSite<Func<CallSite, object, object>> CreateMeshSite()
     {
-        return __InternalDynamicExpressionInits_231397.MeshSite = CallSite<Func<CallSite, object, object>>.Create((CallSiteBinder) ClojureGetZeroArityMemberBinder.CreateMe(global::clojure.lang.Runtime.ClojureContext.Default, "mesh", false));
+        return NormalsLazySeqBuilderSites.MeshSite = CallSite<Func<CallSite, object, object>>.Create((CallSiteBinder) ClojureGetZeroArityMemberBinder.CreateMe(global::clojure.lang.Runtime.ClojureContext.Default, "mesh", false));
     }
 }
 
@@ -373,19 +373,19 @@ public class VertexColorUpdater : AFunction
 
     public static object GetComponent(object obj, object componentType)
     {
-        var site = __InternalDynamicExpressionInits_231405.GetComponentSite;
+        var site = VertexColorUpdaterSites.GetComponentSite;
         return site.Target(site, obj, componentType);
     }
 
     public static object GetColors(object obj)
     {
-        var site = __InternalDynamicExpressionInits_231405.ColorsSite;
+        var site = VertexColorUpdaterSites.ColorsSite;
         return site.Target(site, obj);
     }
 
     public static object GetMesh(object obj)
     {
-        var site = __InternalDynamicExpressionInits_231405.MeshSite;
+        var site = VertexColorUpdaterSites.MeshSite;
         return site.Target(site, obj);
     }
 
@@ -400,31 +400,31 @@ public class VertexColorUpdater : AFunction
     }
 }
 
-public class __InternalDynamicExpressionInits_231405
+public class VertexColorUpdaterSites
 {
     public static CallSite<ComponentInvokeDelegate> GetComponentSite;
     public static CallSite<Func<CallSite, object, object>> ColorsSite;
     public static CallSite<Func<CallSite, object, object>> MeshSite;
 
-    static __InternalDynamicExpressionInits_231405()
+    static VertexColorUpdaterSites()
     {
-        __InternalDynamicExpressionInits_231405.CreateGetComponentSite();
-        __InternalDynamicExpressionInits_231405.CreateColorsSite();
-        __InternalDynamicExpressionInits_231405.CreateMeshSite();
+        VertexColorUpdaterSites.CreateGetComponentSite();
+        VertexColorUpdaterSites.CreateColorsSite();
+        VertexColorUpdaterSites.CreateMeshSite();
     }
 
     public static CallSite<ComponentInvokeDelegate> CreateGetComponentSite()
     {
-        return __InternalDynamicExpressionInits_231405.GetComponentSite = CallSite<ComponentInvokeDelegate>.Create((CallSiteBinder) ClojureInvokeMemberBinder.CreateMe(global::clojure.lang.Runtime.ClojureContext.Default, "GetComponent", 2, false));
+        return VertexColorUpdaterSites.GetComponentSite = CallSite<ComponentInvokeDelegate>.Create((CallSiteBinder) ClojureInvokeMemberBinder.CreateMe(global::clojure.lang.Runtime.ClojureContext.Default, "GetComponent", 2, false));
     }
 
     public static CallSite<Func<CallSite, object, object>> CreateColorsSite()
     {
-        return __InternalDynamicExpressionInits_231405.ColorsSite = CallSite<Func<CallSite, object, object>>.Create((CallSiteBinder) ClojureGetZeroArityMemberBinder.CreateMe(global::clojure.lang.Runtime.ClojureContext.Default, "colors", false));
+        return VertexColorUpdaterSites.ColorsSite = CallSite<Func<CallSite, object, object>>.Create((CallSiteBinder) ClojureGetZeroArityMemberBinder.CreateMe(global::clojure.lang.Runtime.ClojureContext.Default, "colors", false));
     }
 
     public static CallSite<Func<CallSite, object, object>> CreateMeshSite()
     {
-        return __InternalDynamicExpressionInits_231405.MeshSite = CallSite<Func<CallSite, object, object>>.Create((CallSiteBinder) ClojureGetZeroArityMemberBinder.CreateMe(global::clojure.lang.Runtime.ClojureContext.Default, "mesh", false));
+        return VertexColorUpdaterSites.MeshSite = CallSite<Func<CallSite, object, object>>.Create((CallSiteBinder) ClojureGetZeroArityMemberBinder.CreateMe(global::clojure.lang.Runtime.ClojureContext.Default, "mesh", false));
     }
 }

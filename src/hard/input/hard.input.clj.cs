@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 using clojure.lang;
-public class __InternalDynamicExpressionInits_59472 {
+public class InputGetKeyDownSites {
     /// <summary>
     /// The site caches the rules found for earlier argument types, so repeated calls with the same
     /// types skip rebinding.
@@ -10,7 +10,7 @@ public class __InternalDynamicExpressionInits_59472 {
     /// The static constructor fills sf0 before any member of this class is first used, so callers
     /// can read the field without a null check.
     /// </summary>
-    static __InternalDynamicExpressionInits_59472() {
+    static InputGetKeyDownSites() {
         sf0_setter();
     }
     /// <summary>
@@ -27,9 +27,9 @@ public class __InternalDynamicExpressionInits_59472 {
                                                                                     true));
     }
 }
-public class __InternalDynamicExpressionInits_59480 {
+public class InputGetKeySites {
     public static CallSite<UnityEngine.Input__GetKey__callsite_t> sf0;
-    static __InternalDynamicExpressionInits_59480() {
+    static InputGetKeySites() {
         sf0_setter();
     }
     public static CallSite<UnityEngine.Input__GetKey__callsite_t> sf0_setter() {
@@ -40,9 +40,9 @@ public class __InternalDynamicExpressionInits_59480 {
                                                                                  true));
     }
 }
-public class __InternalDynamicExpressionInits_59488 {
+public class InputGetKeyUpSites {
     public static CallSite<UnityEngine.Input__GetKeyUp__callsite_t> sf0;
-    static __InternalDynamicExpressionInits_59488() {
+    static InputGetKeyUpSites() {
         sf0_setter();
     }
     public static CallSite<UnityEngine.Input__GetKeyUp__callsite_t> sf0_setter() {
@@ -53,12 +53,12 @@ public class __InternalDynamicExpressionInits_59488 {
                                                                                   true));
     }
 }
-public class __InternalDynamicExpressionInits_59581 {
+public class InputGetAxisSites {
     /// <summary>
     /// The delegate type fixes the call signature, so it must match how scripts call GetAxis.
     /// </summary>
     public static CallSite<UnityEngine.Input__GetAxis__callsite_t> sf0;
-    static __InternalDynamicExpressionInits_59581() {
+    static InputGetAxisSites() {
         sf0_setter();
     }
     public static CallSite<UnityEngine.Input__GetAxis__callsite_t> sf0_setter() {

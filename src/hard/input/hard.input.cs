@@ -65,7 +65,7 @@ public class KeyDownCheck : AFunction{
 	}
 
 	public static object InteropGetKeyDown(object type, object k){
-		CallSite<UnityEngine.Input__GetKeyDown__callsite_t> site = __InternalDynamicExpressionInits_59472.sf0;
+		CallSite<UnityEngine.Input__GetKeyDown__callsite_t> site = InputGetKeyDownSites.sf0;
 		return site.Target.Invoke(site, type, k);
 	}
 

@@ -15,10 +15,10 @@ using clojure.lang;
 /// Holds the dynamic call site for the SetBlendShapeWeight member call used by the chunked path. It
 /// is created once in the static constructor, so every call shares one binder cache.
 /// </summary>
-public class __InternalDynamicExpressionInits_231465
+public class ShapeChunkBuilderSites
 {
   public static CallSite<SetBlendShapeWeightDelegate> SetBlendShapeWeightSite;
-  static __InternalDynamicExpressionInits_231465()
+  static ShapeChunkBuilderSites()
   {
     sf0_setter();
   }
@@ -92,7 +92,7 @@ public class ShapeChunkBuilder : AFunction
   /// </summary>
   public static object InteropSetBlendShapeWeight(object target, int index, object weight)
   {
-    CallSite<SetBlendShapeWeightDelegate> site = __InternalDynamicExpressionInits_231465.SetBlendShapeWeightSite;
+    CallSite<SetBlendShapeWeightDelegate> site = ShapeChunkBuilderSites.SetBlendShapeWeightSite;
     CallSite<SetBlendShapeWeightDelegate> callSite = site;
     return site.Target(callSite, target, index, weight);
   }
@@ -112,10 +112,10 @@ public class ShapeChunkBuilder : AFunction
 /// <summary>
 /// A second, separate call site for the same member, used by the unchunked path.
 /// </summary>
-public class __InternalDynamicExpressionInits_231470
+public class ShapeSeqBuilderSites
 {
   public static CallSite<SetBlendShapeWeightCallDelegate> SetBlendShapeWeightLazySite;
-  static __InternalDynamicExpressionInits_231470()
+  static ShapeSeqBuilderSites()
   {
     sf0_setter();
   }
@@ -203,7 +203,7 @@ public class ShapeSeqBuilder : AFunction
 
   public static object InteropSetBlendShapeWeight(object target, int index, object weight)
   {
-    CallSite<SetBlendShapeWeightCallDelegate> site = __InternalDynamicExpressionInits_231470.SetBlendShapeWeightLazySite;
+    CallSite<SetBlendShapeWeightCallDelegate> site = ShapeSeqBuilderSites.SetBlendShapeWeightLazySite;
     CallSite<SetBlendShapeWeightCallDelegate> callSite = site;
     return site.Target(callSite, target, index, weight);
   }

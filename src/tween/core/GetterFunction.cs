@@ -1,5 +1,5 @@
 // TweenBehaviour's missing getfn: reads the material colour of an object's Renderer through the sites
-// of __InternalDynamicExpressionInits_746.
+// of GetterFunctionSites.
 using System.Runtime.CompilerServices;
 
 [System.Serializable]
@@ -11,9 +11,9 @@ public class GetterFunction : clojure.lang.AFunction {
     }
 
     public override object invoke(object o) {
-        CallSite<GetComponentSignature> getComponent = __InternalDynamicExpressionInits_746.GetComponentSite;
-        var material = __InternalDynamicExpressionInits_746.MaterialSite;
-        var color = __InternalDynamicExpressionInits_746.ColorSite;
+        CallSite<GetComponentSignature> getComponent = GetterFunctionSites.GetComponentSite;
+        var material = GetterFunctionSites.MaterialSite;
+        var color = GetterFunctionSites.ColorSite;
         return color.Target(color, material.Target(material, getComponent.Target(getComponent, o, RendererType)));
     }
 

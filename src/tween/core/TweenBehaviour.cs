@@ -129,126 +129,126 @@ namespace tween.core {
         }
 
         /// <summary>
-        /// Each reader goes through its own cached site in __InternalDynamicExpressionInits_759;
+        /// Each reader goes through its own cached site in TweenBehaviourSites;
         /// the One/Two/Three suffixes pick distinct sites, not different members.
         /// </summary>
         public static object ReadColorOne(object instance) {
-            var site = __InternalDynamicExpressionInits_759.sf0;
+            var site = TweenBehaviourSites.sf0;
             return site.Target(site, instance);
         }
 
         public static object ReadMaterialOne(object instance) {
-            var site = __InternalDynamicExpressionInits_759.sf1;
+            var site = TweenBehaviourSites.sf1;
             return site.Target(site, instance);
         }
 
         public static object CallGetComponentOne(object instance, object type) {
-            CallSite<GetComponentSiteOne> site = __InternalDynamicExpressionInits_759.sf2;
+            CallSite<GetComponentSiteOne> site = TweenBehaviourSites.sf2;
             return site.Target(site, instance, type);
         }
 
         public static object ReadColorTwo(object instance) {
-            var site = __InternalDynamicExpressionInits_759.sf3;
+            var site = TweenBehaviourSites.sf3;
             return site.Target(site, instance);
         }
 
         public static object ReadMaterialTwo(object instance) {
-            var site = __InternalDynamicExpressionInits_759.sf4;
+            var site = TweenBehaviourSites.sf4;
             return site.Target(site, instance);
         }
 
         public static object CallGetComponentTwo(object instance, object type) {
-            CallSite<GetComponentSiteTwo> site = __InternalDynamicExpressionInits_759.sf5;
+            CallSite<GetComponentSiteTwo> site = TweenBehaviourSites.sf5;
             return site.Target(site, instance, type);
         }
 
         public static object ReadActive(object instance) {
-            var site = __InternalDynamicExpressionInits_759.sf6;
+            var site = TweenBehaviourSites.sf6;
             return site.Target(site, instance);
         }
 
         public static object ReadStartOne(object instance) {
-            var site = __InternalDynamicExpressionInits_759.sf7;
+            var site = TweenBehaviourSites.sf7;
             return site.Target(site, instance);
         }
 
         public static object ReadStartTwo(object instance) {
-            var site = __InternalDynamicExpressionInits_759.sf8;
+            var site = TweenBehaviourSites.sf8;
             return site.Target(site, instance);
         }
 
         public static object ReadDurationOne(object instance) {
-            var site = __InternalDynamicExpressionInits_759.sf9;
+            var site = TweenBehaviourSites.sf9;
             return site.Target(site, instance);
         }
 
         public static object CallGetComponentThree(object instance, object type) {
-            CallSite<GetComponentSiteThree> site = __InternalDynamicExpressionInits_759.sf10;
+            CallSite<GetComponentSiteThree> site = TweenBehaviourSites.sf10;
             return site.Target(site, instance, type);
         }
 
         public static object ReadValueOne(object instance) {
-            var site = __InternalDynamicExpressionInits_759.sf11;
+            var site = TweenBehaviourSites.sf11;
             return site.Target(site, instance);
         }
 
         public static object ReadTargetOne(object instance) {
-            var site = __InternalDynamicExpressionInits_759.sf12;
+            var site = TweenBehaviourSites.sf12;
             return site.Target(site, instance);
         }
 
         public static object ReadRatioOne(object instance) {
-            var site = __InternalDynamicExpressionInits_759.sf13;
+            var site = TweenBehaviourSites.sf13;
             return site.Target(site, instance);
         }
 
         public static object ReadStartThree(object instance) {
-            var site = __InternalDynamicExpressionInits_759.sf14;
+            var site = TweenBehaviourSites.sf14;
             return site.Target(site, instance);
         }
 
         public static object ReadDurationTwo(object instance) {
-            var site = __InternalDynamicExpressionInits_759.sf15;
+            var site = TweenBehaviourSites.sf15;
             return site.Target(site, instance);
         }
 
         public static object ReadUidOne(object instance) {
-            var site = __InternalDynamicExpressionInits_759.sf16;
+            var site = TweenBehaviourSites.sf16;
             return site.Target(site, instance);
         }
 
         public static object ReadEasefn(object instance) {
-            var site = __InternalDynamicExpressionInits_759.sf17;
+            var site = TweenBehaviourSites.sf17;
             return site.Target(site, instance);
         }
 
         public static object ReadStartFour(object instance) {
-            var site = __InternalDynamicExpressionInits_759.sf18;
+            var site = TweenBehaviourSites.sf18;
             return site.Target(site, instance);
         }
 
         public static object ReadDurationThree(object instance) {
-            var site = __InternalDynamicExpressionInits_759.sf19;
+            var site = TweenBehaviourSites.sf19;
             return site.Target(site, instance);
         }
 
         public static object CallGetComponentFour(object instance, object type) {
-            CallSite<GetComponentSiteFour> site = __InternalDynamicExpressionInits_759.sf20;
+            CallSite<GetComponentSiteFour> site = TweenBehaviourSites.sf20;
             return site.Target(site, instance, type);
         }
 
         public static object ReadValueTwo(object instance) {
-            var site = __InternalDynamicExpressionInits_759.sf21;
+            var site = TweenBehaviourSites.sf21;
             return site.Target(site, instance);
         }
 
         public static object ReadTargetTwo(object instance) {
-            var site = __InternalDynamicExpressionInits_759.sf22;
+            var site = TweenBehaviourSites.sf22;
             return site.Target(site, instance);
         }
 
         public static object ReadRatioTwo(object instance) {
-            var site = __InternalDynamicExpressionInits_759.sf23;
+            var site = TweenBehaviourSites.sf23;
             return site.Target(site, instance);
         }
 
@@ -259,7 +259,7 @@ namespace tween.core {
         public object OnDestroy() => ((IFn)SwapVar.getRawRoot()).invoke(RegistryVar.getRawRoot(), DissocVar.getRawRoot(), ReadUidTwo(this));
 
         public static object ReadUidTwo(object instance) {
-            var site = __InternalDynamicExpressionInits_759.sf24;
+            var site = TweenBehaviourSites.sf24;
             return site.Target(site, instance);
         }
 

@@ -1033,25 +1033,25 @@ public class DistanceTracker : AFunction
 	{
 		// Each interop helper dispatches through its own cached DLR call site, so the member
 		// binding is resolved on the first call and reused afterwards.
-		CallSite<SiteDelegateOne> site = __InternalDynamicExpressionInits_895.GetComponentCallSiteField;
+		CallSite<SiteDelegateOne> site = DistanceTrackerSites.GetComponentCallSiteField;
 		return site.Target(site, target_ClassObject, arg1);
 	}
 
 	public static object __interop_spotAngle898(object target)
 	{
-		CallSite<System.Func<CallSite, object, object>> site = __InternalDynamicExpressionInits_895.SpotAngleCallSiteField;
+		CallSite<System.Func<CallSite, object, object>> site = DistanceTrackerSites.SpotAngleCallSiteField;
 		return (object)site.Target((CallSite)site, (object)target);
 	}
 
 	public static object __interop_GetComponent899(object target_ClassObject, object arg1)
 	{
-		CallSite<SiteDelegateTwo> site = __InternalDynamicExpressionInits_895.GetComponentLookupSiteField;
+		CallSite<SiteDelegateTwo> site = DistanceTrackerSites.GetComponentLookupSiteField;
 		return site.Target(site, target_ClassObject, arg1);
 	}
 
 	public static object __interop_GetComponent901(object target_ClassObject, object arg1)
 	{
-		CallSite<SiteDelegateThree> site = __InternalDynamicExpressionInits_895.GetComponentInvokeSiteField;
+		CallSite<SiteDelegateThree> site = DistanceTrackerSites.GetComponentInvokeSiteField;
 		return site.Target(site, target_ClassObject, arg1);
 	}
 
@@ -1070,7 +1070,7 @@ public class DistanceTracker : AFunction
 /// Holds the DLR call sites used by DistanceTracker. The static constructor creates all four sites
 /// before any helper reads a field, so none of them can be null.
 /// </summary>
-public class __InternalDynamicExpressionInits_895
+public class DistanceTrackerSites
 {
 	public static CallSite<SiteDelegateOne> GetComponentCallSiteField;
 
@@ -1083,7 +1083,7 @@ public class __InternalDynamicExpressionInits_895
 
 	public static CallSite<SiteDelegateThree> GetComponentInvokeSiteField;
 
-	static __InternalDynamicExpressionInits_895()
+	static DistanceTrackerSites()
 	{
 		GetComponentCallSiteSetter();
 		SpotAngleCallSiteSetter();

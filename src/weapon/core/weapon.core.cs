@@ -129,21 +129,21 @@ public class SpawnFighterFn : clojure.lang.AFunction
 
 	public static object __interop_GetComponent1002(object obj, object m)
 	{
-		CallSite<GetComponentSiteDelegate> site = __InternalDynamicExpressionInits_1001.GetComponentSite;
+		CallSite<GetComponentSiteDelegate> site = SpawnFighterFnSites.GetComponentSite;
 		CallSite<GetComponentSiteDelegate> ___sf0 = site;
 		return site.Target(___sf0, obj, m);
 	}
 
 	public static object __interop_AddComponent1004(object obj, object m)
 	{
-		CallSite<AddComponentSiteDelegate> site = __InternalDynamicExpressionInits_1001.AddComponentSite;
+		CallSite<AddComponentSiteDelegate> site = SpawnFighterFnSites.AddComponentSite;
 		CallSite<AddComponentSiteDelegate> ___sf0 = site;
 		return site.Target(___sf0, obj, m);
 	}
 
 	public static object __interop_transform1006(object obj)
 	{
-		CallSite<System.Func<CallSite, Object, Object>> site = __InternalDynamicExpressionInits_1001.TransformSite;
+		CallSite<System.Func<CallSite, Object, Object>> site = SpawnFighterFnSites.TransformSite;
 		CallSite<System.Func<CallSite, Object, Object>> ___sf0 = site;
 		return site.Target(___sf0, obj);
 	}
@@ -163,7 +163,7 @@ public class SpawnFighterFn : clojure.lang.AFunction
 /// Holds the dynamic call sites used by SpawnFighterFn. The static constructor creates all three
 /// before any field is read, so the interop helpers never see a null site.
 /// </summary>
-public class __InternalDynamicExpressionInits_1001
+public class SpawnFighterFnSites
 {
 	public static CallSite<GetComponentSiteDelegate> GetComponentSite;
 
@@ -171,7 +171,7 @@ public class __InternalDynamicExpressionInits_1001
 
 	public static CallSite<Func<CallSite, Object, Object>> TransformSite;
 
-	static __InternalDynamicExpressionInits_1001()
+	static SpawnFighterFnSites()
 	{
 		sf0_setter();
 		sf1_setter();
@@ -474,7 +474,7 @@ public class StartPerformanceFn : clojure.lang.AFunction
 
 	public static object __interop_AddComponent1023(object obj, object m)
 	{
-		CallSite<AddComponentCallDelegate> site = __InternalDynamicExpressionInits_1022.AddComponentSiteTwo;
+		CallSite<AddComponentCallDelegate> site = StartPerformanceFnSites.AddComponentSiteTwo;
 		CallSite<AddComponentCallDelegate> ___sf0 = site;
 		return site.Target(___sf0, obj, m);
 	}
@@ -490,11 +490,11 @@ public class StartPerformanceFn : clojure.lang.AFunction
 /// Holds the AddComponent call site for StartPerformanceFn. It is separate from the SpawnFighterFn
 /// sites but binds the same member name with two arguments.
 /// </summary>
-public class __InternalDynamicExpressionInits_1022
+public class StartPerformanceFnSites
 {
 	public static CallSite<AddComponentCallDelegate> AddComponentSiteTwo;
 
-	static __InternalDynamicExpressionInits_1022()
+	static StartPerformanceFnSites()
 	{
 		sf0_setter();
 	}

@@ -53,7 +53,7 @@ public class PlaySongStep : clojure.lang.AFunction {
     /// target's type is not known until the call is made.
     /// </summary>
     public static object __interop_parent3803(object target) {
-        System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>> __site__0__get____global = __InternalDynamicExpressionInits_3802.__site__0__get____global__;
+        System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>> __site__0__get____global = PlaySongStepSites.__site__0__get____global__;
         System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>> site = __site__0__get____global;
         return __site__0__get____global.Target.Invoke((System.Runtime.CompilerServices.CallSite)site, target);
     }
@@ -61,7 +61,7 @@ public class PlaySongStep : clojure.lang.AFunction {
     /// Does the same as the method above, but for the "transform" member.
     /// </summary>
     public static object __interop_transform3804(object target) {
-        System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>> __site__1__get____global = __InternalDynamicExpressionInits_3802.__site__1__get____global__;
+        System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>> __site__1__get____global = PlaySongStepSites.__site__1__get____global__;
         System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>> site = __site__1__get____global;
         return __site__1__get____global.Target.Invoke((System.Runtime.CompilerServices.CallSite)site, target);
     }
@@ -77,10 +77,10 @@ public class PlaySongStep : clojure.lang.AFunction {
 /// Holds the call sites shared by the interop helpers. They are created once, in the static
 /// constructor, so their binding caches are reused from call to call.
 /// </summary>
-public class __InternalDynamicExpressionInits_3802 {
+public class PlaySongStepSites {
     public static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>> __site__0__get____global__;
     public static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>> __site__1__get____global__;
-    static __InternalDynamicExpressionInits_3802() {
+    static PlaySongStepSites() {
         __site__0__get____global_setter();
         __site__1__get____global_setter();
     }

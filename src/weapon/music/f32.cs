@@ -99,7 +99,7 @@ public class InitializeBallView : clojure.lang.AFunction {
     /// as a name string.
     /// </summary>
     public static object __interop_GetComponent3834(object target, object __temp_1) {
-        System.Runtime.CompilerServices.CallSite<GetComponentSite> __site__0__invoke__get____global_m__4_d__4 = __InternalDynamicExpressionInits_3833.__site__0__invoke__get____global_M__4_D__4__;
+        System.Runtime.CompilerServices.CallSite<GetComponentSite> __site__0__invoke__get____global_m__4_d__4 = InitializeBallViewSites.__site__0__invoke__get____global_M__4_D__4__;
         System.Runtime.CompilerServices.CallSite<GetComponentSite> site = __site__0__invoke__get____global_m__4_d__4;
         return __site__0__invoke__get____global_m__4_d__4.Target.Invoke(site, target, __temp_1);
     }
@@ -111,8 +111,8 @@ public class InitializeBallView : clojure.lang.AFunction {
         return false;
     }
 }
-public class __InternalDynamicExpressionInits_3833 {
+public class InitializeBallViewSites {
     public static System.Runtime.CompilerServices.CallSite<GetComponentSite> __site__0__invoke__get____global_M__4_D__4__;
-    static __InternalDynamicExpressionInits_3833() => __site__0__invoke__get____global_m__4_d__4_setter();
+    static InitializeBallViewSites() => __site__0__invoke__get____global_m__4_d__4_setter();
     public static System.Runtime.CompilerServices.CallSite<GetComponentSite> __site__0__invoke__get____global_m__4_d__4_setter() => __site__0__invoke__get____global_M__4_D__4__ = System.Runtime.CompilerServices.CallSite<GetComponentSite>.Create((System.Runtime.CompilerServices.CallSiteBinder)clojure.lang.Runtime.Binding.ClojureInvokeMemberBinder.CreateMe(clojure.lang.Runtime.ClojureContext.Default, "GetComponent", 2, false));
 }

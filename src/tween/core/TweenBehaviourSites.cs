@@ -10,7 +10,7 @@ public delegate object GetComponentSiteTwo(CallSite site, object instance, objec
 public delegate object GetComponentSiteThree(CallSite site, object instance, object type);
 public delegate object GetComponentSiteFour(CallSite site, object instance, object type);
 
-public class __InternalDynamicExpressionInits_759 {
+public class TweenBehaviourSites {
     public static CallSite<Func<CallSite, object, object>> sf0;
     public static CallSite<Func<CallSite, object, object>> sf1;
     public static CallSite<GetComponentSiteOne> sf2;
@@ -37,7 +37,7 @@ public class __InternalDynamicExpressionInits_759 {
     public static CallSite<Func<CallSite, object, object>> sf23;
     public static CallSite<Func<CallSite, object, object>> sf24;
 
-    static __InternalDynamicExpressionInits_759() {
+    static TweenBehaviourSites() {
         sf0 = Member("color");
         sf1 = Member("material");
         sf2 = GetComponent<GetComponentSiteOne>();

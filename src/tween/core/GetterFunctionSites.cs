@@ -7,7 +7,7 @@ using clojure.lang.Runtime.Binding;
 /// Holds dynamic call sites that read a colour, read a material, and invoke GetComponent with two
 /// arguments through Clojure binders.
 /// </summary>
-public class __InternalDynamicExpressionInits_746 {
+public class GetterFunctionSites {
     public static CallSite<Func<CallSite, object, object>> ColorSite;
     public static CallSite<Func<CallSite, object, object>> MaterialSite;
     public static CallSite<GetComponentSignature> GetComponentSite;
@@ -16,7 +16,7 @@ public class __InternalDynamicExpressionInits_746 {
     /// Every site is built once when the type first loads, so the public fields are set before any
     /// caller reads them.
     /// </summary>
-    static __InternalDynamicExpressionInits_746() {
+    static GetterFunctionSites() {
         CreateColorSite();
         CreateMaterialSite();
         CreateGetComponentSite();

@@ -1,10 +1,10 @@
 using System;
 using System.Runtime.CompilerServices;
 
-public class __InternalDynamicExpressionInits_9456
+public class StateSites
 {
     public static CallSite<Func<CallSite, object, object>> sf0;
-    static __InternalDynamicExpressionInits_9456()
+    static StateSites()
     {
         // The static constructor fills sf0 before any member of this class is first used.
         sf0_setter();
