@@ -40,23 +40,23 @@ public class ShapeChunkBuilderSites
 [global::System.Serializable]
 public class ShapeChunkBuilder : AFunction
 {
-  protected internal static Var const__0 = RT.var("clojure.core", "int");
+  protected internal static Var IntVar = RT.var("clojure.core", "int");
 
-  protected internal static object const__1 = (object) (long) 0;
+  protected internal static object StartIndex = (object) (long) 0;
 
-  protected internal static Var const__2 = RT.var("clojure.core", "<");
+  protected internal static Var LessVar = RT.var("clojure.core", "<");
 
-  protected internal static Var const__3 = RT.var("clojure.core", "chunk-append");
+  protected internal static Var ChunkAppendVar = RT.var("clojure.core", "chunk-append");
 
-  protected internal static Var const__4 = RT.var("hard.seed", "srand");
+  protected internal static Var SrandVar = RT.var("hard.seed", "srand");
 
-  protected internal static object const__5 = (object) 0.8;
+  protected internal static object BlendChance = (object) 0.8;
 
-  protected internal static Var const__6 = RT.var("human.core", "->skinned");
+  protected internal static Var SkinnedVar = RT.var("human.core", "->skinned");
 
-  protected internal static object const__7 = (object) (long) 100;
+  protected internal static object MaxWeight = (object) (long) 100;
 
-  protected internal static Var const__8 = RT.var("clojure.core", "unchecked-inc");
+  protected internal static Var UncheckedIncVar = RT.var("clojure.core", "unchecked-inc");
 
   public IChunk chunk;
 
@@ -80,7 +80,7 @@ public class ShapeChunkBuilder : AFunction
     while (i < (long) size)
     {
       object shape = ((Indexed) chunk).nth(RT.intCast(i));
-      ((IFn) const__3.getRawRoot()).invoke(buffer, Numbers.lt(((IFn) const__4.getRawRoot()).invoke(), const__5) ? ShapeChunkBuilder.InteropSetBlendShapeWeight(((IFn) const__6.getRawRoot()).invoke(mesh), RT.intCast(shape), ((IFn) const__4.getRawRoot()).invoke(const__7)) : null);
+      ((IFn) ChunkAppendVar.getRawRoot()).invoke(buffer, Numbers.lt(((IFn) SrandVar.getRawRoot()).invoke(), BlendChance) ? ShapeChunkBuilder.InteropSetBlendShapeWeight(((IFn) SkinnedVar.getRawRoot()).invoke(mesh), RT.intCast(shape), ((IFn) SrandVar.getRawRoot()).invoke(MaxWeight)) : null);
       ++i;
     }
     return true;
@@ -134,39 +134,39 @@ public class ShapeSeqBuilderSites
 [global::System.Serializable]
 public class ShapeSeqBuilder : AFunction
 {
-  protected internal static Var const__0 = RT.var("clojure.core", "seq");
+  protected internal static Var SeqVar = RT.var("clojure.core", "seq");
 
-  protected internal static Var const__1 = RT.var("clojure.core", "chunked-seq?");
+  protected internal static Var ChunkedSeqPredVar = RT.var("clojure.core", "chunked-seq?");
 
-  protected internal static Var const__2 = RT.var("clojure.core", "chunk-first");
+  protected internal static Var ChunkFirstVar = RT.var("clojure.core", "chunk-first");
 
-  protected internal static Var const__3 = RT.var("clojure.core", "int");
+  protected internal static Var IntVar = RT.var("clojure.core", "int");
 
-  protected internal static Var const__4 = RT.var("clojure.core", "count");
+  protected internal static Var CountVar = RT.var("clojure.core", "count");
 
-  protected internal static Var const__5 = RT.var("clojure.core", "chunk-buffer");
+  protected internal static Var ChunkBufferVar = RT.var("clojure.core", "chunk-buffer");
 
-  protected internal static Var const__6 = RT.var("clojure.core", "chunk-cons");
+  protected internal static Var ChunkConsVar = RT.var("clojure.core", "chunk-cons");
 
-  protected internal static Var const__7 = RT.var("clojure.core", "chunk");
+  protected internal static Var ChunkVar = RT.var("clojure.core", "chunk");
 
-  protected internal static Var const__8 = RT.var("clojure.core", "chunk-rest");
+  protected internal static Var ChunkRestVar = RT.var("clojure.core", "chunk-rest");
 
-  protected internal static Var const__9 = RT.var("clojure.core", "first");
+  protected internal static Var FirstVar = RT.var("clojure.core", "first");
 
-  protected internal static Var const__10 = RT.var("clojure.core", "cons");
+  protected internal static Var ConsVar = RT.var("clojure.core", "cons");
 
-  protected internal static Var const__11 = RT.var("clojure.core", "<");
+  protected internal static Var LessVar = RT.var("clojure.core", "<");
 
-  protected internal static Var const__12 = RT.var("hard.seed", "srand");
+  protected internal static Var SrandVar = RT.var("hard.seed", "srand");
 
-  protected internal static object const__13 = (object) 0.8;
+  protected internal static object BlendChance = (object) 0.8;
 
-  protected internal static Var const__14 = RT.var("human.core", "->skinned");
+  protected internal static Var SkinnedVar = RT.var("human.core", "->skinned");
 
-  protected internal static object const__15 = (object) (long) 100;
+  protected internal static object MaxWeight = (object) (long) 100;
 
-  protected internal static Var const__16 = RT.var("clojure.core", "rest");
+  protected internal static Var RestVar = RT.var("clojure.core", "rest");
 
   public object mesh;
 
@@ -183,22 +183,22 @@ public class ShapeSeqBuilder : AFunction
 
   public override object invoke()
   {
-    object s = ((IFn) const__0.getRawRoot()).invoke(seq);
+    object s = ((IFn) SeqVar.getRawRoot()).invoke(seq);
     if (s == null || s is bool && !(bool) s)
       return null;
-    object chunked = ((IFn) const__1.getRawRoot()).invoke(s);
+    object chunked = ((IFn) ChunkedSeqPredVar.getRawRoot()).invoke(s);
     if (chunked != null && (!(chunked is bool) || (bool) chunked))
     {
-      object c = ((IFn) const__2.getRawRoot()).invoke(s);
+      object c = ((IFn) ChunkFirstVar.getRawRoot()).invoke(s);
       int size = RT.intCast(RT.count(c));
-      object b = ((IFn) const__5.getRawRoot()).invoke(size);
+      object b = ((IFn) ChunkBufferVar.getRawRoot()).invoke(size);
       object ret = ((IFn) new ShapeChunkBuilder(c, mesh, size, b)).invoke();
       if (ret == null || ret is bool && !(bool) ret)
-        return ((IFn) const__6.getRawRoot()).invoke(((IFn) const__7.getRawRoot()).invoke(b), null);
-      return ((IFn) const__6.getRawRoot()).invoke(((IFn) const__7.getRawRoot()).invoke(b), ((IFn) iter).invoke(((IFn) const__8.getRawRoot()).invoke(s)));
+        return ((IFn) ChunkConsVar.getRawRoot()).invoke(((IFn) ChunkVar.getRawRoot()).invoke(b), null);
+      return ((IFn) ChunkConsVar.getRawRoot()).invoke(((IFn) ChunkVar.getRawRoot()).invoke(b), ((IFn) iter).invoke(((IFn) ChunkRestVar.getRawRoot()).invoke(s)));
     }
-    object shape = ((IFn) const__9.getRawRoot()).invoke(s);
-    return ((IFn) const__10.getRawRoot()).invoke(Numbers.lt(((IFn) const__12.getRawRoot()).invoke(), const__13) ? ShapeSeqBuilder.InteropSetBlendShapeWeight(((IFn) const__14.getRawRoot()).invoke(mesh), RT.intCast(shape), ((IFn) const__12.getRawRoot()).invoke(const__15)) : null, ((IFn) iter).invoke(((IFn) const__16.getRawRoot()).invoke(s)));
+    object shape = ((IFn) FirstVar.getRawRoot()).invoke(s);
+    return ((IFn) ConsVar.getRawRoot()).invoke(Numbers.lt(((IFn) SrandVar.getRawRoot()).invoke(), BlendChance) ? ShapeSeqBuilder.InteropSetBlendShapeWeight(((IFn) SkinnedVar.getRawRoot()).invoke(mesh), RT.intCast(shape), ((IFn) SrandVar.getRawRoot()).invoke(MaxWeight)) : null, ((IFn) iter).invoke(((IFn) RestVar.getRawRoot()).invoke(s)));
   }
 
   public static object InteropSetBlendShapeWeight(object target, int index, object weight)
@@ -257,15 +257,15 @@ public class ShapeSequenceFn : AFunction
 [global::System.Serializable]
 public class ShapeCountRunner : AFunction
 {
-  protected internal static Var const__0 = RT.var("clojure.core", "dorun");
+  protected internal static Var DorunVar = RT.var("clojure.core", "dorun");
 
-  protected internal static Var const__1 = RT.var("clojure.core", "range");
+  protected internal static Var RangeVar = RT.var("clojure.core", "range");
 
-  protected internal static Var const__2 = RT.var("human.core", "shape-count");
+  protected internal static Var ShapeCountVar = RT.var("human.core", "shape-count");
 
   public override object invoke(object mesh)
   {
-    return ((IFn) const__0.getRawRoot()).invoke(((IFn) new ShapeSequenceFn(mesh)).invoke(((IFn) const__1.getRawRoot()).invoke(((IFn) const__2.getRawRoot()).invoke(mesh))));
+    return ((IFn) DorunVar.getRawRoot()).invoke(((IFn) new ShapeSequenceFn(mesh)).invoke(((IFn) RangeVar.getRawRoot()).invoke(((IFn) ShapeCountVar.getRawRoot()).invoke(mesh))));
   }
 
   public override bool HasArity(int arity)
@@ -287,53 +287,53 @@ public class ShapeCountRunner : AFunction
 [global::System.Serializable]
 public class HumanFactory : AFunction
 {
-  protected internal static Var const__0 = RT.var("hard.seed", "seed!");
+  protected internal static Var SeedBangVar = RT.var("hard.seed", "seed!");
 
-  protected internal static Var const__1 = RT.var("human.core", "make-head");
+  protected internal static Var MakeHeadVar = RT.var("human.core", "make-head");
 
-  protected internal static Var const__2 = RT.var("human.core", "make-dna");
+  protected internal static Var MakeDnaVar = RT.var("human.core", "make-dna");
 
-  protected internal static Var const__3 = RT.var("clojure.core", "deref");
+  protected internal static Var DerefVar = RT.var("clojure.core", "deref");
 
-  protected internal static Var const__4 = RT.var("game.data", "seed");
+  protected internal static Var SeedVar = RT.var("game.data", "seed");
 
-  protected internal static Var const__5 = RT.var("hard.core", "clone!");
+  protected internal static Var CloneVar = RT.var("hard.core", "clone!");
 
-  protected internal static Keyword const__6 = RT.keyword("humans", "infihead");
+  protected internal static Keyword InfiheadKeyword = RT.keyword("humans", "infihead");
 
-  protected internal static Var const__7 = RT.var("hard.core", "child-named");
+  protected internal static Var ChildNamedVar = RT.var("hard.core", "child-named");
 
-  protected internal static Keyword const__8 = RT.keyword((string) null, "hair");
+  protected internal static Keyword HairKeyword = RT.keyword((string) null, "hair");
 
-  protected internal static Var const__9 = RT.var("hard.mesh", "material-color!");
+  protected internal static Var MaterialColorVar = RT.var("hard.mesh", "material-color!");
 
-  protected internal static Keyword const__10 = RT.keyword((string) null, "skin-color");
+  protected internal static Keyword SkinColorKeyword = RT.keyword((string) null, "skin-color");
 
-  protected internal static Var const__11 = RT.var("clojure.core", "reset!");
+  protected internal static Var ResetVar = RT.var("clojure.core", "reset!");
 
-  protected internal static Var const__12 = RT.var("game.data", "skin-color");
+  protected internal static Var SkinColorVar = RT.var("game.data", "skin-color");
 
-  protected internal static Keyword const__13 = RT.keyword((string) null, "hair-color");
+  protected internal static Keyword HairColorKeyword = RT.keyword((string) null, "hair-color");
 
-  protected internal static Var const__14 = RT.var("hard.core", "parent!");
+  protected internal static Var ParentVar = RT.var("hard.core", "parent!");
 
-  protected internal static Var const__15 = RT.var("hard.core", "local-scale!");
+  protected internal static Var LocalScaleVar = RT.var("hard.core", "local-scale!");
 
-  protected internal static Var const__16 = RT.var("hard.core", "->v3");
+  protected internal static Var V3ConstructorVar = RT.var("hard.core", "->v3");
 
-  protected internal static object const__17 = (object) 0.5;
+  protected internal static object HeadScale = (object) 0.5;
 
-  protected internal static Var const__18 = RT.var("human.core", "rand-blend");
+  protected internal static Var RandBlendVar = RT.var("human.core", "rand-blend");
 
-  protected internal static Var const__19 = RT.var("hard.animation", "cross-fade");
+  protected internal static Var CrossFadeVar = RT.var("hard.animation", "cross-fade");
 
-  protected internal static Var const__20 = RT.var("clojure.core", "str");
+  protected internal static Var StrVar = RT.var("clojure.core", "str");
 
-  protected internal static Var const__21 = RT.var("hard.seed", "srand-nth");
+  protected internal static Var SrandNthVar = RT.var("hard.seed", "srand-nth");
 
-  protected internal static Var const__22 = RT.var("human.core", "emotions");
+  protected internal static Var EmotionsVar = RT.var("human.core", "emotions");
 
-  protected internal static object const__23 = (object) (double) 1;
+  protected internal static object CrossFadeDuration = (object) (double) 1;
 
   protected internal static KeywordLookupSite __site__0__ = new KeywordLookupSite(RT.keyword((string) null, "hair"));
 
@@ -357,21 +357,21 @@ public class HumanFactory : AFunction
   /// </summary>
   public override object invoke(object s)
   {
-    ((IFn) const__0.getRawRoot()).invoke(s);
-    return ((IFn) const__1.getRawRoot()).invoke();
+    ((IFn) SeedBangVar.getRawRoot()).invoke(s);
+    return ((IFn) MakeHeadVar.getRawRoot()).invoke();
   }
 
   public override object invoke()
   {
     // The profile comes from the current value of the game's seed atom, so the same seed yields
     // the same profile only if nothing reads the random source between seeding and this call.
-    object seed = ((IFn) const__2.getRawRoot()).invoke(((IFn) const__3.getRawRoot()).invoke(const__4.getRawRoot()));
+    object seed = ((IFn) MakeDnaVar.getRawRoot()).invoke(((IFn) DerefVar.getRawRoot()).invoke(SeedVar.getRawRoot()));
     // The clone is the root that is returned, and hair is parented under it.
-    object human = ((IFn) const__5.getRawRoot()).invoke(const__6);
+    object human = ((IFn) CloneVar.getRawRoot()).invoke(InfiheadKeyword);
     // The child is looked up by its literal name, so renaming the mesh inside the cloned head
     // breaks this lookup.
-    object headmesh = ((IFn) const__7.getRawRoot()).invoke(human, "infihead-mesh");
-    IFn cloneFn = (IFn) const__5.getRawRoot();
+    object headmesh = ((IFn) ChildNamedVar.getRawRoot()).invoke(human, "infihead-mesh");
+    IFn cloneFn = (IFn) CloneVar.getRawRoot();
     ILookupThunk hairThunk = __thunk__0__;
     object hairSource = seed;
     object hairFresh = hairThunk.get(hairSource);
@@ -379,22 +379,22 @@ public class HumanFactory : AFunction
     // not apply to this map, so the site is faulted, a new thunk is stored in the static field and
     // the lookup is retried. The same pattern repeats for each seed key below.
     object hair = cloneFn.invoke(((object) hairThunk != hairFresh ? hairFresh : (__thunk__0__ = ((ILookupSite) __site__0__).fault(hairSource)).get(hairSource)));
-    IFn source0 = (IFn) const__9.getRawRoot();
+    IFn source0 = (IFn) MaterialColorVar.getRawRoot();
     object headTarget = headmesh;
     ILookupThunk skinThunk = __thunk__1__;
     object skinSource = seed;
     object skinFresh = skinThunk.get(skinSource);
     // Colouring happens on the head mesh child, not on the root clone.
     source0.invoke(headTarget, ((object) skinThunk != skinFresh ? skinFresh : (__thunk__1__ = ((ILookupSite) __site__1__).fault(skinSource)).get(skinSource)));
-    IFn source1 = (IFn) const__11.getRawRoot();
-    object skinColorTarget = const__12.getRawRoot();
+    IFn source1 = (IFn) ResetVar.getRawRoot();
+    object skinColorTarget = SkinColorVar.getRawRoot();
     ILookupThunk storedSkinThunk = __thunk__2__;
     object storedSkinSource = seed;
     object storedSkinFresh = storedSkinThunk.get(storedSkinSource);
     // The skin colour is stored in the shared game data atom as well as applied to the mesh, so
     // other code can read the colour of the last head built; each new head overwrites it.
     source1.invoke(skinColorTarget, ((object) storedSkinThunk != storedSkinFresh ? storedSkinFresh : (__thunk__2__ = ((ILookupSite) __site__2__).fault(storedSkinSource)).get(storedSkinSource)));
-    IFn source3 = (IFn) const__9.getRawRoot();
+    IFn source3 = (IFn) MaterialColorVar.getRawRoot();
     object hairTarget = hair;
     ILookupThunk hairColorThunk = __thunk__3__;
     object hairColorSource = seed;
@@ -402,11 +402,11 @@ public class HumanFactory : AFunction
     // Hair is coloured before it is parented, so this colouring touches only the hair clone's own
     // materials.
     source3.invoke(hairTarget, ((object) hairColorThunk != hairColorFresh ? hairColorFresh : (__thunk__3__ = ((ILookupSite) __site__3__).fault(hairColorSource)).get(hairColorSource)));
-    ((IFn) const__14.getRawRoot()).invoke(hair, human);
-    ((IFn) const__15.getRawRoot()).invoke(human, ((IFn) const__16.getRawRoot()).invoke(const__17));
-    ((IFn) const__18.getRawRoot()).invoke(headmesh);
-    ((IFn) const__18.getRawRoot()).invoke(hair);
-    ((IFn) const__19.getRawRoot()).invoke(human, ((IFn) const__20.getRawRoot()).invoke(((IFn) const__21.getRawRoot()).invoke(const__22.getRawRoot())), const__23);
+    ((IFn) ParentVar.getRawRoot()).invoke(hair, human);
+    ((IFn) LocalScaleVar.getRawRoot()).invoke(human, ((IFn) V3ConstructorVar.getRawRoot()).invoke(HeadScale));
+    ((IFn) RandBlendVar.getRawRoot()).invoke(headmesh);
+    ((IFn) RandBlendVar.getRawRoot()).invoke(hair);
+    ((IFn) CrossFadeVar.getRawRoot()).invoke(human, ((IFn) StrVar.getRawRoot()).invoke(((IFn) SrandNthVar.getRawRoot()).invoke(EmotionsVar.getRawRoot())), CrossFadeDuration);
     return human;
   }
 

@@ -4,11 +4,11 @@
 /// </summary>
 [System.Serializable]
 public class AdvanceSong : clojure.lang.AFunction {
-    protected internal static clojure.lang.Var const__0;
-    static AdvanceSong() => const__0 = clojure.lang.RT.var("weapon.music", "advance-song");
+    protected internal static clojure.lang.Var AdvanceSongVar;
+    static AdvanceSong() => AdvanceSongVar = clojure.lang.RT.var("weapon.music", "advance-song");
     public AdvanceSong() {
     }
-    public override object invoke(object id) => ((clojure.lang.IFn)const__0.getRawRoot()).invoke(id);
+    public override object invoke(object id) => ((clojure.lang.IFn)AdvanceSongVar.getRawRoot()).invoke(id);
     public override bool HasArity(int ab) {
         switch (ab) {
         case 1:

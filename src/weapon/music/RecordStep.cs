@@ -4,13 +4,13 @@
 /// </summary>
 [System.Serializable]
 public class RecordStep : clojure.lang.AFunction {
-    protected internal static clojure.lang.Var const__0;
-    protected internal static clojure.lang.Var const__1;
+    protected internal static clojure.lang.Var ConjVar;
+    protected internal static clojure.lang.Var RestVar;
     public object score;
     public object song;
     static RecordStep() {
-        const__0 = clojure.lang.RT.var("clojure.core", "conj");
-        const__1 = clojure.lang.RT.var("clojure.core", "rest");
+        ConjVar = clojure.lang.RT.var("clojure.core", "conj");
+        RestVar = clojure.lang.RT.var("clojure.core", "rest");
     }
     public RecordStep(object score2, object song2) {
         score = score2;
@@ -20,7 +20,7 @@ public class RecordStep : clojure.lang.AFunction {
     /// When the argument is a map, conj with a map merges it in, so an existing entry for the same
     /// score key is replaced.
     /// </summary>
-    public override object invoke(object _) => ((clojure.lang.IFn)const__0.getRawRoot()).invoke(_, (object)clojure.lang.RT.mapUniqueKeys(new object[]{score, ((clojure.lang.IFn)const__1.getRawRoot()).invoke(song)}));
+    public override object invoke(object _) => ((clojure.lang.IFn)ConjVar.getRawRoot()).invoke(_, (object)clojure.lang.RT.mapUniqueKeys(new object[]{score, ((clojure.lang.IFn)RestVar.getRawRoot()).invoke(song)}));
     public override bool HasArity(int ab) {
         switch (ab) {
         case 1:

@@ -4,15 +4,15 @@
 /// </summary>
 [System.Serializable]
 public class ScoreRecord : clojure.lang.AFunction {
-    protected internal static clojure.lang.Var const__0;
+    protected internal static clojure.lang.Var ConjVar;
     public object score;
     public object song;
-    static ScoreRecord() => const__0 = clojure.lang.RT.var("clojure.core", "conj");
+    static ScoreRecord() => ConjVar = clojure.lang.RT.var("clojure.core", "conj");
     public ScoreRecord(object score2, object song2) {
         score = score2;
         song = song2;
     }
-    public override object invoke(object _) => ((clojure.lang.IFn)const__0.getRawRoot()).invoke(_, (object)clojure.lang.RT.mapUniqueKeys(new object[]{score, song}));
+    public override object invoke(object _) => ((clojure.lang.IFn)ConjVar.getRawRoot()).invoke(_, (object)clojure.lang.RT.mapUniqueKeys(new object[]{score, song}));
     public override bool HasArity(int ab) {
         switch (ab) {
         case 1:

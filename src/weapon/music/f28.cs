@@ -3,50 +3,50 @@
 /// </summary>
 [System.Serializable]
 public class PlaySongStep : clojure.lang.AFunction {
-    protected internal static clojure.lang.Var const__0;
-    protected internal static clojure.lang.Var const__1;
-    protected internal static clojure.lang.Var const__2;
-    protected internal static clojure.lang.Var const__3;
-    protected internal static clojure.lang.Var const__4;
-    protected internal static clojure.lang.Var const__5;
-    protected internal static clojure.lang.Var const__6;
-    protected internal static clojure.lang.Var const__7;
-    protected internal static clojure.lang.Var const__8;
-    protected internal static clojure.lang.Var const__9;
-    protected internal static clojure.lang.Var const__10;
-    protected internal static clojure.lang.Var const__11;
-    protected internal static clojure.lang.Var const__12;
-    protected internal static object const__13;
+    protected internal static clojure.lang.Var SwapVar;
+    protected internal static clojure.lang.Var SongsVar;
+    protected internal static clojure.lang.Var SelectKeysVar;
+    protected internal static clojure.lang.Var RemoveVar;
+    protected internal static clojure.lang.Var NullVar;
+    protected internal static clojure.lang.Var KeysVar;
+    protected internal static clojure.lang.Var DerefVar;
+    protected internal static clojure.lang.Var GoVar;
+    protected internal static clojure.lang.Var GetVar;
+    protected internal static clojure.lang.Var FirstVar;
+    protected internal static clojure.lang.Var KeywordPredVar;
+    protected internal static clojure.lang.Var PlayVar;
+    protected internal static clojure.lang.Var RandIntVar;
+    protected internal static object OrchestraPlayerCount;
     static PlaySongStep() {
-        const__0 = clojure.lang.RT.var("clojure.core", "swap!");
-        const__1 = clojure.lang.RT.var("weapon.music", "SONGS");
-        const__2 = clojure.lang.RT.var("clojure.core", "select-keys");
-        const__3 = clojure.lang.RT.var("clojure.core", "remove");
-        const__4 = clojure.lang.RT.var("hard.core", "null?");
-        const__5 = clojure.lang.RT.var("clojure.core", "keys");
-        const__6 = clojure.lang.RT.var("clojure.core", "deref");
-        const__7 = clojure.lang.RT.var("hard.core", "->go");
-        const__8 = clojure.lang.RT.var("clojure.core", "get");
-        const__9 = clojure.lang.RT.var("clojure.core", "first");
-        const__10 = clojure.lang.RT.var("clojure.core", "keyword?");
-        const__11 = clojure.lang.RT.var("weapon.music", "play");
-        const__12 = clojure.lang.RT.var("clojure.core", "rand-int");
-        const__13 = 8L;
+        SwapVar = clojure.lang.RT.var("clojure.core", "swap!");
+        SongsVar = clojure.lang.RT.var("weapon.music", "SONGS");
+        SelectKeysVar = clojure.lang.RT.var("clojure.core", "select-keys");
+        RemoveVar = clojure.lang.RT.var("clojure.core", "remove");
+        NullVar = clojure.lang.RT.var("hard.core", "null?");
+        KeysVar = clojure.lang.RT.var("clojure.core", "keys");
+        DerefVar = clojure.lang.RT.var("clojure.core", "deref");
+        GoVar = clojure.lang.RT.var("hard.core", "->go");
+        GetVar = clojure.lang.RT.var("clojure.core", "get");
+        FirstVar = clojure.lang.RT.var("clojure.core", "first");
+        KeywordPredVar = clojure.lang.RT.var("clojure.core", "keyword?");
+        PlayVar = clojure.lang.RT.var("weapon.music", "play");
+        RandIntVar = clojure.lang.RT.var("clojure.core", "rand-int");
+        OrchestraPlayerCount = 8L;
     }
     public PlaySongStep() {
     }
     public override object invoke(object music) {
         // Rows destroyed since the last beat leave SONGS first.
-        ((clojure.lang.IFn)const__0.getRawRoot()).invoke(const__1.getRawRoot(), const__2.getRawRoot(), (object)((clojure.lang.IFn)const__3.getRawRoot()).invoke(const__4.getRawRoot(), (object)((clojure.lang.IFn)const__5.getRawRoot()).invoke((object)((clojure.lang.IFn)const__6.getRawRoot()).invoke(const__1.getRawRoot()))));
-        object score = ((clojure.lang.IFn)const__7.getRawRoot()).invoke(__interop_parent3803(__interop_transform3804(music)));
-        object song = ((clojure.lang.IFn)const__8.getRawRoot()).invoke((object)((clojure.lang.IFn)const__6.getRawRoot()).invoke(const__1.getRawRoot()), score);
-        object note = ((clojure.lang.IFn)const__9.getRawRoot()).invoke(song);
+        ((clojure.lang.IFn)SwapVar.getRawRoot()).invoke(SongsVar.getRawRoot(), SelectKeysVar.getRawRoot(), (object)((clojure.lang.IFn)RemoveVar.getRawRoot()).invoke(NullVar.getRawRoot(), (object)((clojure.lang.IFn)KeysVar.getRawRoot()).invoke((object)((clojure.lang.IFn)DerefVar.getRawRoot()).invoke(SongsVar.getRawRoot()))));
+        object score = ((clojure.lang.IFn)GoVar.getRawRoot()).invoke(__interop_parent3803(__interop_transform3804(music)));
+        object song = ((clojure.lang.IFn)GetVar.getRawRoot()).invoke((object)((clojure.lang.IFn)DerefVar.getRawRoot()).invoke(SongsVar.getRawRoot()), score);
+        object note = ((clojure.lang.IFn)FirstVar.getRawRoot()).invoke(song);
         object test;
         // A rest (nil) sounds nothing; a note sounds on one of the orchestra's 8 players.
-        if ((test = ((clojure.lang.IFn)const__10.getRawRoot()).invoke(note)) != null && (!(test is bool) || (bool)test)) {
-            ((clojure.lang.IFn)const__11.getRawRoot()).invoke(note, (object)((clojure.lang.IFn)const__12.getRawRoot()).invoke(const__13));
+        if ((test = ((clojure.lang.IFn)KeywordPredVar.getRawRoot()).invoke(note)) != null && (!(test is bool) || (bool)test)) {
+            ((clojure.lang.IFn)PlayVar.getRawRoot()).invoke(note, (object)((clojure.lang.IFn)RandIntVar.getRawRoot()).invoke(OrchestraPlayerCount));
         }
-        return ((clojure.lang.IFn)const__0.getRawRoot()).invoke(const__1.getRawRoot(), (object)new RecordStep(score, song));
+        return ((clojure.lang.IFn)SwapVar.getRawRoot()).invoke(SongsVar.getRawRoot(), (object)new RecordStep(score, song));
     }
     /// <summary>
     /// Reads the "parent" member of target through a DLR call site that is bound at runtime. The
