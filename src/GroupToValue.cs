@@ -14,9 +14,9 @@ public class GroupToValue : AFunction
         return ((System.Text.RegularExpressions.Group)g).Value;
     }
 
-    public override Boolean HasArity(int g)
+    public override Boolean HasArity(int arity)
     {
-        if (g != 1)
+        if (arity != 1)
             return false;
         return true;
     }

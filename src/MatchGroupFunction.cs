@@ -40,9 +40,9 @@ public class MatchGroupFunction : AFunction
                    : ((IFn)FirstVar.getRawRoot()).invoke(groups);
     }
 
-    public override Boolean HasArity(int f)
+    public override Boolean HasArity(int arity)
     {
-        if (f != 1)
+        if (arity != 1)
             return false;
         return true;
     }

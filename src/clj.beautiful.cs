@@ -133,9 +133,9 @@ public class ChunkedNormalsLoop : AFunction
     /// <summary>
     /// Only the zero-argument invoke is supported, matching the lazy step this object performs.
     /// </summary>
-    public override bool HasArity(int index)
+    public override bool HasArity(int arity)
     {
-        if (index != 0)
+        if (arity != 0)
             return false;
         return true;
     }
@@ -263,9 +263,9 @@ public class NormalsLazySeqBuilder : AFunction
         return site.Target(site, obj);
     }
 
-    public override bool HasArity(int index)
+    public override bool HasArity(int arity)
     {
-        if (index != 0)
+        if (arity != 0)
             return false;
         return true;
     }
@@ -319,9 +319,9 @@ public class NormalsSeqFactory : AFunction
     /// <summary>
     /// Only the one-argument call, taking the index sequence, is supported.
     /// </summary>
-    public override bool HasArity(int index)
+    public override bool HasArity(int arity)
     {
-        if (index != 1)
+        if (arity != 1)
             return false;
         return true;
     }
@@ -392,9 +392,9 @@ public class VertexColorUpdater : AFunction
     /// <summary>
     /// Only the two-argument call, taking the component and the mapper, is supported.
     /// </summary>
-    public override bool HasArity(int index)
+    public override bool HasArity(int arity)
     {
-        if (index != 2)
+        if (arity != 2)
             return false;
         return true;
     }

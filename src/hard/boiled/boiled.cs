@@ -98,9 +98,9 @@ public class PelvatraSetup : AFunction
     /// <summary>
     /// Only the zero-argument call is supported.
     /// </summary>
-    public override bool HasArity(int n)
+    public override bool HasArity(int arity)
     {
-        switch (n)
+        switch (arity)
         {
             case 0:
                 return true;
@@ -138,9 +138,9 @@ public class RegisterLoadedLibBoiled : AFunction
         return ((IFn)CommuteVar.getRawRoot()).invoke((object)((IFn)DerefVar.getRawRoot()).invoke((object)LoadedLibsVar), (object)ConjVar.getRawRoot(), (object)HardBoiledSymbol);
     }
 
-    public override bool HasArity(int n)
+    public override bool HasArity(int arity)
     {
-        switch (n)
+        switch (arity)
         {
             case 0:
                 return true;

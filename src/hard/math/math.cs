@@ -144,8 +144,8 @@ return invokeStatic();
 /// <summary>
 /// Only the zero-argument call is supported; any other arity reports false.
 /// </summary>
-public override bool HasArity(int n) {
-switch (n)
+public override bool HasArity(int arity) {
+switch (arity)
 {
 case 0:
     return true;
@@ -191,8 +191,8 @@ public override object invoke() {
 return invokeStatic();
 }
 
-public override bool HasArity(int n) {
-switch (n)
+public override bool HasArity(int arity) {
+switch (arity)
 {
 case 0:
     return true;
@@ -401,8 +401,8 @@ return invokeStatic(t, ps);
 /// <summary>
 /// Arity 5 is the single-segment form and arity 2 is the list form; no other arities are accepted.
 /// </summary>
-public override bool HasArity(int n) {
-switch (n)
+public override bool HasArity(int arity) {
+switch (arity)
 {
 case 5:
     return true;

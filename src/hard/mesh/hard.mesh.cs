@@ -82,9 +82,9 @@ public class MaterialColorSetter : AFunction
     return site.Target(site, obj);
   }
 
-  public override bool HasArity(int o)
+  public override bool HasArity(int arity)
   {
-    return o == 2;
+    return arity == 2;
   }
 }
 

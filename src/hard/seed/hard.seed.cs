@@ -78,9 +78,9 @@ public class SeedBang : AFunction
     return null;
   }
 
-  public override bool HasArity(int o)
+  public override bool HasArity(int arity)
   {
-    return o == 1;
+    return arity == 1;
   }
 }
 
@@ -100,9 +100,9 @@ public class SeededRand : AFunction
     return Numbers.multiply(n, SeedBang.Generator.NextDouble());
   }
 
-  public override bool HasArity(int o)
+  public override bool HasArity(int arity)
   {
-    return o == 0 || o == 1;
+    return arity == 0 || arity == 1;
   }
 }
 
@@ -124,8 +124,8 @@ public class SeededRandNth : AFunction
     return RT.nth(col, RT.intCast(((IFn)SrandVar.getRawRoot()).invoke((long)RT.count(col))));
   }
 
-  public override bool HasArity(int o)
+  public override bool HasArity(int arity)
   {
-    return o == 1;
+    return arity == 1;
   }
 }

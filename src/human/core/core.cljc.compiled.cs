@@ -93,8 +93,7 @@ public class ShapeChunkBuilder : AFunction
   public static object InteropSetBlendShapeWeight(object target, int index, object weight)
   {
     CallSite<SetBlendShapeWeightDelegate> site = ShapeChunkBuilderSites.SetBlendShapeWeightSite;
-    CallSite<SetBlendShapeWeightDelegate> callSite = site;
-    return site.Target(callSite, target, index, weight);
+    return site.Target(site, target, index, weight);
   }
 
   public override bool HasArity(int arity)
@@ -204,8 +203,7 @@ public class ShapeSeqBuilder : AFunction
   public static object InteropSetBlendShapeWeight(object target, int index, object weight)
   {
     CallSite<SetBlendShapeWeightCallDelegate> site = ShapeSeqBuilderSites.SetBlendShapeWeightLazySite;
-    CallSite<SetBlendShapeWeightCallDelegate> callSite = site;
-    return site.Target(callSite, target, index, weight);
+    return site.Target(site, target, index, weight);
   }
 
   public override bool HasArity(int arity)
@@ -379,29 +377,29 @@ public class HumanFactory : AFunction
     // not apply to this map, so the site is faulted, a new thunk is stored in the static field and
     // the lookup is retried. The same pattern repeats for each seed key below.
     object hair = cloneFn.invoke(((object) hairThunk != hairFresh ? hairFresh : (__thunk__0__ = ((ILookupSite) __site__0__).fault(hairSource)).get(hairSource)));
-    IFn source0 = (IFn) MaterialColorVar.getRawRoot();
+    IFn materialColorFn = (IFn) MaterialColorVar.getRawRoot();
     object headTarget = headmesh;
     ILookupThunk skinThunk = __thunk__1__;
     object skinSource = seed;
     object skinFresh = skinThunk.get(skinSource);
     // Colouring happens on the head mesh child, not on the root clone.
-    source0.invoke(headTarget, ((object) skinThunk != skinFresh ? skinFresh : (__thunk__1__ = ((ILookupSite) __site__1__).fault(skinSource)).get(skinSource)));
-    IFn source1 = (IFn) ResetVar.getRawRoot();
+    materialColorFn.invoke(headTarget, ((object) skinThunk != skinFresh ? skinFresh : (__thunk__1__ = ((ILookupSite) __site__1__).fault(skinSource)).get(skinSource)));
+    IFn resetFn = (IFn) ResetVar.getRawRoot();
     object skinColorTarget = SkinColorVar.getRawRoot();
     ILookupThunk storedSkinThunk = __thunk__2__;
     object storedSkinSource = seed;
     object storedSkinFresh = storedSkinThunk.get(storedSkinSource);
     // The skin colour is stored in the shared game data atom as well as applied to the mesh, so
     // other code can read the colour of the last head built; each new head overwrites it.
-    source1.invoke(skinColorTarget, ((object) storedSkinThunk != storedSkinFresh ? storedSkinFresh : (__thunk__2__ = ((ILookupSite) __site__2__).fault(storedSkinSource)).get(storedSkinSource)));
-    IFn source3 = (IFn) MaterialColorVar.getRawRoot();
+    resetFn.invoke(skinColorTarget, ((object) storedSkinThunk != storedSkinFresh ? storedSkinFresh : (__thunk__2__ = ((ILookupSite) __site__2__).fault(storedSkinSource)).get(storedSkinSource)));
+    IFn hairMaterialColorFn = (IFn) MaterialColorVar.getRawRoot();
     object hairTarget = hair;
     ILookupThunk hairColorThunk = __thunk__3__;
     object hairColorSource = seed;
     object hairColorFresh = hairColorThunk.get(hairColorSource);
     // Hair is coloured before it is parented, so this colouring touches only the hair clone's own
     // materials.
-    source3.invoke(hairTarget, ((object) hairColorThunk != hairColorFresh ? hairColorFresh : (__thunk__3__ = ((ILookupSite) __site__3__).fault(hairColorSource)).get(hairColorSource)));
+    hairMaterialColorFn.invoke(hairTarget, ((object) hairColorThunk != hairColorFresh ? hairColorFresh : (__thunk__3__ = ((ILookupSite) __site__3__).fault(hairColorSource)).get(hairColorSource)));
     ((IFn) ParentVar.getRawRoot()).invoke(hair, human);
     ((IFn) LocalScaleVar.getRawRoot()).invoke(human, ((IFn) V3ConstructorVar.getRawRoot()).invoke(HeadScale));
     ((IFn) RandBlendVar.getRawRoot()).invoke(headmesh);

@@ -379,9 +379,9 @@ public class CoreRequirer : AFunction
     }
   }
  
-  public override bool HasArity(int o)
+  public override bool HasArity(int arity)
   {
-    if (o != 0)
+    if (arity != 0)
       return false;
     return true;
   }
@@ -416,9 +416,9 @@ public class LoadedLibRegistrar : AFunction
     return ((IFn)CommuteVar.getRawRoot()).invoke(((IFn)DerefVar.getRawRoot()).invoke(LoadedLibsVar), ConjVar.getRawRoot(), HumanCoreSymbol);
   }
  
-  public override bool HasArity(int o)
+  public override bool HasArity(int arity)
   {
-    if (o != 0)
+    if (arity != 0)
       return false;
     return true;
   }
@@ -434,9 +434,9 @@ public class RigPlaceholder : AFunction
     return (null);
   }
  
-  public override bool HasArity(int o)
+  public override bool HasArity(int arity)
   {
-    if (o != 1)
+    if (arity != 1)
       return false;
     return true;
   }
@@ -480,9 +480,9 @@ public class ComponentGetter : AFunction
     return ((IFn)CmptVar.getRawRoot()).invoke(go, SkinnedMeshRendererClass);
   }
  
-  public override bool HasArity(int o)
+  public override bool HasArity(int arity)
   {
-    if (o != 1)
+    if (arity != 1)
       return false;
     return true;
   }
@@ -526,9 +526,9 @@ public class BlendShapeCounter : AFunction
     ));
   }
  
-  public override bool HasArity(int o)
+  public override bool HasArity(int arity)
   {
-    if (o != 1)
+    if (arity != 1)
       return false;
     return true;
   }
@@ -644,9 +644,9 @@ public class DnaMaker : AFunction
     return colors;
   }
  
-  public override bool HasArity(int o)
+  public override bool HasArity(int arity)
   {
-    switch(o)
+    switch(arity)
     {
     case 1:
       return true;

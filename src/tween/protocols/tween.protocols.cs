@@ -174,10 +174,10 @@ public class RefersCoreInit : AFunction
             Var.popThreadBindings();
         }
     }
-    public override bool HasArity(int n)
+    public override bool HasArity(int arity)
     {
 
-        if (n != 0) return false;
+        if (arity != 0) return false;
         return true;
     }
     #endregion
@@ -222,10 +222,10 @@ public class CommuteLoadedLibs : AFunction
         object result = ((IFn)CommuteVar.getRawRoot()).invoke(((IFn)DerefVar.getRawRoot()).invoke(LoadedLibsVar), ConjVar.getRawRoot(), ProtocolsNsSymbol);
         return result;
     }
-    public override bool HasArity(int n)
+    public override bool HasArity(int arity)
     {
 
-        if (n != 0) return false;
+        if (arity != 0) return false;
         return true;
     }
     #endregion
@@ -286,10 +286,10 @@ public class ChainableVarMeta : AFunction
         chainable.bindRoot(PersistentArrayMap.EMPTY);
         return chainable;
     }
-    public override bool HasArity(int n)
+    public override bool HasArity(int arity)
     {
 
-        if (n != 0) return false;
+        if (arity != 0) return false;
         return true;
     }
     #endregion
@@ -320,10 +320,10 @@ public class LinkImpl : AFunction
         object result = ((Chainable)target)._link_BANG_(other);
         return result;
     }
-    public override bool HasArity(int n)
+    public override bool HasArity(int arity)
     {
 
-        if (n != 2) return false;
+        if (arity != 2) return false;
         return true;
     }
     #endregion
@@ -373,10 +373,10 @@ public class LinkDispatcher : AFunction
         // implements the Chainable interface directly.
         return ((IFn)((IFn)CacheProtocolFnVar.getRawRoot()).invoke(this, target, ChainableClass, FallbackFn)).invoke(target, other);
     }
-    public override bool HasArity(int n)
+    public override bool HasArity(int arity)
     {
 
-        if (n != 2) return false;
+        if (arity != 2) return false;
         return true;
     }
     #endregion
@@ -405,10 +405,10 @@ public class LinkDispatchFactory : AFunction
         ((AFunction)dispatcher).__methodImplCache = (MethodImplCache)cache;
         return dispatcher;
     }
-    public override bool HasArity(int n)
+    public override bool HasArity(int arity)
     {
 
-        if (n != 1) return false;
+        if (arity != 1) return false;
         return true;
     }
     #endregion
@@ -438,10 +438,10 @@ public class LinksImpl : AFunction
         object result = ((Chainable)target)._links();
         return result;
     }
-    public override bool HasArity(int n)
+    public override bool HasArity(int arity)
     {
 
-        if (n != 1) return false;
+        if (arity != 1) return false;
         return true;
     }
     #endregion
@@ -490,10 +490,10 @@ public class LinksDispatcher : AFunction
         // single target argument.
         return ((IFn)((IFn)CacheProtocolFnVar.getRawRoot()).invoke(this, target, ChainableClass, FallbackFn)).invoke(target);
     }
-    public override bool HasArity(int n)
+    public override bool HasArity(int arity)
     {
 
-        if (n != 1) return false;
+        if (arity != 1) return false;
         return true;
     }
     #endregion
@@ -522,10 +522,10 @@ public class LinksDispatchFactory : AFunction
         ((AFunction)dispatcher).__methodImplCache = (MethodImplCache)cache;
         return dispatcher;
     }
-    public override bool HasArity(int n)
+    public override bool HasArity(int arity)
     {
 
-        if (n != 1) return false;
+        if (arity != 1) return false;
         return true;
     }
     #endregion
@@ -555,10 +555,10 @@ public class UnlinkImpl : AFunction
         object result = ((Chainable)target)._unlink_BANG_(other);
         return result;
     }
-    public override bool HasArity(int n)
+    public override bool HasArity(int arity)
     {
 
-        if (n != 2) return false;
+        if (arity != 2) return false;
         return true;
     }
     #endregion
@@ -607,10 +607,10 @@ public class UnlinkDispatcher : AFunction
         // this lookup.
         return ((IFn)((IFn)CacheProtocolFnVar.getRawRoot()).invoke(this, target, ChainableClass, FallbackFn)).invoke(target, other);
     }
-    public override bool HasArity(int n)
+    public override bool HasArity(int arity)
     {
 
-        if (n != 2) return false;
+        if (arity != 2) return false;
         return true;
     }
     #endregion
@@ -639,10 +639,10 @@ public class UnlinkDispatchFactory : AFunction
         ((AFunction)dispatcher).__methodImplCache = (MethodImplCache)cache;
         return dispatcher;
     }
-    public override bool HasArity(int n)
+    public override bool HasArity(int arity)
     {
 
-        if (n != 1) return false;
+        if (arity != 1) return false;
         return true;
     }
     #endregion

@@ -130,31 +130,28 @@ public class SpawnFighterFn : clojure.lang.AFunction
 	public static object __interop_GetComponent1002(object obj, object m)
 	{
 		CallSite<GetComponentSiteDelegate> site = SpawnFighterFnSites.GetComponentSite;
-		CallSite<GetComponentSiteDelegate> ___sf0 = site;
-		return site.Target(___sf0, obj, m);
+		return site.Target(site, obj, m);
 	}
 
 	public static object __interop_AddComponent1004(object obj, object m)
 	{
 		CallSite<AddComponentSiteDelegate> site = SpawnFighterFnSites.AddComponentSite;
-		CallSite<AddComponentSiteDelegate> ___sf0 = site;
-		return site.Target(___sf0, obj, m);
+		return site.Target(site, obj, m);
 	}
 
 	public static object __interop_transform1006(object obj)
 	{
 		CallSite<System.Func<CallSite, Object, Object>> site = SpawnFighterFnSites.TransformSite;
-		CallSite<System.Func<CallSite, Object, Object>> ___sf0 = site;
-		return site.Target(___sf0, obj);
+		return site.Target(site, obj);
 	}
 
 	/// <summary>
 	/// Mapv calls this function with one item from each of four inputs: position, colour, key row
 	/// and index. Any other argument count is reported as unsupported.
 	/// </summary>
-	public override bool HasArity(int n)
+	public override bool HasArity(int arity)
 	{
-		if (n != 4) return false;
+		if (arity != 4) return false;
 		return true;
 	}
 }
@@ -355,9 +352,9 @@ public class PlaceFightersFn : clojure.lang.AFunction
 		return ((IFn)MapvVar.getRawRoot()).invoke(new SpawnFighterFn(count), positions, colors, KeyRows, indices);
 	}
 
-	public override bool HasArity(int n)
+	public override bool HasArity(int arity)
 	{
-		if (n != 1) return false;
+		if (arity != 1) return false;
 		return true;
 	}
 }
@@ -402,9 +399,9 @@ public class ResetPlayersFn : clojure.lang.AFunction
 		return ((IFn)ResetVar.getRawRoot()).invoke(PlayersVar.getRawRoot(), players);
 	}
 
-	public override bool HasArity(int n)
+	public override bool HasArity(int arity)
 	{
-		if (n != 1) return false;
+		if (arity != 1) return false;
 		return true;
 	}
 }
@@ -475,13 +472,12 @@ public class StartPerformanceFn : clojure.lang.AFunction
 	public static object __interop_AddComponent1023(object obj, object m)
 	{
 		CallSite<AddComponentCallDelegate> site = StartPerformanceFnSites.AddComponentSiteTwo;
-		CallSite<AddComponentCallDelegate> ___sf0 = site;
-		return site.Target(___sf0, obj, m);
+		return site.Target(site, obj, m);
 	}
 
-	public override bool HasArity(int n)
+	public override bool HasArity(int arity)
 	{
-		if (n != 1) return false;
+		if (arity != 1) return false;
 		return true;
 	}
 }

@@ -9,8 +9,8 @@ public class AdvanceSong : clojure.lang.AFunction {
     public AdvanceSong() {
     }
     public override object invoke(object id) => ((clojure.lang.IFn)AdvanceSongVar.getRawRoot()).invoke(id);
-    public override bool HasArity(int ab) {
-        switch (ab) {
+    public override bool HasArity(int arity) {
+        switch (arity) {
         case 1:
             return true;
         }

@@ -28,21 +28,20 @@ public class BallStep : clojure.lang.AFunction {
         OffsetZ = 0L;
         V3ConstructorVar = clojure.lang.RT.var("hard.core", "->v3");
     }
-    public BallStep(object music2, object ball2) {
-        music = music2;
-        ball = ball2;
+    public BallStep(object music, object ball) {
+        this.music = music;
+        this.ball = ball;
     }
-    public override object invoke(object i, object ball2) {
+    public override object invoke(object i, object note) {
         // Notes that are nil get no ball and yield nil; any other value, including false, still
         // produces one.
-        object ball3 = ((clojure.lang.IFn)NotVar.getRawRoot()).invoke((object)clojure.lang.Util.identical((object)ball2, (object)null));
-        object ball4;
+        object hasNote = ((clojure.lang.IFn)NotVar.getRawRoot()).invoke((object)clojure.lang.Util.identical((object)note, (object)null));
         // The clone sits at x = i * 4 from the music object's position, so note 3 lands 12 units
         // along x, and it is then reparented under music.
-        return (ball4 = (ball3)) != null && (!(ball4 is bool) || (bool)ball4) ? ((clojure.lang.IFn)ParentVar.getRawRoot()).invoke((object)((clojure.lang.IFn)CloneVar.getRawRoot()).invoke(ball, (object)((clojure.lang.IFn)VPlusVar.getRawRoot()).invoke((object)clojure.lang.RT.vector(new object[]{clojure.lang.Numbers.multiply(i, BallSpacing), OffsetY, OffsetZ}), (object)((clojure.lang.IFn)V3ConstructorVar.getRawRoot()).invoke(music))), music) : (object)null;
+        return hasNote != null && (!(hasNote is bool) || (bool)hasNote) ? ((clojure.lang.IFn)ParentVar.getRawRoot()).invoke((object)((clojure.lang.IFn)CloneVar.getRawRoot()).invoke(ball, (object)((clojure.lang.IFn)VPlusVar.getRawRoot()).invoke((object)clojure.lang.RT.vector(new object[]{clojure.lang.Numbers.multiply(i, BallSpacing), OffsetY, OffsetZ}), (object)((clojure.lang.IFn)V3ConstructorVar.getRawRoot()).invoke(music))), music) : (object)null;
     }
-    public override bool HasArity(int ab) {
-        switch (ab) {
+    public override bool HasArity(int arity) {
+        switch (arity) {
         case 2:
             return true;
         }

@@ -61,11 +61,11 @@ public class ChallengeSoundSeq : clojure.lang.AFunction {
         RandNthVar = clojure.lang.RT.var("clojure.core", "rand-nth");
         RestVar = clojure.lang.RT.var("clojure.core", "rest");
     }
-    public ChallengeSoundSeq(object iter2, object sounds2, object challenge2, object remainingSounds2) {
-        iter = iter2;
-        sounds = sounds2;
-        challenge = challenge2;
-        RemainingSounds = remainingSounds2;
+    public ChallengeSoundSeq(object iter, object sounds, object challenge, object remainingSounds) {
+        this.iter = iter;
+        this.sounds = sounds;
+        this.challenge = challenge;
+        RemainingSounds = remainingSounds;
     }
     public override object invoke() {
         // Per index: a run of one random sound, challenge to challenge + 2 long, then 0 to 2 rests.
@@ -94,8 +94,8 @@ public class ChallengeSoundSeq : clojure.lang.AFunction {
     /// <summary>
     /// Only the zero-argument form exists, which matches how LazySeq calls its body.
     /// </summary>
-    public override bool HasArity(int ab) {
-        switch (ab) {
+    public override bool HasArity(int arity) {
+        switch (arity) {
         case 0:
             return true;
         }

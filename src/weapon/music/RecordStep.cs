@@ -12,17 +12,17 @@ public class RecordStep : clojure.lang.AFunction {
         ConjVar = clojure.lang.RT.var("clojure.core", "conj");
         RestVar = clojure.lang.RT.var("clojure.core", "rest");
     }
-    public RecordStep(object score2, object song2) {
-        score = score2;
-        song = song2;
+    public RecordStep(object score, object song) {
+        this.score = score;
+        this.song = song;
     }
     /// <summary>
     /// When the argument is a map, conj with a map merges it in, so an existing entry for the same
     /// score key is replaced.
     /// </summary>
     public override object invoke(object _) => ((clojure.lang.IFn)ConjVar.getRawRoot()).invoke(_, (object)clojure.lang.RT.mapUniqueKeys(new object[]{score, ((clojure.lang.IFn)RestVar.getRawRoot()).invoke(song)}));
-    public override bool HasArity(int ab) {
-        switch (ab) {
+    public override bool HasArity(int arity) {
+        switch (arity) {
         case 1:
             return true;
         }

@@ -8,13 +8,13 @@ public class ScoreRecord : clojure.lang.AFunction {
     public object score;
     public object song;
     static ScoreRecord() => ConjVar = clojure.lang.RT.var("clojure.core", "conj");
-    public ScoreRecord(object score2, object song2) {
-        score = score2;
-        song = song2;
+    public ScoreRecord(object score, object song) {
+        this.score = score;
+        this.song = song;
     }
     public override object invoke(object _) => ((clojure.lang.IFn)ConjVar.getRawRoot()).invoke(_, (object)clojure.lang.RT.mapUniqueKeys(new object[]{score, song}));
-    public override bool HasArity(int ab) {
-        switch (ab) {
+    public override bool HasArity(int arity) {
+        switch (arity) {
         case 1:
             return true;
         }

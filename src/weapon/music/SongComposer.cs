@@ -51,8 +51,8 @@ public class SongComposer : clojure.lang.AFunction {
     /// The zero-argument form calls compose with the preset values 20 and 4.
     /// </summary>
     public override object invoke() => ((clojure.lang.IFn)ComposeVar.getRawRoot()).invoke(DefaultPatternCount, DefaultChallenge);
-    public override bool HasArity(int ab) {
-        switch (ab) {
+    public override bool HasArity(int arity) {
+        switch (arity) {
         case 2:
             return true;
         case 0:

@@ -53,20 +53,18 @@ public class PlaySongStep : clojure.lang.AFunction {
     /// target's type is not known until the call is made.
     /// </summary>
     public static object __interop_parent3803(object target) {
-        System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>> __site__0__get____global = PlaySongStepSites.__site__0__get____global__;
-        System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>> site = __site__0__get____global;
-        return __site__0__get____global.Target.Invoke((System.Runtime.CompilerServices.CallSite)site, target);
+        System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>> site = PlaySongStepSites.__site__0__get____global__;
+        return site.Target.Invoke((System.Runtime.CompilerServices.CallSite)site, target);
     }
     /// <summary>
     /// Does the same as the method above, but for the "transform" member.
     /// </summary>
     public static object __interop_transform3804(object target) {
-        System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>> __site__1__get____global = PlaySongStepSites.__site__1__get____global__;
-        System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>> site = __site__1__get____global;
-        return __site__1__get____global.Target.Invoke((System.Runtime.CompilerServices.CallSite)site, target);
+        System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>> site = PlaySongStepSites.__site__1__get____global__;
+        return site.Target.Invoke((System.Runtime.CompilerServices.CallSite)site, target);
     }
-    public override bool HasArity(int ab) {
-        switch (ab) {
+    public override bool HasArity(int arity) {
+        switch (arity) {
         case 1:
             return true;
         }

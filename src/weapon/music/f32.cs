@@ -68,43 +68,42 @@ public class InitializeBallView : clojure.lang.AFunction {
     }
     public InitializeBallView() {
     }
-    public override object invoke(object score, object i, object song) {
-        object score2 = ((clojure.lang.IFn)CloneVar.getRawRoot()).invoke((object)UiScoreKeyword);
+    public override object invoke(object notes, object i, object color) {
+        object score = ((clojure.lang.IFn)CloneVar.getRawRoot()).invoke((object)UiScoreKeyword);
         object ball = ((clojure.lang.IFn)CloneVar.getRawRoot()).invoke((object)UiBallKeyword);
         object line = ((clojure.lang.IFn)CloneVar.getRawRoot()).invoke((object)UiLineKeyword);
-        object sound = ((clojure.lang.IFn)ChildNamedVar.getRawRoot()).invoke(score2, (object)"music");
-        // song is treated as a vector and added element-wise to [0 0 0 -0.5], so only the fourth
+        object sound = ((clojure.lang.IFn)ChildNamedVar.getRawRoot()).invoke(score, (object)"music");
+        // color is treated as a vector and added element-wise to [0 0 0 -0.5], so only the fourth
         // (alpha) component goes down by 0.5, for example from 1.0 to 0.5.
-        object COLORS = ((clojure.lang.IFn)ColorVar.getRawRoot()).invoke((object)((clojure.lang.IFn)VPlusVar.getRawRoot()).invoke(song, (object)ColorOffset));
+        object COLORS = ((clojure.lang.IFn)ColorVar.getRawRoot()).invoke((object)((clojure.lang.IFn)VPlusVar.getRawRoot()).invoke(color, (object)ColorOffset));
         // The colour is set on the ball template before the clones are made, so every ball cloned
         // from it takes on this colour.
         clojure.lang.Reflector.SetInstanceFieldOrProperty(__interop_GetComponent3834(ball, "Image"), "color", COLORS);
-        ((clojure.lang.IFn)SwapVar.getRawRoot()).invoke((object)SongsVar.getRawRoot(), (object)new ScoreRecord(score2, score));
-        ((clojure.lang.IFn)DorunVar.getRawRoot()).invoke((object)((clojure.lang.IFn)MapIndexedVar.getRawRoot()).invoke((object)new BallStep(sound, ball), score));
+        ((clojure.lang.IFn)SwapVar.getRawRoot()).invoke((object)SongsVar.getRawRoot(), (object)new ScoreRecord(score, notes));
+        ((clojure.lang.IFn)DorunVar.getRawRoot()).invoke((object)((clojure.lang.IFn)MapIndexedVar.getRawRoot()).invoke((object)new BallStep(sound, ball), notes));
         object scores = ((clojure.lang.IFn)FindNameVar.getRawRoot()).invoke((object)"scores");
         object scoresFound;
         // If no "scores" object is found, the row stays wherever it was cloned and is not
         // parented.
         if ((scoresFound = (scores)) != null && (!(scoresFound is bool) || (bool)scoresFound) && scores != null) {
-            ((clojure.lang.IFn)ParentVar.getRawRoot()).invoke(score2, (object)scores);
-            ((clojure.lang.IFn)PositionVar.getRawRoot()).invoke(score2, (object)((clojure.lang.IFn)VPlusVar.getRawRoot()).invoke((object)((clojure.lang.IFn)V3ConstructorVar.getRawRoot()).invoke((object)scores), (object)clojure.lang.RT.vector(new object[]{RowOffsetX, clojure.lang.Numbers.multiply(i, RowSpacing), RowOffsetZ})));
+            ((clojure.lang.IFn)ParentVar.getRawRoot()).invoke(score, (object)scores);
+            ((clojure.lang.IFn)PositionVar.getRawRoot()).invoke(score, (object)((clojure.lang.IFn)VPlusVar.getRawRoot()).invoke((object)((clojure.lang.IFn)V3ConstructorVar.getRawRoot()).invoke((object)scores), (object)clojure.lang.RT.vector(new object[]{RowOffsetX, clojure.lang.Numbers.multiply(i, RowSpacing), RowOffsetZ})));
         }
         ((clojure.lang.IFn)LocalScaleVar.getRawRoot()).invoke(sound, (object)SoundScale);
         ((clojure.lang.IFn)S1Var.getRawRoot()).invoke(sound);
-        // Returns the input score paired with the cloned row object.
-        return clojure.lang.RT.vector(new object[]{score, score2});
+        // Returns the input notes paired with the cloned row object.
+        return clojure.lang.RT.vector(new object[]{notes, score});
     }
     /// <summary>
     /// Calls GetComponent on target through a runtime-bound call site, passing the component type
     /// as a name string.
     /// </summary>
-    public static object __interop_GetComponent3834(object target, object __temp_1) {
-        System.Runtime.CompilerServices.CallSite<GetComponentSite> __site__0__invoke__get____global_m__4_d__4 = InitializeBallViewSites.__site__0__invoke__get____global_M__4_D__4__;
-        System.Runtime.CompilerServices.CallSite<GetComponentSite> site = __site__0__invoke__get____global_m__4_d__4;
-        return __site__0__invoke__get____global_m__4_d__4.Target.Invoke(site, target, __temp_1);
+    public static object __interop_GetComponent3834(object target, object typeName) {
+        System.Runtime.CompilerServices.CallSite<GetComponentSite> site = InitializeBallViewSites.__site__0__invoke__get____global_M__4_D__4__;
+        return site.Target.Invoke(site, target, typeName);
     }
-    public override bool HasArity(int ab) {
-        switch (ab) {
+    public override bool HasArity(int arity) {
+        switch (arity) {
         case 3:
             return true;
         }
