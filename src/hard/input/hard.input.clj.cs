@@ -5,22 +5,22 @@ public class InputGetKeyDownSites {
     /// The site caches the rules found for earlier argument types, so repeated calls with the same
     /// types skip rebinding.
     /// </summary>
-    public static CallSite<UnityEngine.Input__GetKeyDown__callsite_t> sf0;
+    public static CallSite<UnityEngine.Input__GetKeyDown__callsite_t> GetKeyDownSite;
     /// <summary>
-    /// The static constructor fills sf0 before any member of this class is first used, so callers
+    /// The static constructor fills GetKeyDownSite before any member of this class is first used, so callers
     /// can read the field without a null check.
     /// </summary>
     static InputGetKeyDownSites() {
-        sf0_setter();
+        CreateGetKeyDownSite();
     }
     /// <summary>
-    /// Each call builds a new call site and replaces sf0, which drops the rules it had cached, and
+    /// Each call builds a new call site and replaces GetKeyDownSite, which drops the rules it had cached, and
     /// returns the same site it stored.
     /// </summary>
-    public static CallSite<UnityEngine.Input__GetKeyDown__callsite_t> sf0_setter() {
+    public static CallSite<UnityEngine.Input__GetKeyDown__callsite_t> CreateGetKeyDownSite() {
         // Binding is by member name at run time, so a misspelled "GetKeyDown" still builds and
         // only fails when the site is first invoked.
-        return sf0 = CallSite<UnityEngine.Input__GetKeyDown__callsite_t>.Create(clojure.lang.Runtime.Binding.ClojureInvokeMemberBinder.CreateMe(
+        return GetKeyDownSite = CallSite<UnityEngine.Input__GetKeyDown__callsite_t>.Create(clojure.lang.Runtime.Binding.ClojureInvokeMemberBinder.CreateMe(
                                                                                     clojure.lang.Runtime.ClojureContext.Default,
                                                                                     "GetKeyDown",
                                                                                     2,
@@ -28,12 +28,12 @@ public class InputGetKeyDownSites {
     }
 }
 public class InputGetKeySites {
-    public static CallSite<UnityEngine.Input__GetKey__callsite_t> sf0;
+    public static CallSite<UnityEngine.Input__GetKey__callsite_t> GetKeySite;
     static InputGetKeySites() {
-        sf0_setter();
+        CreateGetKeySite();
     }
-    public static CallSite<UnityEngine.Input__GetKey__callsite_t> sf0_setter() {
-        return sf0 = CallSite<UnityEngine.Input__GetKey__callsite_t>.Create(clojure.lang.Runtime.Binding.ClojureInvokeMemberBinder.CreateMe(
+    public static CallSite<UnityEngine.Input__GetKey__callsite_t> CreateGetKeySite() {
+        return GetKeySite = CallSite<UnityEngine.Input__GetKey__callsite_t>.Create(clojure.lang.Runtime.Binding.ClojureInvokeMemberBinder.CreateMe(
                                                                                  clojure.lang.Runtime.ClojureContext.Default,
                                                                                  "GetKey",
                                                                                  2,
@@ -41,12 +41,12 @@ public class InputGetKeySites {
     }
 }
 public class InputGetKeyUpSites {
-    public static CallSite<UnityEngine.Input__GetKeyUp__callsite_t> sf0;
+    public static CallSite<UnityEngine.Input__GetKeyUp__callsite_t> GetKeyUpSite;
     static InputGetKeyUpSites() {
-        sf0_setter();
+        CreateGetKeyUpSite();
     }
-    public static CallSite<UnityEngine.Input__GetKeyUp__callsite_t> sf0_setter() {
-        return sf0 = CallSite<UnityEngine.Input__GetKeyUp__callsite_t>.Create(clojure.lang.Runtime.Binding.ClojureInvokeMemberBinder.CreateMe(
+    public static CallSite<UnityEngine.Input__GetKeyUp__callsite_t> CreateGetKeyUpSite() {
+        return GetKeyUpSite = CallSite<UnityEngine.Input__GetKeyUp__callsite_t>.Create(clojure.lang.Runtime.Binding.ClojureInvokeMemberBinder.CreateMe(
                                                                                   clojure.lang.Runtime.ClojureContext.Default,
                                                                                   "GetKeyUp",
                                                                                   2,
@@ -57,14 +57,14 @@ public class InputGetAxisSites {
     /// <summary>
     /// The delegate type fixes the call signature, so it must match how scripts call GetAxis.
     /// </summary>
-    public static CallSite<UnityEngine.Input__GetAxis__callsite_t> sf0;
+    public static CallSite<UnityEngine.Input__GetAxis__callsite_t> GetAxisSite;
     static InputGetAxisSites() {
-        sf0_setter();
+        CreateGetAxisSite();
     }
-    public static CallSite<UnityEngine.Input__GetAxis__callsite_t> sf0_setter() {
+    public static CallSite<UnityEngine.Input__GetAxis__callsite_t> CreateGetAxisSite() {
         // The 10 differs from the 2 given for the key queries; it is passed unchanged to the
         // binder.
-        return sf0 = CallSite<UnityEngine.Input__GetAxis__callsite_t>.Create(clojure.lang.Runtime.Binding.ClojureInvokeMemberBinder.CreateMe(
+        return GetAxisSite = CallSite<UnityEngine.Input__GetAxis__callsite_t>.Create(clojure.lang.Runtime.Binding.ClojureInvokeMemberBinder.CreateMe(
                                                                                  clojure.lang.Runtime.ClojureContext.Default,
                                                                                  "GetAxis",
                                                                                  10,

@@ -65,7 +65,7 @@ public class KeyDownCheck : AFunction{
 	}
 
 	public static object InteropGetKeyDown(object type, object k){
-		CallSite<UnityEngine.Input__GetKeyDown__callsite_t> site = InputGetKeyDownSites.sf0;
+		CallSite<UnityEngine.Input__GetKeyDown__callsite_t> site = InputGetKeyDownSites.GetKeyDownSite;
 		return site.Target.Invoke(site, type, k);
 	}
 

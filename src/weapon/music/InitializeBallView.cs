@@ -99,7 +99,7 @@ public class InitializeBallView : clojure.lang.AFunction {
     /// as a name string.
     /// </summary>
     public static object __interop_GetComponent3834(object target, object typeName) {
-        System.Runtime.CompilerServices.CallSite<GetComponentSite> site = InitializeBallViewSites.__site__0__invoke__get____global_M__4_D__4__;
+        System.Runtime.CompilerServices.CallSite<GetComponentSite> site = InitializeBallViewSites.GetComponentCallSite;
         return site.Target.Invoke(site, target, typeName);
     }
     public override bool HasArity(int arity) {
@@ -111,7 +111,7 @@ public class InitializeBallView : clojure.lang.AFunction {
     }
 }
 public class InitializeBallViewSites {
-    public static System.Runtime.CompilerServices.CallSite<GetComponentSite> __site__0__invoke__get____global_M__4_D__4__;
-    static InitializeBallViewSites() => __site__0__invoke__get____global_m__4_d__4_setter();
-    public static System.Runtime.CompilerServices.CallSite<GetComponentSite> __site__0__invoke__get____global_m__4_d__4_setter() => __site__0__invoke__get____global_M__4_D__4__ = System.Runtime.CompilerServices.CallSite<GetComponentSite>.Create((System.Runtime.CompilerServices.CallSiteBinder)clojure.lang.Runtime.Binding.ClojureInvokeMemberBinder.CreateMe(clojure.lang.Runtime.ClojureContext.Default, "GetComponent", 2, false));
+    public static System.Runtime.CompilerServices.CallSite<GetComponentSite> GetComponentCallSite;
+    static InitializeBallViewSites() => CreateGetComponentCallSite();
+    public static System.Runtime.CompilerServices.CallSite<GetComponentSite> CreateGetComponentCallSite() => GetComponentCallSite = System.Runtime.CompilerServices.CallSite<GetComponentSite>.Create((System.Runtime.CompilerServices.CallSiteBinder)clojure.lang.Runtime.Binding.ClojureInvokeMemberBinder.CreateMe(clojure.lang.Runtime.ClojureContext.Default, "GetComponent", 2, false));
 }

@@ -53,14 +53,14 @@ public class PlaySongStep : clojure.lang.AFunction {
     /// target's type is not known until the call is made.
     /// </summary>
     public static object __interop_parent3803(object target) {
-        System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>> site = PlaySongStepSites.__site__0__get____global__;
+        System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>> site = PlaySongStepSites.ParentSite;
         return site.Target.Invoke((System.Runtime.CompilerServices.CallSite)site, target);
     }
     /// <summary>
     /// Does the same as the method above, but for the "transform" member.
     /// </summary>
     public static object __interop_transform3804(object target) {
-        System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>> site = PlaySongStepSites.__site__1__get____global__;
+        System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>> site = PlaySongStepSites.TransformSite;
         return site.Target.Invoke((System.Runtime.CompilerServices.CallSite)site, target);
     }
     public override bool HasArity(int arity) {
@@ -76,12 +76,12 @@ public class PlaySongStep : clojure.lang.AFunction {
 /// constructor, so their binding caches are reused from call to call.
 /// </summary>
 public class PlaySongStepSites {
-    public static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>> __site__0__get____global__;
-    public static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>> __site__1__get____global__;
+    public static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>> ParentSite;
+    public static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>> TransformSite;
     static PlaySongStepSites() {
-        __site__0__get____global_setter();
-        __site__1__get____global_setter();
+        CreateParentSite();
+        CreateTransformSite();
     }
-    public static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>> __site__0__get____global_setter() => __site__0__get____global__ = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>>.Create((System.Runtime.CompilerServices.CallSiteBinder)clojure.lang.Runtime.Binding.ClojureGetZeroArityMemberBinder.CreateMe(clojure.lang.Runtime.ClojureContext.Default, "parent", false));
-    public static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>> __site__1__get____global_setter() => __site__1__get____global__ = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>>.Create((System.Runtime.CompilerServices.CallSiteBinder)clojure.lang.Runtime.Binding.ClojureGetZeroArityMemberBinder.CreateMe(clojure.lang.Runtime.ClojureContext.Default, "transform", false));
+    public static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>> CreateParentSite() => ParentSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>>.Create((System.Runtime.CompilerServices.CallSiteBinder)clojure.lang.Runtime.Binding.ClojureGetZeroArityMemberBinder.CreateMe(clojure.lang.Runtime.ClojureContext.Default, "parent", false));
+    public static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>> CreateTransformSite() => TransformSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>>.Create((System.Runtime.CompilerServices.CallSiteBinder)clojure.lang.Runtime.Binding.ClojureGetZeroArityMemberBinder.CreateMe(clojure.lang.Runtime.ClojureContext.Default, "transform", false));
 }
