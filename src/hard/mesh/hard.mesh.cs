@@ -72,13 +72,13 @@ public class MaterialColorSetter : AFunction
 
   public static object GetComponent(object obj, object componentType)
   {
-    var site = __InternalDynamicExpressionInits_HardMesh.GetComponentSite;
+    var site = MaterialColorSetterSites.GetComponentSite;
     return site.Target(site, obj, componentType);
   }
 
   public static object GetMaterial(object obj)
   {
-    var site = __InternalDynamicExpressionInits_HardMesh.MaterialSite;
+    var site = MaterialColorSetterSites.MaterialSite;
     return site.Target(site, obj);
   }
 
@@ -88,7 +88,7 @@ public class MaterialColorSetter : AFunction
   }
 }
 
-public class __InternalDynamicExpressionInits_HardMesh
+public class MaterialColorSetterSites
 {
   public static CallSite<Func<CallSite, object, object, object>> GetComponentSite = CallSite<Func<CallSite, object, object, object>>.Create(ClojureInvokeMemberBinder.CreateMe(global::clojure.lang.Runtime.ClojureContext.Default, "GetComponent", 2, false));
   public static CallSite<Func<CallSite, object, object>> MaterialSite = CallSite<Func<CallSite, object, object>>.Create(ClojureGetZeroArityMemberBinder.CreateMe(global::clojure.lang.Runtime.ClojureContext.Default, "material", false));
