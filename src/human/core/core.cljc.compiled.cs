@@ -20,13 +20,13 @@ public class ShapeChunkBuilderSites
   public static CallSite<SetBlendShapeWeightDelegate> SetBlendShapeWeightSite;
   static ShapeChunkBuilderSites()
   {
-    sf0_setter();
+    CreateSetBlendShapeWeightSite();
   }
 
   /// <summary>
   /// Rebuilds the site with a member binder that takes three arguments: target, index and weight.
   /// </summary>
-  public static CallSite<SetBlendShapeWeightDelegate> sf0_setter()
+  public static CallSite<SetBlendShapeWeightDelegate> CreateSetBlendShapeWeightSite()
   {
     return SetBlendShapeWeightSite = CallSite<SetBlendShapeWeightDelegate>.Create(Binding.ClojureInvokeMemberBinder.CreateMe(ClojureContext.Default, "SetBlendShapeWeight", 3, false));
   }
@@ -116,10 +116,10 @@ public class ShapeSeqBuilderSites
   public static CallSite<SetBlendShapeWeightCallDelegate> SetBlendShapeWeightLazySite;
   static ShapeSeqBuilderSites()
   {
-    sf0_setter();
+    CreateSetBlendShapeWeightLazySite();
   }
 
-  public static CallSite<SetBlendShapeWeightCallDelegate> sf0_setter()
+  public static CallSite<SetBlendShapeWeightCallDelegate> CreateSetBlendShapeWeightLazySite()
   {
     return SetBlendShapeWeightLazySite = CallSite<SetBlendShapeWeightCallDelegate>.Create(Binding.ClojureInvokeMemberBinder.CreateMe(ClojureContext.Default, "SetBlendShapeWeight", 3, false));
   }

@@ -133,122 +133,122 @@ namespace tween.core {
         /// the One/Two/Three suffixes pick distinct sites, not different members.
         /// </summary>
         public static object ReadColorOne(object instance) {
-            var site = TweenBehaviourSites.sf0;
+            var site = TweenBehaviourSites.ColorOneSite;
             return site.Target(site, instance);
         }
 
         public static object ReadMaterialOne(object instance) {
-            var site = TweenBehaviourSites.sf1;
+            var site = TweenBehaviourSites.MaterialOneSite;
             return site.Target(site, instance);
         }
 
         public static object CallGetComponentOne(object instance, object type) {
-            CallSite<GetComponentSiteOne> site = TweenBehaviourSites.sf2;
+            CallSite<GetComponentSiteOne> site = TweenBehaviourSites.GetComponentOneSite;
             return site.Target(site, instance, type);
         }
 
         public static object ReadColorTwo(object instance) {
-            var site = TweenBehaviourSites.sf3;
+            var site = TweenBehaviourSites.ColorTwoSite;
             return site.Target(site, instance);
         }
 
         public static object ReadMaterialTwo(object instance) {
-            var site = TweenBehaviourSites.sf4;
+            var site = TweenBehaviourSites.MaterialTwoSite;
             return site.Target(site, instance);
         }
 
         public static object CallGetComponentTwo(object instance, object type) {
-            CallSite<GetComponentSiteTwo> site = TweenBehaviourSites.sf5;
+            CallSite<GetComponentSiteTwo> site = TweenBehaviourSites.GetComponentTwoSite;
             return site.Target(site, instance, type);
         }
 
         public static object ReadActive(object instance) {
-            var site = TweenBehaviourSites.sf6;
+            var site = TweenBehaviourSites.ActiveSite;
             return site.Target(site, instance);
         }
 
         public static object ReadStartOne(object instance) {
-            var site = TweenBehaviourSites.sf7;
+            var site = TweenBehaviourSites.StartOneSite;
             return site.Target(site, instance);
         }
 
         public static object ReadStartTwo(object instance) {
-            var site = TweenBehaviourSites.sf8;
+            var site = TweenBehaviourSites.StartTwoSite;
             return site.Target(site, instance);
         }
 
         public static object ReadDurationOne(object instance) {
-            var site = TweenBehaviourSites.sf9;
+            var site = TweenBehaviourSites.DurationOneSite;
             return site.Target(site, instance);
         }
 
         public static object CallGetComponentThree(object instance, object type) {
-            CallSite<GetComponentSiteThree> site = TweenBehaviourSites.sf10;
+            CallSite<GetComponentSiteThree> site = TweenBehaviourSites.GetComponentThreeSite;
             return site.Target(site, instance, type);
         }
 
         public static object ReadValueOne(object instance) {
-            var site = TweenBehaviourSites.sf11;
+            var site = TweenBehaviourSites.ValueOneSite;
             return site.Target(site, instance);
         }
 
         public static object ReadTargetOne(object instance) {
-            var site = TweenBehaviourSites.sf12;
+            var site = TweenBehaviourSites.TargetOneSite;
             return site.Target(site, instance);
         }
 
         public static object ReadRatioOne(object instance) {
-            var site = TweenBehaviourSites.sf13;
+            var site = TweenBehaviourSites.RatioOneSite;
             return site.Target(site, instance);
         }
 
         public static object ReadStartThree(object instance) {
-            var site = TweenBehaviourSites.sf14;
+            var site = TweenBehaviourSites.StartThreeSite;
             return site.Target(site, instance);
         }
 
         public static object ReadDurationTwo(object instance) {
-            var site = TweenBehaviourSites.sf15;
+            var site = TweenBehaviourSites.DurationTwoSite;
             return site.Target(site, instance);
         }
 
         public static object ReadUidOne(object instance) {
-            var site = TweenBehaviourSites.sf16;
+            var site = TweenBehaviourSites.UidOneSite;
             return site.Target(site, instance);
         }
 
         public static object ReadEasefn(object instance) {
-            var site = TweenBehaviourSites.sf17;
+            var site = TweenBehaviourSites.EasefnSite;
             return site.Target(site, instance);
         }
 
         public static object ReadStartFour(object instance) {
-            var site = TweenBehaviourSites.sf18;
+            var site = TweenBehaviourSites.StartFourSite;
             return site.Target(site, instance);
         }
 
         public static object ReadDurationThree(object instance) {
-            var site = TweenBehaviourSites.sf19;
+            var site = TweenBehaviourSites.DurationThreeSite;
             return site.Target(site, instance);
         }
 
         public static object CallGetComponentFour(object instance, object type) {
-            CallSite<GetComponentSiteFour> site = TweenBehaviourSites.sf20;
+            CallSite<GetComponentSiteFour> site = TweenBehaviourSites.GetComponentFourSite;
             return site.Target(site, instance, type);
         }
 
         public static object ReadValueTwo(object instance) {
-            var site = TweenBehaviourSites.sf21;
+            var site = TweenBehaviourSites.ValueTwoSite;
             return site.Target(site, instance);
         }
 
         public static object ReadTargetTwo(object instance) {
-            var site = TweenBehaviourSites.sf22;
+            var site = TweenBehaviourSites.TargetTwoSite;
             return site.Target(site, instance);
         }
 
         public static object ReadRatioTwo(object instance) {
-            var site = TweenBehaviourSites.sf23;
+            var site = TweenBehaviourSites.RatioTwoSite;
             return site.Target(site, instance);
         }
 
@@ -259,7 +259,7 @@ namespace tween.core {
         public object OnDestroy() => ((IFn)SwapVar.getRawRoot()).invoke(RegistryVar.getRawRoot(), DissocVar.getRawRoot(), ReadUidTwo(this));
 
         public static object ReadUidTwo(object instance) {
-            var site = TweenBehaviourSites.sf24;
+            var site = TweenBehaviourSites.UidTwoSite;
             return site.Target(site, instance);
         }
 

@@ -1,4 +1,4 @@
-// The call-site holder TweenBehaviour reads through (sf0..sf24, in the order of its readers), with the
+// The call-site holder TweenBehaviour reads through, one site a reader (ColorOneSite for ReadColorOne), with the
 // delegates of its GetComponent sites.
 using System;
 using System.Runtime.CompilerServices;
@@ -11,58 +11,58 @@ public delegate object GetComponentSiteThree(CallSite site, object instance, obj
 public delegate object GetComponentSiteFour(CallSite site, object instance, object type);
 
 public class TweenBehaviourSites {
-    public static CallSite<Func<CallSite, object, object>> sf0;
-    public static CallSite<Func<CallSite, object, object>> sf1;
-    public static CallSite<GetComponentSiteOne> sf2;
-    public static CallSite<Func<CallSite, object, object>> sf3;
-    public static CallSite<Func<CallSite, object, object>> sf4;
-    public static CallSite<GetComponentSiteTwo> sf5;
-    public static CallSite<Func<CallSite, object, object>> sf6;
-    public static CallSite<Func<CallSite, object, object>> sf7;
-    public static CallSite<Func<CallSite, object, object>> sf8;
-    public static CallSite<Func<CallSite, object, object>> sf9;
-    public static CallSite<GetComponentSiteThree> sf10;
-    public static CallSite<Func<CallSite, object, object>> sf11;
-    public static CallSite<Func<CallSite, object, object>> sf12;
-    public static CallSite<Func<CallSite, object, object>> sf13;
-    public static CallSite<Func<CallSite, object, object>> sf14;
-    public static CallSite<Func<CallSite, object, object>> sf15;
-    public static CallSite<Func<CallSite, object, object>> sf16;
-    public static CallSite<Func<CallSite, object, object>> sf17;
-    public static CallSite<Func<CallSite, object, object>> sf18;
-    public static CallSite<Func<CallSite, object, object>> sf19;
-    public static CallSite<GetComponentSiteFour> sf20;
-    public static CallSite<Func<CallSite, object, object>> sf21;
-    public static CallSite<Func<CallSite, object, object>> sf22;
-    public static CallSite<Func<CallSite, object, object>> sf23;
-    public static CallSite<Func<CallSite, object, object>> sf24;
+    public static CallSite<Func<CallSite, object, object>> ColorOneSite;
+    public static CallSite<Func<CallSite, object, object>> MaterialOneSite;
+    public static CallSite<GetComponentSiteOne> GetComponentOneSite;
+    public static CallSite<Func<CallSite, object, object>> ColorTwoSite;
+    public static CallSite<Func<CallSite, object, object>> MaterialTwoSite;
+    public static CallSite<GetComponentSiteTwo> GetComponentTwoSite;
+    public static CallSite<Func<CallSite, object, object>> ActiveSite;
+    public static CallSite<Func<CallSite, object, object>> StartOneSite;
+    public static CallSite<Func<CallSite, object, object>> StartTwoSite;
+    public static CallSite<Func<CallSite, object, object>> DurationOneSite;
+    public static CallSite<GetComponentSiteThree> GetComponentThreeSite;
+    public static CallSite<Func<CallSite, object, object>> ValueOneSite;
+    public static CallSite<Func<CallSite, object, object>> TargetOneSite;
+    public static CallSite<Func<CallSite, object, object>> RatioOneSite;
+    public static CallSite<Func<CallSite, object, object>> StartThreeSite;
+    public static CallSite<Func<CallSite, object, object>> DurationTwoSite;
+    public static CallSite<Func<CallSite, object, object>> UidOneSite;
+    public static CallSite<Func<CallSite, object, object>> EasefnSite;
+    public static CallSite<Func<CallSite, object, object>> StartFourSite;
+    public static CallSite<Func<CallSite, object, object>> DurationThreeSite;
+    public static CallSite<GetComponentSiteFour> GetComponentFourSite;
+    public static CallSite<Func<CallSite, object, object>> ValueTwoSite;
+    public static CallSite<Func<CallSite, object, object>> TargetTwoSite;
+    public static CallSite<Func<CallSite, object, object>> RatioTwoSite;
+    public static CallSite<Func<CallSite, object, object>> UidTwoSite;
 
     static TweenBehaviourSites() {
-        sf0 = Member("color");
-        sf1 = Member("material");
-        sf2 = GetComponent<GetComponentSiteOne>();
-        sf3 = Member("color");
-        sf4 = Member("material");
-        sf5 = GetComponent<GetComponentSiteTwo>();
-        sf6 = Member("active");
-        sf7 = Member("start");
-        sf8 = Member("start");
-        sf9 = Member("duration");
-        sf10 = GetComponent<GetComponentSiteThree>();
-        sf11 = Member("value");
-        sf12 = Member("target");
-        sf13 = Member("ratio");
-        sf14 = Member("start");
-        sf15 = Member("duration");
-        sf16 = Member("uid");
-        sf17 = Member("easefn");
-        sf18 = Member("start");
-        sf19 = Member("duration");
-        sf20 = GetComponent<GetComponentSiteFour>();
-        sf21 = Member("value");
-        sf22 = Member("target");
-        sf23 = Member("ratio");
-        sf24 = Member("uid");
+        ColorOneSite = Member("color");
+        MaterialOneSite = Member("material");
+        GetComponentOneSite = GetComponent<GetComponentSiteOne>();
+        ColorTwoSite = Member("color");
+        MaterialTwoSite = Member("material");
+        GetComponentTwoSite = GetComponent<GetComponentSiteTwo>();
+        ActiveSite = Member("active");
+        StartOneSite = Member("start");
+        StartTwoSite = Member("start");
+        DurationOneSite = Member("duration");
+        GetComponentThreeSite = GetComponent<GetComponentSiteThree>();
+        ValueOneSite = Member("value");
+        TargetOneSite = Member("target");
+        RatioOneSite = Member("ratio");
+        StartThreeSite = Member("start");
+        DurationTwoSite = Member("duration");
+        UidOneSite = Member("uid");
+        EasefnSite = Member("easefn");
+        StartFourSite = Member("start");
+        DurationThreeSite = Member("duration");
+        GetComponentFourSite = GetComponent<GetComponentSiteFour>();
+        ValueTwoSite = Member("value");
+        TargetTwoSite = Member("target");
+        RatioTwoSite = Member("ratio");
+        UidTwoSite = Member("uid");
     }
 
     static CallSite<Func<CallSite, object, object>> Member(string name) =>

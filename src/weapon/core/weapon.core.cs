@@ -170,24 +170,24 @@ public class SpawnFighterFnSites
 
 	static SpawnFighterFnSites()
 	{
-		sf0_setter();
-		sf1_setter();
-		sf2_setter();
+		CreateGetComponentSite();
+		CreateAddComponentSite();
+		CreateTransformSite();
 	}
 
-	public static CallSite<GetComponentSiteDelegate> sf0_setter()
+	public static CallSite<GetComponentSiteDelegate> CreateGetComponentSite()
 	{
 		// Binds the member name "GetComponent" with two arguments, the target and the component
 		// type. The receiver is resolved at call time, not at compile time.
 		return GetComponentSite = CallSite<GetComponentSiteDelegate>.Create(clojure.lang.Runtime.Binding.ClojureInvokeMemberBinder.CreateMe(clojure.lang.Runtime.ClojureContext.Default, "GetComponent", 2, false));
 	}
 
-	public static CallSite<AddComponentSiteDelegate> sf1_setter()
+	public static CallSite<AddComponentSiteDelegate> CreateAddComponentSite()
 	{
 		return AddComponentSite = CallSite<AddComponentSiteDelegate>.Create(clojure.lang.Runtime.Binding.ClojureInvokeMemberBinder.CreateMe(clojure.lang.Runtime.ClojureContext.Default, "AddComponent", 2, false));
 	}
 
-	public static CallSite<Func<CallSite, Object, Object>> sf2_setter()
+	public static CallSite<Func<CallSite, Object, Object>> CreateTransformSite()
 	{
 		// A zero-argument member read of "transform" on whatever object is passed in.
 		return TransformSite = CallSite<Func<CallSite, Object, Object>>.Create(clojure.lang.Runtime.Binding.ClojureGetZeroArityMemberBinder.CreateMe(clojure.lang.Runtime.ClojureContext.Default, "transform", false));
@@ -492,10 +492,10 @@ public class StartPerformanceFnSites
 
 	static StartPerformanceFnSites()
 	{
-		sf0_setter();
+		CreateAddComponentSiteTwo();
 	}
 
-	public static CallSite<AddComponentCallDelegate> sf0_setter()
+	public static CallSite<AddComponentCallDelegate> CreateAddComponentSiteTwo()
 	{
 		return AddComponentSiteTwo = CallSite<AddComponentCallDelegate>.Create(clojure.lang.Runtime.Binding.ClojureInvokeMemberBinder.CreateMe(clojure.lang.Runtime.ClojureContext.Default, "AddComponent", 2, false));
 	}
