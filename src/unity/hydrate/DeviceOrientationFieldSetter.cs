@@ -7,10 +7,10 @@ using clojure.lang;
 /// </summary>
 [System.Serializable]
 public class DeviceOrientationFieldSetter : clojure.lang.AFunction {
-protected internal static clojure.lang.Keyword const__0;
+protected internal static clojure.lang.Keyword ValueKeyword;
 public object ValueField;
 static DeviceOrientationFieldSetter(){
-const__0 = clojure.lang.RT.keyword(null, "value__");
+ValueKeyword = clojure.lang.RT.keyword(null, "value__");
 }
 public DeviceOrientationFieldSetter(object fieldInfo){
 this.ValueField = fieldInfo;
@@ -24,7 +24,7 @@ switch(clojure.lang.Util.hash(key))
 // The hash lookup only narrows the choice. The identity check below is what confirms the key,
 // because interned keywords are compared by reference.
 case 847938644:
-if(key == (object)const__0)
+if(key == (object)ValueKeyword)
 {
 ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, value);
 }

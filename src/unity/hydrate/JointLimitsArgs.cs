@@ -5,15 +5,15 @@ using clojure.lang;
 [System.Serializable]
 public class JointLimitsArgs : clojure.lang.AFunction{
 static  JointLimitsArgs(){
-const__0 = clojure.lang.RT.var("clojure.core", "vector?");
-const__1 = clojure.lang.RT.var("clojure.core", "map?");
-const__2 = clojure.lang.RT.var("unity.hydrate", "constructor-vec");
-const__3 = clojure.lang.RT.var("clojure.core", "reduce-kv");
+VectorCheckVar = clojure.lang.RT.var("clojure.core", "vector?");
+MapCheckVar = clojure.lang.RT.var("clojure.core", "map?");
+ConstructorVecVar = clojure.lang.RT.var("unity.hydrate", "constructor-vec");
+ReduceKvVar = clojure.lang.RT.var("clojure.core", "reduce-kv");
 }
-protected internal static clojure.lang.Var const__0 = default(clojure.lang.Var);
-protected internal static clojure.lang.Var const__1 = default(clojure.lang.Var);
-protected internal static clojure.lang.Var const__2 = default(clojure.lang.Var);
-protected internal static clojure.lang.Var const__3 = default(clojure.lang.Var);
+protected internal static clojure.lang.Var VectorCheckVar = default(clojure.lang.Var);
+protected internal static clojure.lang.Var MapCheckVar = default(clojure.lang.Var);
+protected internal static clojure.lang.Var ConstructorVecVar = default(clojure.lang.Var);
+protected internal static clojure.lang.Var ReduceKvVar = default(clojure.lang.Var);
 public  System.Object FieldInfo_for_max = default(System.Object);
 public  System.Object FieldInfo_for_maxBounce = default(System.Object);
 public  System.Object FieldInfo_for_min = default(System.Object);
@@ -28,15 +28,15 @@ public override object invoke(object spec){
 if (spec is UnityEngine.JointLimits) {
 return spec;
 }
-if (RT.booleanCast(((IFn)const__0.getRawRoot()).invoke(spec))) {
+if (RT.booleanCast(((IFn)VectorCheckVar.getRawRoot()).invoke(spec))) {
 if (RT.count(spec) != 0) throw new System.Exception("Unsupported constructor arity");
 return default(UnityEngine.JointLimits);
 }
-if (RT.booleanCast(((IFn)const__1.getRawRoot()).invoke(spec))) {
-object ctorArgs = ((IFn)const__2.getRawRoot()).invoke(spec);
+if (RT.booleanCast(((IFn)MapCheckVar.getRawRoot()).invoke(spec))) {
+object ctorArgs = ((IFn)ConstructorVecVar.getRawRoot()).invoke(spec);
 if (RT.booleanCast(ctorArgs) && RT.count(ctorArgs) != 0) throw new System.Exception("Unsupported constructor arity");
 object instance = default(UnityEngine.JointLimits);
-return ((IFn)const__3.getRawRoot()).invoke(new JointLimitsSetter(FieldInfo_for_minBounce,FieldInfo_for_min,FieldInfo_for_max,FieldInfo_for_maxBounce),instance,spec);
+return ((IFn)ReduceKvVar.getRawRoot()).invoke(new JointLimitsSetter(FieldInfo_for_minBounce,FieldInfo_for_min,FieldInfo_for_max,FieldInfo_for_maxBounce),instance,spec);
 }
 throw new System.Exception("Unsupported hydration spec");
 }

@@ -7,10 +7,10 @@ using clojure.lang;
 /// </summary>
 [System.Serializable]
 public class NetworkReachabilityFieldSetter : clojure.lang.AFunction {
-protected internal static clojure.lang.Keyword const__0;
+protected internal static clojure.lang.Keyword ValueKeyword;
 public object ValueField;
 static NetworkReachabilityFieldSetter(){
-const__0 = clojure.lang.RT.keyword(null, "value__");
+ValueKeyword = clojure.lang.RT.keyword(null, "value__");
 }
 public NetworkReachabilityFieldSetter(object fieldInfo){
 this.ValueField = fieldInfo;
@@ -24,7 +24,7 @@ switch(clojure.lang.Util.hash(key))
 // The identity check below confirms the key is the interned :value__ keyword, since a hash match
 // alone could be a collision.
 case 847938644:
-if(key == (object)const__0)
+if(key == (object)ValueKeyword)
 {
 ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, value);
 }

@@ -7,17 +7,17 @@ using clojure.lang;
 /// </summary>
 [System.Serializable]
 public class NetworkReachabilityHydratorFactory : clojure.lang.AFunction {
-protected internal static clojure.lang.Var const__0;
-protected internal static object const__1;
+protected internal static clojure.lang.Var IdentityVar;
+protected internal static object NetworkReachabilityType;
 static NetworkReachabilityHydratorFactory(){
-const__0 = clojure.lang.RT.var("clojure.core", "identity");
-const__1 = typeof(UnityEngine.iPhoneNetworkReachability);
+IdentityVar = clojure.lang.RT.var("clojure.core", "identity");
+NetworkReachabilityType = typeof(UnityEngine.iPhoneNetworkReachability);
 }
 public NetworkReachabilityHydratorFactory(){
 }
 public override object invoke(){
 // "value__" is the standard .NET enum backing field. GetField returns null if it is absent.
-object fieldInfo = ((System.Type)(object)((clojure.lang.IFn)const__0.getRawRoot()).invoke(const__1)).GetField("value__");
+object fieldInfo = ((System.Type)(object)((clojure.lang.IFn)IdentityVar.getRawRoot()).invoke(NetworkReachabilityType)).GetField("value__");
 return (object)new NetworkReachabilityHydrator(fieldInfo);
 }
 public override bool HasArity(int arity){

@@ -7,28 +7,28 @@ using clojure.lang;
 /// </summary>
 [System.Serializable]
 public class PhysicMaterialCombineHydrator : clojure.lang.AFunction {
-protected internal static clojure.lang.Var const__0;
-protected internal static object const__1;
-protected internal static clojure.lang.Var const__2;
-protected internal static clojure.lang.Var const__3;
-protected internal static object const__4;
-protected internal static clojure.lang.Var const__5;
-protected internal static clojure.lang.Var const__6;
-protected internal static object const__7;
-protected internal static clojure.lang.Var const__8;
-protected internal static clojure.lang.Keyword const__9;
+protected internal static clojure.lang.Var InstanceCheckVar;
+protected internal static object PhysicMaterialCombineType;
+protected internal static clojure.lang.Var VectorCheckVar;
+protected internal static clojure.lang.Var CountVar;
+protected internal static object ZeroArity;
+protected internal static clojure.lang.Var MapCheckVar;
+protected internal static clojure.lang.Var ConstructorVecVar;
+protected internal static object ZeroCount;
+protected internal static clojure.lang.Var ReduceKvVar;
+protected internal static clojure.lang.Keyword ElseKeyword;
 public object ValueField;
 static PhysicMaterialCombineHydrator(){
-const__0 = clojure.lang.RT.var("clojure.core", "instance?");
-const__1 = typeof(UnityEngine.PhysicMaterialCombine);
-const__2 = clojure.lang.RT.var("clojure.core", "vector?");
-const__3 = clojure.lang.RT.var("clojure.core", "count");
-const__4 = 0;
-const__5 = clojure.lang.RT.var("clojure.core", "map?");
-const__6 = clojure.lang.RT.var("unity.hydrate", "constructor-vec");
-const__7 = 0;
-const__8 = clojure.lang.RT.var("clojure.core", "reduce-kv");
-const__9 = clojure.lang.RT.keyword(null, "else");
+InstanceCheckVar = clojure.lang.RT.var("clojure.core", "instance?");
+PhysicMaterialCombineType = typeof(UnityEngine.PhysicMaterialCombine);
+VectorCheckVar = clojure.lang.RT.var("clojure.core", "vector?");
+CountVar = clojure.lang.RT.var("clojure.core", "count");
+ZeroArity = 0;
+MapCheckVar = clojure.lang.RT.var("clojure.core", "map?");
+ConstructorVecVar = clojure.lang.RT.var("unity.hydrate", "constructor-vec");
+ZeroCount = 0;
+ReduceKvVar = clojure.lang.RT.var("clojure.core", "reduce-kv");
+ElseKeyword = clojure.lang.RT.keyword(null, "else");
 }
 public PhysicMaterialCombineHydrator(object fieldInfo){
 this.ValueField = fieldInfo;
@@ -46,7 +46,7 @@ result = spec;
 else
 {
 object isVector;
-if((isVector = ((clojure.lang.IFn)const__2.getRawRoot()).invoke(spec)) != null && (!(isVector is bool) || (bool)isVector))
+if((isVector = ((clojure.lang.IFn)VectorCheckVar.getRawRoot()).invoke(spec)) != null && (!(isVector is bool) || (bool)isVector))
 {
 // Only the zero-argument form is accepted. [] gives the zero-valued enum, and a longer vector
 // throws.
@@ -63,11 +63,11 @@ throw new System.Exception("Unsupported constructor arity");
 else
 {
 object isMap;
-if((isMap = ((clojure.lang.IFn)const__5.getRawRoot()).invoke(spec)) != null && (!(isMap is bool) || (bool)isMap))
+if((isMap = ((clojure.lang.IFn)MapCheckVar.getRawRoot()).invoke(spec)) != null && (!(isMap is bool) || (bool)isMap))
 {
 // Arguments from constructor-vec must also number zero. If there are none, the zero value is the
 // base for the map.
-object constructorVec = ((clojure.lang.IFn)const__6.getRawRoot()).invoke(spec);
+object constructorVec = ((clojure.lang.IFn)ConstructorVecVar.getRawRoot()).invoke(spec);
 if(constructorVec != null && (!(constructorVec is bool) || (bool)constructorVec))
 {
 int constructorArgCount = RT.count(constructorVec);
@@ -85,12 +85,12 @@ else
 result = new UnityEngine.PhysicMaterialCombine();
 }
 // Map entries are folded onto the new value, and only :value__ writes the backing field.
-result = ((clojure.lang.IFn)const__8.getRawRoot()).invoke(new PhysicMaterialCombineFieldSetter(this.ValueField), result, spec);
+result = ((clojure.lang.IFn)ReduceKvVar.getRawRoot()).invoke(new PhysicMaterialCombineFieldSetter(this.ValueField), result, spec);
 }
 else
 {
 // :else is always truthy, so every unsupported spec throws.
-clojure.lang.Keyword elseKey = const__9;
+clojure.lang.Keyword elseKey = ElseKeyword;
 object elseTest = elseKey;
 if((object)elseKey != null && (!(elseTest is bool) || (bool)elseTest))
 {

@@ -7,10 +7,10 @@ using clojure.lang;
 /// </summary>
 [System.Serializable]
 public class QualityLevelFieldSetter : clojure.lang.AFunction {
-protected internal static clojure.lang.Keyword const__0;
+protected internal static clojure.lang.Keyword ValueKeyword;
 public object ValueField;
 static QualityLevelFieldSetter(){
-const__0 = clojure.lang.RT.keyword(null, "value__");
+ValueKeyword = clojure.lang.RT.keyword(null, "value__");
 }
 public QualityLevelFieldSetter(object fieldInfo){
 this.ValueField = fieldInfo;
@@ -24,7 +24,7 @@ switch(clojure.lang.Util.hash(key))
 // A matching hash is not enough on its own. The reference check against the interned :value__
 // keyword decides whether the field is written.
 case 847938644:
-if(key == (object)const__0)
+if(key == (object)ValueKeyword)
 {
 ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, value);
 }

@@ -7,10 +7,10 @@ using clojure.lang;
 /// </summary>
 [System.Serializable]
 public class ShadowProjectionFieldSetter : clojure.lang.AFunction {
-protected internal static clojure.lang.Keyword const__0;
+protected internal static clojure.lang.Keyword ValueKeyword;
 public object ValueField;
 static ShadowProjectionFieldSetter(){
-const__0 = clojure.lang.RT.keyword(null, "value__");
+ValueKeyword = clojure.lang.RT.keyword(null, "value__");
 }
 public ShadowProjectionFieldSetter(object fieldInfo){
 this.ValueField = fieldInfo;
@@ -24,7 +24,7 @@ switch(clojure.lang.Util.hash(key))
 // The hash match is followed by a reference comparison with the interned keyword. A different key
 // with the same hash writes nothing.
 case 847938644:
-if(key == (object)const__0)
+if(key == (object)ValueKeyword)
 {
 ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, value);
 }

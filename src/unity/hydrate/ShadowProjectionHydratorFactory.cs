@@ -6,18 +6,18 @@ using clojure.lang;
 /// </summary>
 [System.Serializable]
 public class ShadowProjectionHydratorFactory : clojure.lang.AFunction {
-protected internal static clojure.lang.Var const__0;
-protected internal static object const__1;
+protected internal static clojure.lang.Var IdentityVar;
+protected internal static object ShadowProjectionType;
 static ShadowProjectionHydratorFactory(){
-const__0 = clojure.lang.RT.var("clojure.core", "identity");
-const__1 = typeof(UnityEngine.ShadowProjection);
+IdentityVar = clojure.lang.RT.var("clojure.core", "identity");
+ShadowProjectionType = typeof(UnityEngine.ShadowProjection);
 }
 public ShadowProjectionHydratorFactory(){
 }
 public override object invoke(){
 // Every .NET enum stores its value in the "value__" field. GetField returns null if that field is
 // not found.
-object fieldInfo = ((System.Type)(object)((clojure.lang.IFn)const__0.getRawRoot()).invoke(const__1)).GetField("value__");
+object fieldInfo = ((System.Type)(object)((clojure.lang.IFn)IdentityVar.getRawRoot()).invoke(ShadowProjectionType)).GetField("value__");
 return (object)new ShadowProjectionHydrator(fieldInfo);
 }
 public override bool HasArity(int arity){

@@ -7,10 +7,10 @@ using clojure.lang;
 /// </summary>
 [System.Serializable]
 public class ValueFieldSetter6 : clojure.lang.AFunction {
-protected internal static clojure.lang.Keyword const__0;
+protected internal static clojure.lang.Keyword ValueKeyword;
 public object ValueField;
 static ValueFieldSetter6(){
-const__0 = clojure.lang.RT.keyword(null, "value__");
+ValueKeyword = clojure.lang.RT.keyword(null, "value__");
 }
 public ValueFieldSetter6(object fieldInfo){
 this.ValueField = fieldInfo;
@@ -24,7 +24,7 @@ switch(clojure.lang.Util.hash(key))
 // After a hash match, the key must be the interned :value__ keyword by reference before the field
 // is set.
 case 847938644:
-if(key == (object)const__0)
+if(key == (object)ValueKeyword)
 {
 ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, value);
 }

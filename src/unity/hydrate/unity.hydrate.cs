@@ -3,20 +3,20 @@ using clojure.lang;
 [System.Serializable]
 public class JointLimitsFields : clojure.lang.AFunction{
 static  JointLimitsFields(){
-const__0 = clojure.lang.RT.var("clojure.core", "identity");
-const__1 = typeof(UnityEngine.JointLimits);
+IdentityVar = clojure.lang.RT.var("clojure.core", "identity");
+JointLimitsType = typeof(UnityEngine.JointLimits);
 }
-protected internal static clojure.lang.Var const__0 = default(clojure.lang.Var);
-protected internal static object const__1 = default(object);
+protected internal static clojure.lang.Var IdentityVar = default(clojure.lang.Var);
+protected internal static object JointLimitsType = default(object);
 public  JointLimitsFields(){
 }
 public override object invoke(){
 // identity only passes the Type through. Each GetField result stays null if the name does not
 // exist on the type.
-object min = ((System.Type)((IFn)const__0.getRawRoot()).invoke(const__1)).GetField("min");
-object minBounce = ((System.Type)((IFn)const__0.getRawRoot()).invoke(const__1)).GetField("minBounce");
-object max = ((System.Type)((IFn)const__0.getRawRoot()).invoke(const__1)).GetField("max");
-object maxBounce = ((System.Type)((IFn)const__0.getRawRoot()).invoke(const__1)).GetField("maxBounce");
+object min = ((System.Type)((IFn)IdentityVar.getRawRoot()).invoke(JointLimitsType)).GetField("min");
+object minBounce = ((System.Type)((IFn)IdentityVar.getRawRoot()).invoke(JointLimitsType)).GetField("minBounce");
+object max = ((System.Type)((IFn)IdentityVar.getRawRoot()).invoke(JointLimitsType)).GetField("max");
+object maxBounce = ((System.Type)((IFn)IdentityVar.getRawRoot()).invoke(JointLimitsType)).GetField("maxBounce");
 // Arguments are passed as max, maxBounce, min, minBounce, which differs from the lookup order
 // above. The order must match the JointLimitsArgs constructor parameters.
 return new JointLimitsArgs(max,maxBounce,min,minBounce);
@@ -32,9 +32,9 @@ return true;
 [System.Serializable]
 public class TouchPhaseValueSetter2 : clojure.lang.AFunction{
 static  TouchPhaseValueSetter2(){
-const__0 = clojure.lang.Keyword.intern(null, "value__");
+ValueKeyword = clojure.lang.Keyword.intern(null, "value__");
 }
-protected internal static clojure.lang.Keyword const__0 = default(clojure.lang.Keyword);
+protected internal static clojure.lang.Keyword ValueKeyword = default(clojure.lang.Keyword);
 public  System.Object ValueField = default(System.Object);
 public  TouchPhaseValueSetter2(System.Object ValueField){
 this.ValueField = ValueField;
@@ -49,7 +49,7 @@ public override object invoke(object target, object key, object value){
 // different key, is skipped without error.
 switch(clojure.lang.Util.hash(key)){
 case 847938644:
-if (key == (object)const__0){
+if (key == (object)ValueKeyword){
 ((System.Reflection.FieldInfo)this.ValueField).SetValue(target,value);
 }
 break;
@@ -67,27 +67,27 @@ return true;
 [System.Serializable]
 public class TouchPhaseHydrator2 : clojure.lang.AFunction{
 static  TouchPhaseHydrator2(){
-const__0 = clojure.lang.RT.var("clojure.core", "instance?");
-const__1 = typeof(UnityEngine.TouchPhase);
-const__2 = clojure.lang.RT.var("clojure.core", "vector?");
-const__3 = clojure.lang.RT.var("clojure.core", "count");
-const__4 = (object)0;
-const__5 = clojure.lang.RT.var("clojure.core", "map?");
-const__6 = clojure.lang.RT.var("unity.hydrate", "constructor-vec");
-const__7 = (object)0;
-const__8 = clojure.lang.RT.var("clojure.core", "reduce-kv");
-const__9 = clojure.lang.Keyword.intern(null, "else");
+InstanceCheckVar = clojure.lang.RT.var("clojure.core", "instance?");
+TouchPhaseType = typeof(UnityEngine.TouchPhase);
+VectorCheckVar = clojure.lang.RT.var("clojure.core", "vector?");
+CountVar = clojure.lang.RT.var("clojure.core", "count");
+ZeroArity = (object)0;
+MapCheckVar = clojure.lang.RT.var("clojure.core", "map?");
+ConstructorVecVar = clojure.lang.RT.var("unity.hydrate", "constructor-vec");
+ZeroCount = (object)0;
+ReduceKvVar = clojure.lang.RT.var("clojure.core", "reduce-kv");
+ElseKeyword = clojure.lang.Keyword.intern(null, "else");
 }
-protected internal static clojure.lang.Var const__0 = default(clojure.lang.Var);
-protected internal static object const__1 = default(object);
-protected internal static clojure.lang.Var const__2 = default(clojure.lang.Var);
-protected internal static clojure.lang.Var const__3 = default(clojure.lang.Var);
-protected internal static object const__4 = default(object);
-protected internal static clojure.lang.Var const__5 = default(clojure.lang.Var);
-protected internal static clojure.lang.Var const__6 = default(clojure.lang.Var);
-protected internal static object const__7 = default(object);
-protected internal static clojure.lang.Var const__8 = default(clojure.lang.Var);
-protected internal static clojure.lang.Keyword const__9 = default(clojure.lang.Keyword);
+protected internal static clojure.lang.Var InstanceCheckVar = default(clojure.lang.Var);
+protected internal static object TouchPhaseType = default(object);
+protected internal static clojure.lang.Var VectorCheckVar = default(clojure.lang.Var);
+protected internal static clojure.lang.Var CountVar = default(clojure.lang.Var);
+protected internal static object ZeroArity = default(object);
+protected internal static clojure.lang.Var MapCheckVar = default(clojure.lang.Var);
+protected internal static clojure.lang.Var ConstructorVecVar = default(clojure.lang.Var);
+protected internal static object ZeroCount = default(object);
+protected internal static clojure.lang.Var ReduceKvVar = default(clojure.lang.Var);
+protected internal static clojure.lang.Keyword ElseKeyword = default(clojure.lang.Keyword);
 public  System.Object ValueField = default(System.Object);
 public  TouchPhaseHydrator2(System.Object ValueField){
 this.ValueField = ValueField;
@@ -100,7 +100,7 @@ public override object invoke(object spec){
 if (spec is UnityEngine.TouchPhase) {
 return spec;
 }
-object isVector = ((IFn)const__2.getRawRoot()).invoke(spec);
+object isVector = ((IFn)VectorCheckVar.getRawRoot()).invoke(spec);
 // This mirrors Clojure truthiness: only null and boolean false count as false, so any other
 // result, including a non-bool object, takes this branch.
 if (isVector != null && (!(isVector is bool) || (bool)isVector)) {
@@ -114,11 +114,11 @@ default:
 throw new System.Exception("Unsupported constructor arity");
 }
 }
-object isMap = ((IFn)const__5.getRawRoot()).invoke(spec);
+object isMap = ((IFn)MapCheckVar.getRawRoot()).invoke(spec);
 if (isMap != null && (!(isMap is bool) || (bool)isMap)) {
 // A map may carry constructor arguments through constructor-vec. When it returns null or false,
 // the instance starts from the default value.
-object ctorArgs = ((IFn)const__6.getRawRoot()).invoke(spec);
+object ctorArgs = ((IFn)ConstructorVecVar.getRawRoot()).invoke(spec);
 object instance;
 if (ctorArgs != null && (!(ctorArgs is bool) || (bool)ctorArgs)) {
 int ctorArgCount = clojure.lang.RT.count(ctorArgs);
@@ -135,11 +135,11 @@ instance = default(UnityEngine.TouchPhase);
 }
 // Every map entry is then applied through the setter. reduce-kv threads the same boxed instance
 // through each call, so field writes build up on one object, and that box is the result.
-return ((IFn)const__8.getRawRoot()).invoke(new TouchPhaseValueSetter2(ValueField),instance,spec);
+return ((IFn)ReduceKvVar.getRawRoot()).invoke(new TouchPhaseValueSetter2(ValueField),instance,spec);
 }
 // The :else keyword is never null and is not a bool, so this path always throws for a spec that is
 // neither the target type, a vector nor a map.
-clojure.lang.Keyword elseKey = const__9;
+clojure.lang.Keyword elseKey = ElseKeyword;
 object elseTest = elseKey;
 if (((object)elseKey) != null){
 if (!(elseTest is bool) || (bool)elseTest) {
@@ -160,17 +160,17 @@ return true;
 [System.Serializable]
 public class TouchPhaseFields : clojure.lang.AFunction{
 static  TouchPhaseFields(){
-const__0 = clojure.lang.RT.var("clojure.core", "identity");
-const__1 = typeof(UnityEngine.TouchPhase);
+IdentityVar = clojure.lang.RT.var("clojure.core", "identity");
+TouchPhaseType = typeof(UnityEngine.TouchPhase);
 }
-protected internal static clojure.lang.Var const__0 = default(clojure.lang.Var);
-protected internal static object const__1 = default(object);
+protected internal static clojure.lang.Var IdentityVar = default(clojure.lang.Var);
+protected internal static object TouchPhaseType = default(object);
 public  TouchPhaseFields(){
 }
 public override object invoke(){
 // The FieldInfo is looked up once by name and shared with every hydrator made from this call.
 // GetField returns null if the name is absent, and the setter would then fail on first use.
-object ValueField = ((System.Type)((IFn)const__0.getRawRoot()).invoke(const__1)).GetField("value__");
+object ValueField = ((System.Type)((IFn)IdentityVar.getRawRoot()).invoke(TouchPhaseType)).GetField("value__");
 return new TouchPhaseHydrator2(ValueField);
 }
 public override bool HasArity(int index){
@@ -181,9 +181,9 @@ return true;
 [System.Serializable]
 public class AudioRolloffModeValueSetter : clojure.lang.AFunction{
 static  AudioRolloffModeValueSetter(){
-const__0 = clojure.lang.Keyword.intern(null, "value__");
+ValueKeyword = clojure.lang.Keyword.intern(null, "value__");
 }
-protected internal static clojure.lang.Keyword const__0 = default(clojure.lang.Keyword);
+protected internal static clojure.lang.Keyword ValueKeyword = default(clojure.lang.Keyword);
 public  System.Object ValueField = default(System.Object);
 public  AudioRolloffModeValueSetter(System.Object ValueField){
 this.ValueField = ValueField;
@@ -195,7 +195,7 @@ this.ValueField = ValueField;
 public override object invoke(object target,object key,object value){
 switch(clojure.lang.Util.hash(key)){
 case 847938644:
-if (key == (object)const__0){
+if (key == (object)ValueKeyword){
 ((System.Reflection.FieldInfo)this.ValueField).SetValue(target,value);
 }
 break;
@@ -210,27 +210,27 @@ return true;
 [System.Serializable]
 public class AudioRolloffModeHydrator : clojure.lang.AFunction{
 static  AudioRolloffModeHydrator(){
-const__0 = clojure.lang.RT.var("clojure.core", "instance?");
-const__1 = typeof(UnityEngine.AudioRolloffMode);
-const__2 = clojure.lang.RT.var("clojure.core", "vector?");
-const__3 = clojure.lang.RT.var("clojure.core", "count");
-const__4 = (object)0;
-const__5 = clojure.lang.RT.var("clojure.core", "map?");
-const__6 = clojure.lang.RT.var("unity.hydrate", "constructor-vec");
-const__7 = (object)0;
-const__8 = clojure.lang.RT.var("clojure.core", "reduce-kv");
-const__9 = clojure.lang.Keyword.intern(null, "else");
+InstanceCheckVar = clojure.lang.RT.var("clojure.core", "instance?");
+AudioRolloffModeType = typeof(UnityEngine.AudioRolloffMode);
+VectorCheckVar = clojure.lang.RT.var("clojure.core", "vector?");
+CountVar = clojure.lang.RT.var("clojure.core", "count");
+ZeroArity = (object)0;
+MapCheckVar = clojure.lang.RT.var("clojure.core", "map?");
+ConstructorVecVar = clojure.lang.RT.var("unity.hydrate", "constructor-vec");
+ZeroCount = (object)0;
+ReduceKvVar = clojure.lang.RT.var("clojure.core", "reduce-kv");
+ElseKeyword = clojure.lang.Keyword.intern(null, "else");
 }
-protected internal static clojure.lang.Var const__0 = default(clojure.lang.Var);
-protected internal static object const__1 = default(object);
-protected internal static clojure.lang.Var const__2 = default(clojure.lang.Var);
-protected internal static clojure.lang.Var const__3 = default(clojure.lang.Var);
-protected internal static object const__4 = default(object);
-protected internal static clojure.lang.Var const__5 = default(clojure.lang.Var);
-protected internal static clojure.lang.Var const__6 = default(clojure.lang.Var);
-protected internal static object const__7 = default(object);
-protected internal static clojure.lang.Var const__8 = default(clojure.lang.Var);
-protected internal static clojure.lang.Keyword const__9 = default(clojure.lang.Keyword);
+protected internal static clojure.lang.Var InstanceCheckVar = default(clojure.lang.Var);
+protected internal static object AudioRolloffModeType = default(object);
+protected internal static clojure.lang.Var VectorCheckVar = default(clojure.lang.Var);
+protected internal static clojure.lang.Var CountVar = default(clojure.lang.Var);
+protected internal static object ZeroArity = default(object);
+protected internal static clojure.lang.Var MapCheckVar = default(clojure.lang.Var);
+protected internal static clojure.lang.Var ConstructorVecVar = default(clojure.lang.Var);
+protected internal static object ZeroCount = default(object);
+protected internal static clojure.lang.Var ReduceKvVar = default(clojure.lang.Var);
+protected internal static clojure.lang.Keyword ElseKeyword = default(clojure.lang.Keyword);
 public  System.Object ValueField = default(System.Object);
 public  AudioRolloffModeHydrator(System.Object ValueField){
 this.ValueField = ValueField;
@@ -242,7 +242,7 @@ public override object invoke(object spec){
 if (spec is UnityEngine.AudioRolloffMode) {
 return spec;
 }
-object isVector = ((IFn)const__2.getRawRoot()).invoke(spec);
+object isVector = ((IFn)VectorCheckVar.getRawRoot()).invoke(spec);
 if (isVector != null && (!(isVector is bool) || (bool)isVector)) {
 int argCount = clojure.lang.RT.count(spec);
 // Only zero constructor arguments are accepted, which gives the enum default.
@@ -253,9 +253,9 @@ default:
 throw new System.Exception("Unsupported constructor arity");
 }
 }
-object isMap = ((IFn)const__5.getRawRoot()).invoke(spec);
+object isMap = ((IFn)MapCheckVar.getRawRoot()).invoke(spec);
 if (isMap != null && (!(isMap is bool) || (bool)isMap)) {
-object ctorArgs = ((IFn)const__6.getRawRoot()).invoke(spec);
+object ctorArgs = ((IFn)ConstructorVecVar.getRawRoot()).invoke(spec);
 object instance;
 if (ctorArgs != null && (!(ctorArgs is bool) || (bool)ctorArgs)) {
 int ctorArgCount = clojure.lang.RT.count(ctorArgs);
@@ -271,10 +271,10 @@ else {
 instance = default(UnityEngine.AudioRolloffMode);
 }
 // The map's value__ entry, if present, overwrites the default set just above.
-return ((IFn)const__8.getRawRoot()).invoke(new AudioRolloffModeValueSetter(ValueField),instance,spec);
+return ((IFn)ReduceKvVar.getRawRoot()).invoke(new AudioRolloffModeValueSetter(ValueField),instance,spec);
 }
 // Always throws, since the keyword test is never false.
-clojure.lang.Keyword elseKey = const__9;
+clojure.lang.Keyword elseKey = ElseKeyword;
 object elseTest = elseKey;
 if (((object)elseKey) != null){
 if (!(elseTest is bool) || (bool)elseTest) {
@@ -291,16 +291,16 @@ return true;
 [System.Serializable]
 public class AudioRolloffModeFields : clojure.lang.AFunction{
 static  AudioRolloffModeFields(){
-const__0 = clojure.lang.RT.var("clojure.core", "identity");
-const__1 = typeof(UnityEngine.AudioRolloffMode);
+IdentityVar = clojure.lang.RT.var("clojure.core", "identity");
+AudioRolloffModeType = typeof(UnityEngine.AudioRolloffMode);
 }
-protected internal static clojure.lang.Var const__0 = default(clojure.lang.Var);
-protected internal static object const__1 = default(object);
+protected internal static clojure.lang.Var IdentityVar = default(clojure.lang.Var);
+protected internal static object AudioRolloffModeType = default(object);
 public  AudioRolloffModeFields(){
 }
 public override object invoke(){
 // Caches the enum backing field for the hydrator it returns.
-object ValueField = ((System.Type)((IFn)const__0.getRawRoot()).invoke(const__1)).GetField("value__");
+object ValueField = ((System.Type)((IFn)IdentityVar.getRawRoot()).invoke(AudioRolloffModeType)).GetField("value__");
 return new AudioRolloffModeHydrator(ValueField);
 }
 public override bool HasArity(int index){
@@ -311,9 +311,9 @@ return true;
 [System.Serializable]
 public class RigidbodyConstraintsValueSetter2 : clojure.lang.AFunction{
 static  RigidbodyConstraintsValueSetter2(){
-const__0 = clojure.lang.Keyword.intern(null, "value__");
+ValueKeyword = clojure.lang.Keyword.intern(null, "value__");
 }
-protected internal static clojure.lang.Keyword const__0 = default(clojure.lang.Keyword);
+protected internal static clojure.lang.Keyword ValueKeyword = default(clojure.lang.Keyword);
 public  System.Object ValueField = default(System.Object);
 public  RigidbodyConstraintsValueSetter2(System.Object ValueField){
 this.ValueField = ValueField;
@@ -321,7 +321,7 @@ this.ValueField = ValueField;
 public override object invoke(object target,object key,object value){
 switch(clojure.lang.Util.hash(key)){
 case 847938644:
-if (key == (object)const__0){
+if (key == (object)ValueKeyword){
 ((System.Reflection.FieldInfo)this.ValueField).SetValue(target,value);
 }
 break;
@@ -336,27 +336,27 @@ return true;
 [System.Serializable]
 public class RigidbodyConstraintsHydrator : clojure.lang.AFunction{
 static  RigidbodyConstraintsHydrator(){
-const__0 = clojure.lang.RT.var("clojure.core", "instance?");
-const__1 = typeof(UnityEngine.RigidbodyConstraints);
-const__2 = clojure.lang.RT.var("clojure.core", "vector?");
-const__3 = clojure.lang.RT.var("clojure.core", "count");
-const__4 = (object)0;
-const__5 = clojure.lang.RT.var("clojure.core", "map?");
-const__6 = clojure.lang.RT.var("unity.hydrate", "constructor-vec");
-const__7 = (object)0;
-const__8 = clojure.lang.RT.var("clojure.core", "reduce-kv");
-const__9 = clojure.lang.Keyword.intern(null, "else");
+InstanceCheckVar = clojure.lang.RT.var("clojure.core", "instance?");
+RigidbodyConstraintsType = typeof(UnityEngine.RigidbodyConstraints);
+VectorCheckVar = clojure.lang.RT.var("clojure.core", "vector?");
+CountVar = clojure.lang.RT.var("clojure.core", "count");
+ZeroArity = (object)0;
+MapCheckVar = clojure.lang.RT.var("clojure.core", "map?");
+ConstructorVecVar = clojure.lang.RT.var("unity.hydrate", "constructor-vec");
+ZeroCount = (object)0;
+ReduceKvVar = clojure.lang.RT.var("clojure.core", "reduce-kv");
+ElseKeyword = clojure.lang.Keyword.intern(null, "else");
 }
-protected internal static clojure.lang.Var const__0 = default(clojure.lang.Var);
-protected internal static object const__1 = default(object);
-protected internal static clojure.lang.Var const__2 = default(clojure.lang.Var);
-protected internal static clojure.lang.Var const__3 = default(clojure.lang.Var);
-protected internal static object const__4 = default(object);
-protected internal static clojure.lang.Var const__5 = default(clojure.lang.Var);
-protected internal static clojure.lang.Var const__6 = default(clojure.lang.Var);
-protected internal static object const__7 = default(object);
-protected internal static clojure.lang.Var const__8 = default(clojure.lang.Var);
-protected internal static clojure.lang.Keyword const__9 = default(clojure.lang.Keyword);
+protected internal static clojure.lang.Var InstanceCheckVar = default(clojure.lang.Var);
+protected internal static object RigidbodyConstraintsType = default(object);
+protected internal static clojure.lang.Var VectorCheckVar = default(clojure.lang.Var);
+protected internal static clojure.lang.Var CountVar = default(clojure.lang.Var);
+protected internal static object ZeroArity = default(object);
+protected internal static clojure.lang.Var MapCheckVar = default(clojure.lang.Var);
+protected internal static clojure.lang.Var ConstructorVecVar = default(clojure.lang.Var);
+protected internal static object ZeroCount = default(object);
+protected internal static clojure.lang.Var ReduceKvVar = default(clojure.lang.Var);
+protected internal static clojure.lang.Keyword ElseKeyword = default(clojure.lang.Keyword);
 public  System.Object ValueField = default(System.Object);
 public  RigidbodyConstraintsHydrator(System.Object ValueField){
 this.ValueField = ValueField;
@@ -368,7 +368,7 @@ public override object invoke(object spec){
 if (spec is UnityEngine.RigidbodyConstraints) {
 return spec;
 }
-object isVector = ((IFn)const__2.getRawRoot()).invoke(spec);
+object isVector = ((IFn)VectorCheckVar.getRawRoot()).invoke(spec);
 if (isVector != null && (!(isVector is bool) || (bool)isVector)) {
 int argCount = clojure.lang.RT.count(spec);
 switch (argCount) {
@@ -378,9 +378,9 @@ default:
 throw new System.Exception("Unsupported constructor arity");
 }
 }
-object isMap = ((IFn)const__5.getRawRoot()).invoke(spec);
+object isMap = ((IFn)MapCheckVar.getRawRoot()).invoke(spec);
 if (isMap != null && (!(isMap is bool) || (bool)isMap)) {
-object ctorArgs = ((IFn)const__6.getRawRoot()).invoke(spec);
+object ctorArgs = ((IFn)ConstructorVecVar.getRawRoot()).invoke(spec);
 object instance;
 if (ctorArgs != null && (!(ctorArgs is bool) || (bool)ctorArgs)) {
 int ctorArgCount = clojure.lang.RT.count(ctorArgs);
@@ -396,9 +396,9 @@ else {
 instance = default(UnityEngine.RigidbodyConstraints);
 }
 // The field writes land on the boxed default, which is returned as the result.
-return ((IFn)const__8.getRawRoot()).invoke(new RigidbodyConstraintsValueSetter2(ValueField),instance,spec);
+return ((IFn)ReduceKvVar.getRawRoot()).invoke(new RigidbodyConstraintsValueSetter2(ValueField),instance,spec);
 }
-clojure.lang.Keyword elseKey = const__9;
+clojure.lang.Keyword elseKey = ElseKeyword;
 object elseTest = elseKey;
 if (((object)elseKey) != null){
 if (!(elseTest is bool) || (bool)elseTest) {
@@ -415,16 +415,16 @@ return true;
 [System.Serializable]
 public class RigidbodyConstraintsFields : clojure.lang.AFunction{
 static  RigidbodyConstraintsFields(){
-const__0 = clojure.lang.RT.var("clojure.core", "identity");
-const__1 = typeof(UnityEngine.RigidbodyConstraints);
+IdentityVar = clojure.lang.RT.var("clojure.core", "identity");
+RigidbodyConstraintsType = typeof(UnityEngine.RigidbodyConstraints);
 }
-protected internal static clojure.lang.Var const__0 = default(clojure.lang.Var);
-protected internal static object const__1 = default(object);
+protected internal static clojure.lang.Var IdentityVar = default(clojure.lang.Var);
+protected internal static object RigidbodyConstraintsType = default(object);
 public  RigidbodyConstraintsFields(){
 }
 public override object invoke(){
 // Builds the hydrator with the backing-field handle resolved once.
-object ValueField = ((System.Type)((IFn)const__0.getRawRoot()).invoke(const__1)).GetField("value__");
+object ValueField = ((System.Type)((IFn)IdentityVar.getRawRoot()).invoke(RigidbodyConstraintsType)).GetField("value__");
 return new RigidbodyConstraintsHydrator(ValueField);
 }
 public override bool HasArity(int index){
@@ -435,13 +435,13 @@ return true;
 [System.Serializable]
 public class CombineInstanceFieldSetter : clojure.lang.AFunction{
 static  CombineInstanceFieldSetter(){
-const__0 = clojure.lang.Keyword.intern(null, "mesh");
-const__1 = clojure.lang.Keyword.intern(null, "transform");
-const__2 = clojure.lang.Keyword.intern(null, "sub-mesh-index");
+MeshKeyword = clojure.lang.Keyword.intern(null, "mesh");
+TransformKeyword = clojure.lang.Keyword.intern(null, "transform");
+SubMeshIndexKeyword = clojure.lang.Keyword.intern(null, "sub-mesh-index");
 }
-protected internal static clojure.lang.Keyword const__0 = default(clojure.lang.Keyword);
-protected internal static clojure.lang.Keyword const__1 = default(clojure.lang.Keyword);
-protected internal static clojure.lang.Keyword const__2 = default(clojure.lang.Keyword);
+protected internal static clojure.lang.Keyword MeshKeyword = default(clojure.lang.Keyword);
+protected internal static clojure.lang.Keyword TransformKeyword = default(clojure.lang.Keyword);
+protected internal static clojure.lang.Keyword SubMeshIndexKeyword = default(clojure.lang.Keyword);
 public  System.Object FieldInfo_for_mesh9970 = default(System.Object);
 public  System.Object FieldInfo_for_transform9972 = default(System.Object);
 public  System.Object FieldInfo_for_subMeshIndex9971 = default(System.Object);
@@ -460,17 +460,17 @@ public override object invoke(object target,object key,object value){
 // wrong field.
 switch((clojure.lang.Util.hash(key) >> 2 & 0x3) - (int)0){
 case (int)0:
-if (key == (object)const__0){
+if (key == (object)MeshKeyword){
 ((System.Reflection.FieldInfo)this.FieldInfo_for_mesh9970).SetValue(target,value);
 }
 break;
 case (int)1:
-if (key == (object)const__1){
+if (key == (object)TransformKeyword){
 ((System.Reflection.FieldInfo)this.FieldInfo_for_transform9972).SetValue(target,value);
 }
 break;
 case (int)2:
-if (key == (object)const__2){
+if (key == (object)SubMeshIndexKeyword){
 ((System.Reflection.FieldInfo)this.FieldInfo_for_subMeshIndex9971).SetValue(target,value);
 }
 break;
@@ -485,27 +485,27 @@ return true;
 [System.Serializable]
 public class CombineInstanceHydrator : clojure.lang.AFunction{
 static  CombineInstanceHydrator(){
-const__0 = clojure.lang.RT.var("clojure.core", "instance?");
-const__1 = typeof(UnityEngine.CombineInstance);
-const__2 = clojure.lang.RT.var("clojure.core", "vector?");
-const__3 = clojure.lang.RT.var("clojure.core", "count");
-const__4 = (object)0;
-const__5 = clojure.lang.RT.var("clojure.core", "map?");
-const__6 = clojure.lang.RT.var("unity.hydrate", "constructor-vec");
-const__7 = (object)0;
-const__8 = clojure.lang.RT.var("clojure.core", "reduce-kv");
-const__9 = clojure.lang.Keyword.intern(null, "else");
+InstanceCheckVar = clojure.lang.RT.var("clojure.core", "instance?");
+CombineInstanceType = typeof(UnityEngine.CombineInstance);
+VectorCheckVar = clojure.lang.RT.var("clojure.core", "vector?");
+CountVar = clojure.lang.RT.var("clojure.core", "count");
+ZeroArity = (object)0;
+MapCheckVar = clojure.lang.RT.var("clojure.core", "map?");
+ConstructorVecVar = clojure.lang.RT.var("unity.hydrate", "constructor-vec");
+ZeroCount = (object)0;
+ReduceKvVar = clojure.lang.RT.var("clojure.core", "reduce-kv");
+ElseKeyword = clojure.lang.Keyword.intern(null, "else");
 }
-protected internal static clojure.lang.Var const__0 = default(clojure.lang.Var);
-protected internal static object const__1 = default(object);
-protected internal static clojure.lang.Var const__2 = default(clojure.lang.Var);
-protected internal static clojure.lang.Var const__3 = default(clojure.lang.Var);
-protected internal static object const__4 = default(object);
-protected internal static clojure.lang.Var const__5 = default(clojure.lang.Var);
-protected internal static clojure.lang.Var const__6 = default(clojure.lang.Var);
-protected internal static object const__7 = default(object);
-protected internal static clojure.lang.Var const__8 = default(clojure.lang.Var);
-protected internal static clojure.lang.Keyword const__9 = default(clojure.lang.Keyword);
+protected internal static clojure.lang.Var InstanceCheckVar = default(clojure.lang.Var);
+protected internal static object CombineInstanceType = default(object);
+protected internal static clojure.lang.Var VectorCheckVar = default(clojure.lang.Var);
+protected internal static clojure.lang.Var CountVar = default(clojure.lang.Var);
+protected internal static object ZeroArity = default(object);
+protected internal static clojure.lang.Var MapCheckVar = default(clojure.lang.Var);
+protected internal static clojure.lang.Var ConstructorVecVar = default(clojure.lang.Var);
+protected internal static object ZeroCount = default(object);
+protected internal static clojure.lang.Var ReduceKvVar = default(clojure.lang.Var);
+protected internal static clojure.lang.Keyword ElseKeyword = default(clojure.lang.Keyword);
 public  System.Object FieldInfo_for_mesh9970 = default(System.Object);
 public  System.Object FieldInfo_for_transform9972 = default(System.Object);
 public  System.Object FieldInfo_for_subMeshIndex9971 = default(System.Object);
@@ -521,7 +521,7 @@ public override object invoke(object spec){
 if (spec is UnityEngine.CombineInstance) {
 return spec;
 }
-object isVector = ((IFn)const__2.getRawRoot()).invoke(spec);
+object isVector = ((IFn)VectorCheckVar.getRawRoot()).invoke(spec);
 if (isVector != null && (!(isVector is bool) || (bool)isVector)) {
 int argCount = clojure.lang.RT.count(spec);
 // Only an empty vector is supported, which gives a default CombineInstance with all three fields
@@ -533,9 +533,9 @@ default:
 throw new System.Exception("Unsupported constructor arity");
 }
 }
-object isMap = ((IFn)const__5.getRawRoot()).invoke(spec);
+object isMap = ((IFn)MapCheckVar.getRawRoot()).invoke(spec);
 if (isMap != null && (!(isMap is bool) || (bool)isMap)) {
-object ctorArgs = ((IFn)const__6.getRawRoot()).invoke(spec);
+object ctorArgs = ((IFn)ConstructorVecVar.getRawRoot()).invoke(spec);
 object instance;
 if (ctorArgs != null && (!(ctorArgs is bool) || (bool)ctorArgs)) {
 int ctorArgCount = clojure.lang.RT.count(ctorArgs);
@@ -551,10 +551,10 @@ else {
 instance = default(UnityEngine.CombineInstance);
 }
 // Map keys :mesh, :transform and :sub-mesh-index fill the fields. Other keys are ignored.
-return ((IFn)const__8.getRawRoot()).invoke(new CombineInstanceFieldSetter(FieldInfo_for_mesh9970,FieldInfo_for_transform9972,FieldInfo_for_subMeshIndex9971),instance,spec);
+return ((IFn)ReduceKvVar.getRawRoot()).invoke(new CombineInstanceFieldSetter(FieldInfo_for_mesh9970,FieldInfo_for_transform9972,FieldInfo_for_subMeshIndex9971),instance,spec);
 }
 // Always throws, since :else is truthy.
-clojure.lang.Keyword elseKey = const__9;
+clojure.lang.Keyword elseKey = ElseKeyword;
 object elseTest = elseKey;
 if (((object)elseKey) != null){
 if (!(elseTest is bool) || (bool)elseTest) {
@@ -571,19 +571,19 @@ return true;
 [System.Serializable]
 public class CombineInstanceFields : clojure.lang.AFunction{
 static  CombineInstanceFields(){
-const__0 = clojure.lang.RT.var("clojure.core", "identity");
-const__1 = typeof(UnityEngine.CombineInstance);
+IdentityVar = clojure.lang.RT.var("clojure.core", "identity");
+CombineInstanceType = typeof(UnityEngine.CombineInstance);
 }
-protected internal static clojure.lang.Var const__0 = default(clojure.lang.Var);
-protected internal static object const__1 = default(object);
+protected internal static clojure.lang.Var IdentityVar = default(clojure.lang.Var);
+protected internal static object CombineInstanceType = default(object);
 public  CombineInstanceFields(){
 }
 public override object invoke(){
 // Fields are resolved in the order mesh, subMeshIndex, transform, and are then passed to the
 // hydrator as mesh, transform, subMeshIndex.
-object FieldInfo_for_mesh9970 = ((System.Type)((IFn)const__0.getRawRoot()).invoke(const__1)).GetField("mesh");
-object FieldInfo_for_subMeshIndex9971 = ((System.Type)((IFn)const__0.getRawRoot()).invoke(const__1)).GetField("subMeshIndex");
-object FieldInfo_for_transform9972 = ((System.Type)((IFn)const__0.getRawRoot()).invoke(const__1)).GetField("transform");
+object FieldInfo_for_mesh9970 = ((System.Type)((IFn)IdentityVar.getRawRoot()).invoke(CombineInstanceType)).GetField("mesh");
+object FieldInfo_for_subMeshIndex9971 = ((System.Type)((IFn)IdentityVar.getRawRoot()).invoke(CombineInstanceType)).GetField("subMeshIndex");
+object FieldInfo_for_transform9972 = ((System.Type)((IFn)IdentityVar.getRawRoot()).invoke(CombineInstanceType)).GetField("transform");
 return new CombineInstanceHydrator(FieldInfo_for_mesh9970,FieldInfo_for_transform9972,FieldInfo_for_subMeshIndex9971);
 }
 public override bool HasArity(int index){
@@ -594,11 +594,11 @@ return true;
 [System.Serializable]
 public class RangeFieldSetter : clojure.lang.AFunction{
 static  RangeFieldSetter(){
-const__0 = clojure.lang.Keyword.intern(null, "from");
-const__1 = clojure.lang.Keyword.intern(null, "count");
+FromKeyword = clojure.lang.Keyword.intern(null, "from");
+CountKeyword = clojure.lang.Keyword.intern(null, "count");
 }
-protected internal static clojure.lang.Keyword const__0 = default(clojure.lang.Keyword);
-protected internal static clojure.lang.Keyword const__1 = default(clojure.lang.Keyword);
+protected internal static clojure.lang.Keyword FromKeyword = default(clojure.lang.Keyword);
+protected internal static clojure.lang.Keyword CountKeyword = default(clojure.lang.Keyword);
 public  System.Object FieldInfo_for_from9730 = default(System.Object);
 public  System.Object FieldInfo_for_count9731 = default(System.Object);
 public  RangeFieldSetter(System.Object FieldInfo_for_from9730,System.Object FieldInfo_for_count9731){
@@ -610,12 +610,12 @@ public override object invoke(object target,object key,object value){
 // :from's bucket from writing count.
 switch((clojure.lang.Util.hash(key) >> 0 & 0x1) - (int)0){
 case (int)0:
-if (key == (object)const__0){
+if (key == (object)FromKeyword){
 ((System.Reflection.FieldInfo)this.FieldInfo_for_from9730).SetValue(target,value);
 }
 break;
 case (int)1:
-if (key == (object)const__1){
+if (key == (object)CountKeyword){
 ((System.Reflection.FieldInfo)this.FieldInfo_for_count9731).SetValue(target,value);
 }
 break;
@@ -630,41 +630,41 @@ return true;
 [System.Serializable]
 public class RangeHydrator : clojure.lang.AFunction{
 static  RangeHydrator(){
-const__0 = clojure.lang.RT.var("clojure.core", "instance?");
-const__1 = typeof(UnityEngine.SocialPlatforms.Range);
-const__2 = clojure.lang.RT.var("clojure.core", "vector?");
-const__3 = clojure.lang.RT.var("clojure.core", "count");
-const__4 = (object)0;
-const__5 = (object)2;
-const__6 = clojure.lang.RT.var("clojure.core", "nth");
-const__7 = (object)0L;
-const__8 = (object)1L;
-const__9 = clojure.lang.RT.var("clojure.core", "map?");
-const__10 = clojure.lang.RT.var("unity.hydrate", "constructor-vec");
-const__11 = (object)0;
-const__12 = (object)2;
-const__13 = (object)0L;
-const__14 = (object)1L;
-const__15 = clojure.lang.RT.var("clojure.core", "reduce-kv");
-const__16 = clojure.lang.Keyword.intern(null, "else");
+InstanceCheckVar = clojure.lang.RT.var("clojure.core", "instance?");
+RangeType = typeof(UnityEngine.SocialPlatforms.Range);
+VectorCheckVar = clojure.lang.RT.var("clojure.core", "vector?");
+CountVar = clojure.lang.RT.var("clojure.core", "count");
+ZeroArity = (object)0;
+TwoArity = (object)2;
+NthVar = clojure.lang.RT.var("clojure.core", "nth");
+FromIndex = (object)0L;
+CountIndex = (object)1L;
+MapCheckVar = clojure.lang.RT.var("clojure.core", "map?");
+ConstructorVecVar = clojure.lang.RT.var("unity.hydrate", "constructor-vec");
+ZeroCount = (object)0;
+TwoCount = (object)2;
+CtorFromIndex = (object)0L;
+CtorCountIndex = (object)1L;
+ReduceKvVar = clojure.lang.RT.var("clojure.core", "reduce-kv");
+ElseKeyword = clojure.lang.Keyword.intern(null, "else");
 }
-protected internal static clojure.lang.Var const__0 = default(clojure.lang.Var);
-protected internal static object const__1 = default(object);
-protected internal static clojure.lang.Var const__2 = default(clojure.lang.Var);
-protected internal static clojure.lang.Var const__3 = default(clojure.lang.Var);
-protected internal static object const__4 = default(object);
-protected internal static object const__5 = default(object);
-protected internal static clojure.lang.Var const__6 = default(clojure.lang.Var);
-protected internal static object const__7 = default(object);
-protected internal static object const__8 = default(object);
-protected internal static clojure.lang.Var const__9 = default(clojure.lang.Var);
-protected internal static clojure.lang.Var const__10 = default(clojure.lang.Var);
-protected internal static object const__11 = default(object);
-protected internal static object const__12 = default(object);
-protected internal static object const__13 = default(object);
-protected internal static object const__14 = default(object);
-protected internal static clojure.lang.Var const__15 = default(clojure.lang.Var);
-protected internal static clojure.lang.Keyword const__16 = default(clojure.lang.Keyword);
+protected internal static clojure.lang.Var InstanceCheckVar = default(clojure.lang.Var);
+protected internal static object RangeType = default(object);
+protected internal static clojure.lang.Var VectorCheckVar = default(clojure.lang.Var);
+protected internal static clojure.lang.Var CountVar = default(clojure.lang.Var);
+protected internal static object ZeroArity = default(object);
+protected internal static object TwoArity = default(object);
+protected internal static clojure.lang.Var NthVar = default(clojure.lang.Var);
+protected internal static object FromIndex = default(object);
+protected internal static object CountIndex = default(object);
+protected internal static clojure.lang.Var MapCheckVar = default(clojure.lang.Var);
+protected internal static clojure.lang.Var ConstructorVecVar = default(clojure.lang.Var);
+protected internal static object ZeroCount = default(object);
+protected internal static object TwoCount = default(object);
+protected internal static object CtorFromIndex = default(object);
+protected internal static object CtorCountIndex = default(object);
+protected internal static clojure.lang.Var ReduceKvVar = default(clojure.lang.Var);
+protected internal static clojure.lang.Keyword ElseKeyword = default(clojure.lang.Keyword);
 public  System.Object FieldInfo_for_from9730 = default(System.Object);
 public  System.Object FieldInfo_for_count9731 = default(System.Object);
 public  RangeHydrator(System.Object FieldInfo_for_from9730,System.Object FieldInfo_for_count9731){
@@ -678,7 +678,7 @@ public override object invoke(object spec){
 if (spec is UnityEngine.SocialPlatforms.Range) {
 return spec;
 }
-object isVector = ((IFn)const__2.getRawRoot()).invoke(spec);
+object isVector = ((IFn)VectorCheckVar.getRawRoot()).invoke(spec);
 if (isVector != null && (!(isVector is bool) || (bool)isVector)) {
 int argCount = clojure.lang.RT.count(spec);
 switch (argCount) {
@@ -695,9 +695,9 @@ default:
 throw new System.Exception("Unsupported constructor arity");
 }
 }
-object isMap = ((IFn)const__9.getRawRoot()).invoke(spec);
+object isMap = ((IFn)MapCheckVar.getRawRoot()).invoke(spec);
 if (isMap != null && (!(isMap is bool) || (bool)isMap)) {
-object ctorArgs = ((IFn)const__10.getRawRoot()).invoke(spec);
+object ctorArgs = ((IFn)ConstructorVecVar.getRawRoot()).invoke(spec);
 object instance;
 // A constructor vector from the map is handled the same way as a bare vector: 0 elements gives the
 // default and 2 gives Range(from, count).
@@ -721,10 +721,10 @@ instance = default(UnityEngine.SocialPlatforms.Range);
 }
 // Map fields are applied after construction, so {:from 1 :count 4} starts from the default and
 // ends as from 1, count 4. Any :from or :count key overrides a value set by the constructor.
-return ((IFn)const__15.getRawRoot()).invoke(new RangeFieldSetter(FieldInfo_for_from9730,FieldInfo_for_count9731),instance,spec);
+return ((IFn)ReduceKvVar.getRawRoot()).invoke(new RangeFieldSetter(FieldInfo_for_from9730,FieldInfo_for_count9731),instance,spec);
 }
 // Always throws, since :else is truthy.
-clojure.lang.Keyword elseKey = const__16;
+clojure.lang.Keyword elseKey = ElseKeyword;
 object elseTest = elseKey;
 if (((object)elseKey) != null){
 if (!(elseTest is bool) || (bool)elseTest) {
@@ -741,17 +741,17 @@ return true;
 [System.Serializable]
 public class RangeFields : clojure.lang.AFunction{
 static  RangeFields(){
-const__0 = clojure.lang.RT.var("clojure.core", "identity");
-const__1 = typeof(UnityEngine.SocialPlatforms.Range);
+IdentityVar = clojure.lang.RT.var("clojure.core", "identity");
+RangeType = typeof(UnityEngine.SocialPlatforms.Range);
 }
-protected internal static clojure.lang.Var const__0 = default(clojure.lang.Var);
-protected internal static object const__1 = default(object);
+protected internal static clojure.lang.Var IdentityVar = default(clojure.lang.Var);
+protected internal static object RangeType = default(object);
 public  RangeFields(){
 }
 public override object invoke(){
 // Both FieldInfos are resolved once and shared by the hydrator and every setter it creates.
-object FieldInfo_for_from9730 = ((System.Type)((IFn)const__0.getRawRoot()).invoke(const__1)).GetField("from");
-object FieldInfo_for_count9731 = ((System.Type)((IFn)const__0.getRawRoot()).invoke(const__1)).GetField("count");
+object FieldInfo_for_from9730 = ((System.Type)((IFn)IdentityVar.getRawRoot()).invoke(RangeType)).GetField("from");
+object FieldInfo_for_count9731 = ((System.Type)((IFn)IdentityVar.getRawRoot()).invoke(RangeType)).GetField("count");
 return new RangeHydrator(FieldInfo_for_from9730,FieldInfo_for_count9731);
 }
 public override bool HasArity(int index){
@@ -762,13 +762,13 @@ return true;
 [System.Serializable]
 public class MeshDataFieldSetter : clojure.lang.AFunction{
 static  MeshDataFieldSetter(){
-const__0 = clojure.lang.Keyword.intern(null, "layers");
-const__1 = clojure.lang.Keyword.intern(null, "indices");
-const__2 = clojure.lang.Keyword.intern(null, "vertices");
+LayersKeyword = clojure.lang.Keyword.intern(null, "layers");
+IndicesKeyword = clojure.lang.Keyword.intern(null, "indices");
+VerticesKeyword = clojure.lang.Keyword.intern(null, "vertices");
 }
-protected internal static clojure.lang.Keyword const__0 = default(clojure.lang.Keyword);
-protected internal static clojure.lang.Keyword const__1 = default(clojure.lang.Keyword);
-protected internal static clojure.lang.Keyword const__2 = default(clojure.lang.Keyword);
+protected internal static clojure.lang.Keyword LayersKeyword = default(clojure.lang.Keyword);
+protected internal static clojure.lang.Keyword IndicesKeyword = default(clojure.lang.Keyword);
+protected internal static clojure.lang.Keyword VerticesKeyword = default(clojure.lang.Keyword);
 public  System.Object FieldInfo_for_vertices11268 = default(System.Object);
 public  System.Object FieldInfo_for_layers11270 = default(System.Object);
 public  System.Object FieldInfo_for_indices11269 = default(System.Object);
@@ -782,17 +782,17 @@ public override object invoke(object target,object key,object value){
 // reference checks guard against collisions.
 switch((clojure.lang.Util.hash(key) >> 0 & 0x3) - (int)0){
 case (int)0:
-if (key == (object)const__0){
+if (key == (object)LayersKeyword){
 ((System.Reflection.FieldInfo)this.FieldInfo_for_layers11270).SetValue(target,value);
 }
 break;
 case (int)1:
-if (key == (object)const__1){
+if (key == (object)IndicesKeyword){
 ((System.Reflection.FieldInfo)this.FieldInfo_for_indices11269).SetValue(target,value);
 }
 break;
 case (int)3:
-if (key == (object)const__2){
+if (key == (object)VerticesKeyword){
 ((System.Reflection.FieldInfo)this.FieldInfo_for_vertices11268).SetValue(target,value);
 }
 break;
