@@ -18,14 +18,14 @@ public class TextureCompressionQualityGetterReducer : AFunction {
     ReduceKvVar = RT.var("clojure.core","reduce-kv");
   }
 
-  public TextureCompressionQualityGetterReducer(object __hyd_deref_obj4002){
-    ValueField = __hyd_deref_obj4002;
+  public TextureCompressionQualityGetterReducer(object valueField){
+    ValueField = valueField;
   }
 
-  public override object invoke(object __hydrate_2v0, object state__LP__v1_RP_){
+  public override object invoke(object target, object map){
     // The root of reduce-kv is read on every call rather than cached, so redefining that var takes
     // effect on the next restore.
-    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new EnumValueSetter(ValueField), __hydrate_2v0, state__LP__v1_RP_);
+    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new EnumValueSetter(ValueField), target, map);
   }
 
   /// <summary>
@@ -89,8 +89,8 @@ public class ParticleSystemRenderModeSetter : AFunction {
     ValueKeyword = RT.keyword(null,"value__");
   }
 
-  public ParticleSystemRenderModeSetter(object __hyd_deref_obj4249){
-    ValueField = __hyd_deref_obj4249;
+  public ParticleSystemRenderModeSetter(object valueField){
+    ValueField = valueField;
   }
 
   /// <summary>
@@ -135,8 +135,8 @@ public class ParticleSystemRenderModeSetterReducer : AFunction {
     ReduceKvVar = RT.var("clojure.core","reduce-kv");
   }
 
-  public ParticleSystemRenderModeSetterReducer(object __hyd_deref_obj4248){
-    ValueField = __hyd_deref_obj4248;
+  public ParticleSystemRenderModeSetterReducer(object valueField){
+    ValueField = valueField;
   }
 
   /// <summary>
@@ -144,8 +144,8 @@ public class ParticleSystemRenderModeSetterReducer : AFunction {
   /// The result is the same target after all matching entries were written. A nil map yields the
   /// target unchanged.
   /// </summary>
-  public override object invoke(object __hydrate_2v0, object state__LP__v1_RP_){
-    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new ParticleSystemRenderModeSetter(ValueField), __hydrate_2v0, state__LP__v1_RP_);
+  public override object invoke(object target, object map){
+    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new ParticleSystemRenderModeSetter(ValueField), target, map);
   }
 
   public override bool HasArity(int arity){
@@ -206,8 +206,8 @@ public class NoOpSetter : AFunction {
   /// Returns the accumulator and ignores each entry. A reduction with this callback always yields
   /// its starting target, unchanged, whatever the map holds.
   /// </summary>
-  public override object invoke(object __hydrate_2v0, object obj, object iv){
-    return __hydrate_2v0;
+  public override object invoke(object target, object k, object v){
+    return target;
   }
 
   public override bool HasArity(int arity){
@@ -235,8 +235,8 @@ public class NoOpSetterReducer : AFunction {
   /// <summary>
   /// For types with nothing to restore. The map is still walked, but no entry has any effect.
   /// </summary>
-  public override object invoke(object __hydrate_2v0, object state__LP__v1_RP_){
-    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new NoOpSetter(), __hydrate_2v0, state__LP__v1_RP_);
+  public override object invoke(object target, object map){
+    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new NoOpSetter(), target, map);
   }
 
   public override bool HasArity(int arity){
@@ -289,8 +289,8 @@ public class SpriteMeshTypeSetter : AFunction {
     ValueKeyword = RT.keyword(null,"value__");
   }
 
-  public SpriteMeshTypeSetter(object __hyd_deref_obj4319){
-    ValueField = __hyd_deref_obj4319;
+  public SpriteMeshTypeSetter(object valueField){
+    ValueField = valueField;
   }
 
   public override object invoke(object obj, object k, object v){
@@ -325,12 +325,12 @@ public class SpriteMeshTypeSetterReducer : AFunction {
     ReduceKvVar = RT.var("clojure.core","reduce-kv");
   }
 
-  public SpriteMeshTypeSetterReducer(object __hyd_deref_obj4318){
-    ValueField = __hyd_deref_obj4318;
+  public SpriteMeshTypeSetterReducer(object valueField){
+    ValueField = valueField;
   }
 
-  public override object invoke(object __hydrate_2v0, object state__LP__v1_RP_){
-    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new SpriteMeshTypeSetter(ValueField), __hydrate_2v0, state__LP__v1_RP_);
+  public override object invoke(object target, object map){
+    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new SpriteMeshTypeSetter(ValueField), target, map);
   }
 
   public override bool HasArity(int arity){
@@ -384,8 +384,8 @@ public class WrapModeSetter : AFunction {
     ValueKeyword = RT.keyword(null,"value__");
   }
 
-  public WrapModeSetter(object __hyd_deref_obj4796){
-    ValueField = __hyd_deref_obj4796;
+  public WrapModeSetter(object valueField){
+    ValueField = valueField;
   }
 
   public override object invoke(object obj, object k, object v){
@@ -420,12 +420,12 @@ public class WrapModeSetterReducer : AFunction {
     ReduceKvVar = RT.var("clojure.core","reduce-kv");
   }
 
-  public WrapModeSetterReducer(object __hyd_deref_obj4795){
-    ValueField = __hyd_deref_obj4795;
+  public WrapModeSetterReducer(object valueField){
+    ValueField = valueField;
   }
 
-  public override object invoke(object __hydrate_2v0, object state__LP__v1_RP_){
-    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new WrapModeSetter(ValueField), __hydrate_2v0, state__LP__v1_RP_);
+  public override object invoke(object target, object map){
+    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new WrapModeSetter(ValueField), target, map);
   }
 
   public override bool HasArity(int arity){
@@ -479,8 +479,8 @@ public class WindZoneModeSetter : AFunction {
     ValueKeyword = RT.keyword(null,"value__");
   }
 
-  public WindZoneModeSetter(object __hyd_deref_obj5060){
-    ValueField = __hyd_deref_obj5060;
+  public WindZoneModeSetter(object valueField){
+    ValueField = valueField;
   }
 
   public override object invoke(object obj, object k, object v){
@@ -515,12 +515,12 @@ public class WindZoneModeSetterReducer : AFunction {
     ReduceKvVar = RT.var("clojure.core","reduce-kv");
   }
 
-  public WindZoneModeSetterReducer(object __hyd_deref_obj5059){
-    ValueField = __hyd_deref_obj5059;
+  public WindZoneModeSetterReducer(object valueField){
+    ValueField = valueField;
   }
 
-  public override object invoke(object __hydrate_2v0, object state__LP__v1_RP_){
-    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new WindZoneModeSetter(ValueField), __hydrate_2v0, state__LP__v1_RP_);
+  public override object invoke(object target, object map){
+    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new WindZoneModeSetter(ValueField), target, map);
   }
 
   public override bool HasArity(int arity){
@@ -572,15 +572,15 @@ public class JvalueFieldSetter : AFunction {
   protected internal static Keyword CharKeyword;
   protected internal static Keyword ByteKeyword;
   protected internal static Keyword IntKeyword;
-  public object FieldInfo_for_d4423;
-  public object FieldInfo_for_c4419;
-  public object FieldInfo_for_s4417;
-  public object FieldInfo_for_z4420;
-  public object FieldInfo_for_l4418;
-  public object FieldInfo_for_i4416;
-  public object FieldInfo_for_j4421;
-  public object FieldInfo_for_b4422;
-  public object FieldInfo_for_f4424;
+  public object DoubleField;
+  public object CharField;
+  public object ShortField;
+  public object BooleanField;
+  public object ReferenceField;
+  public object IntField;
+  public object LongField;
+  public object ByteField;
+  public object FloatField;
   static JvalueFieldSetter() {
     non_eval_inline_roots();
   }
@@ -603,16 +603,16 @@ public class JvalueFieldSetter : AFunction {
   /// this exact order. A swap would route values to the wrong field without any error at this
   /// point.
   /// </summary>
-  public JvalueFieldSetter(object __hyd_deref_obj4415, object __hyd_deref_obj4414, object __hyd_deref_obj4413, object __hyd_deref_obj4412, object __hyd_deref_obj4411, object __hyd_deref_obj4410, object __hyd_deref_obj4409, object __hyd_deref_obj4408, object __hyd_deref_obj4407){
-    FieldInfo_for_d4423 = __hyd_deref_obj4415;
-    FieldInfo_for_c4419 = __hyd_deref_obj4414;
-    FieldInfo_for_s4417 = __hyd_deref_obj4413;
-    FieldInfo_for_z4420 = __hyd_deref_obj4412;
-    FieldInfo_for_l4418 = __hyd_deref_obj4411;
-    FieldInfo_for_i4416 = __hyd_deref_obj4410;
-    FieldInfo_for_j4421 = __hyd_deref_obj4409;
-    FieldInfo_for_b4422 = __hyd_deref_obj4408;
-    FieldInfo_for_f4424 = __hyd_deref_obj4407;
+  public JvalueFieldSetter(object doubleField, object charField, object shortField, object booleanField, object referenceField, object intField, object longField, object byteField, object floatField){
+    DoubleField = doubleField;
+    CharField = charField;
+    ShortField = shortField;
+    BooleanField = booleanField;
+    ReferenceField = referenceField;
+    IntField = intField;
+    LongField = longField;
+    ByteField = byteField;
+    FloatField = floatField;
   }
 
   /// <summary>
@@ -625,39 +625,39 @@ public class JvalueFieldSetter : AFunction {
     if(Util.identical(k,DoubleKeyword))
     {
         var x = v;
-        ((FieldInfo)FieldInfo_for_d4423).SetValue(obj, x);
+        ((FieldInfo)DoubleField).SetValue(obj, x);
     } else      if(Util.identical(k,ShortKeyword))
     {
         var x = v;
-        ((FieldInfo)FieldInfo_for_s4417).SetValue(obj, x);
+        ((FieldInfo)ShortField).SetValue(obj, x);
     } else      if(Util.identical(k,LongKeyword))
     {
         var x = v;
-        ((FieldInfo)FieldInfo_for_j4421).SetValue(obj, x);
+        ((FieldInfo)LongField).SetValue(obj, x);
     } else      if(Util.identical(k,FloatKeyword))
     {
         var x = v;
-        ((FieldInfo)FieldInfo_for_f4424).SetValue(obj, x);
+        ((FieldInfo)FloatField).SetValue(obj, x);
     } else      if(Util.identical(k,ReferenceKeyword))
     {
         var x = v;
-        ((FieldInfo)FieldInfo_for_l4418).SetValue(obj, x);
+        ((FieldInfo)ReferenceField).SetValue(obj, x);
     } else      if(Util.identical(k,BooleanKeyword))
     {
         var x = v;
-        ((FieldInfo)FieldInfo_for_z4420).SetValue(obj, x);
+        ((FieldInfo)BooleanField).SetValue(obj, x);
     } else      if(Util.identical(k,CharKeyword))
     {
         var x = v;
-        ((FieldInfo)FieldInfo_for_c4419).SetValue(obj, x);
+        ((FieldInfo)CharField).SetValue(obj, x);
     } else      if(Util.identical(k,ByteKeyword))
     {
         var x = v;
-        ((FieldInfo)FieldInfo_for_b4422).SetValue(obj, x);
+        ((FieldInfo)ByteField).SetValue(obj, x);
     } else      if(Util.identical(k,IntKeyword))
     {
         var x = v;
-        ((FieldInfo)FieldInfo_for_i4416).SetValue(obj, x);
+        ((FieldInfo)IntField).SetValue(obj, x);
     }
     // Returning obj keeps the same boxed target for the following entries.
     return obj;
@@ -676,15 +676,15 @@ public class JvalueFieldSetter : AFunction {
 [System.Serializable]
 public class JvalueFieldSetterReducer : AFunction {
   protected internal static Var ReduceKvVar;
-  public object FieldInfo_for_d4423;
-  public object FieldInfo_for_c4419;
-  public object FieldInfo_for_s4417;
-  public object FieldInfo_for_z4420;
-  public object FieldInfo_for_l4418;
-  public object FieldInfo_for_i4416;
-  public object FieldInfo_for_j4421;
-  public object FieldInfo_for_b4422;
-  public object FieldInfo_for_f4424;
+  public object DoubleField;
+  public object CharField;
+  public object ShortField;
+  public object BooleanField;
+  public object ReferenceField;
+  public object IntField;
+  public object LongField;
+  public object ByteField;
+  public object FloatField;
   static JvalueFieldSetterReducer() {
     non_eval_inline_roots();
   }
@@ -697,16 +697,16 @@ public class JvalueFieldSetterReducer : AFunction {
   /// <summary>
   /// Same parameter order as JvalueFieldSetter, forwarded unchanged.
   /// </summary>
-  public JvalueFieldSetterReducer(object __hyd_deref_obj4406, object __hyd_deref_obj4405, object __hyd_deref_obj4404, object __hyd_deref_obj4403, object __hyd_deref_obj4402, object __hyd_deref_obj4401, object __hyd_deref_obj4400, object __hyd_deref_obj4399, object __hyd_deref_obj4398){
-    FieldInfo_for_d4423 = __hyd_deref_obj4406;
-    FieldInfo_for_c4419 = __hyd_deref_obj4405;
-    FieldInfo_for_s4417 = __hyd_deref_obj4404;
-    FieldInfo_for_z4420 = __hyd_deref_obj4403;
-    FieldInfo_for_l4418 = __hyd_deref_obj4402;
-    FieldInfo_for_i4416 = __hyd_deref_obj4401;
-    FieldInfo_for_j4421 = __hyd_deref_obj4400;
-    FieldInfo_for_b4422 = __hyd_deref_obj4399;
-    FieldInfo_for_f4424 = __hyd_deref_obj4398;
+  public JvalueFieldSetterReducer(object doubleField, object charField, object shortField, object booleanField, object referenceField, object intField, object longField, object byteField, object floatField){
+    DoubleField = doubleField;
+    CharField = charField;
+    ShortField = shortField;
+    BooleanField = booleanField;
+    ReferenceField = referenceField;
+    IntField = intField;
+    LongField = longField;
+    ByteField = byteField;
+    FloatField = floatField;
   }
 
   /// <summary>
@@ -714,8 +714,8 @@ public class JvalueFieldSetterReducer : AFunction {
   /// the reduction's starting value (the target). The second is the map whose entries are applied.
   /// An empty or nil map leaves the target untouched and returns it.
   /// </summary>
-  public override object invoke(object __hydrate_2v0, object state__LP__v1_RP_){
-    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new JvalueFieldSetter(FieldInfo_for_d4423, FieldInfo_for_c4419, FieldInfo_for_s4417, FieldInfo_for_z4420, FieldInfo_for_l4418, FieldInfo_for_i4416, FieldInfo_for_j4421, FieldInfo_for_b4422, FieldInfo_for_f4424), __hydrate_2v0, state__LP__v1_RP_);
+  public override object invoke(object target, object map){
+    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new JvalueFieldSetter(DoubleField, CharField, ShortField, BooleanField, ReferenceField, IntField, LongField, ByteField, FloatField), target, map);
   }
 
   public override bool HasArity(int arity){
@@ -747,16 +747,16 @@ public class JvalueFieldGetter : AFunction {
   /// below matters, and there it is d, c, s, z, l, i, j, b, f.
   /// </summary>
   public override object invoke() {
-    var x_4390 = ((System.Type)((IFn)(IdentityVar.getRawRoot())).invoke(JvalueType)).GetField("i");
-    var x_4389 = ((System.Type)((IFn)(IdentityVar.getRawRoot())).invoke(JvalueType)).GetField("s");
-    var x_4388 = ((System.Type)((IFn)(IdentityVar.getRawRoot())).invoke(JvalueType)).GetField("l");
-    var x_4387 = ((System.Type)((IFn)(IdentityVar.getRawRoot())).invoke(JvalueType)).GetField("c");
-    var x_4386 = ((System.Type)((IFn)(IdentityVar.getRawRoot())).invoke(JvalueType)).GetField("z");
-    var x_4385 = ((System.Type)((IFn)(IdentityVar.getRawRoot())).invoke(JvalueType)).GetField("j");
-    var x_4384 = ((System.Type)((IFn)(IdentityVar.getRawRoot())).invoke(JvalueType)).GetField("b");
-    var x_4383 = ((System.Type)((IFn)(IdentityVar.getRawRoot())).invoke(JvalueType)).GetField("d");
-    var x_4382 = ((System.Type)((IFn)(IdentityVar.getRawRoot())).invoke(JvalueType)).GetField("f");
-    return new JvalueFieldSetterReducer(x_4383, x_4387, x_4389, x_4386, x_4388, x_4390, x_4385, x_4384, x_4382);
+    var intField = ((System.Type)((IFn)(IdentityVar.getRawRoot())).invoke(JvalueType)).GetField("i");
+    var shortField = ((System.Type)((IFn)(IdentityVar.getRawRoot())).invoke(JvalueType)).GetField("s");
+    var referenceField = ((System.Type)((IFn)(IdentityVar.getRawRoot())).invoke(JvalueType)).GetField("l");
+    var charField = ((System.Type)((IFn)(IdentityVar.getRawRoot())).invoke(JvalueType)).GetField("c");
+    var booleanField = ((System.Type)((IFn)(IdentityVar.getRawRoot())).invoke(JvalueType)).GetField("z");
+    var longField = ((System.Type)((IFn)(IdentityVar.getRawRoot())).invoke(JvalueType)).GetField("j");
+    var byteField = ((System.Type)((IFn)(IdentityVar.getRawRoot())).invoke(JvalueType)).GetField("b");
+    var doubleField = ((System.Type)((IFn)(IdentityVar.getRawRoot())).invoke(JvalueType)).GetField("d");
+    var floatField = ((System.Type)((IFn)(IdentityVar.getRawRoot())).invoke(JvalueType)).GetField("f");
+    return new JvalueFieldSetterReducer(doubleField, charField, shortField, booleanField, referenceField, intField, longField, byteField, floatField);
   }
 
   public override bool HasArity(int arity){
@@ -782,8 +782,8 @@ public class CalendarUnitSetter : AFunction {
     ValueKeyword = RT.keyword(null,"value__");
   }
 
-  public CalendarUnitSetter(object __hyd_deref_obj4002){
-    ValueField = __hyd_deref_obj4002;
+  public CalendarUnitSetter(object valueField){
+    ValueField = valueField;
   }
 
   public override object invoke(object obj, object k, object v){
@@ -818,12 +818,12 @@ public class CalendarUnitSetterReducer : AFunction {
     ReduceKvVar = RT.var("clojure.core","reduce-kv");
   }
 
-  public CalendarUnitSetterReducer(object __hyd_deref_obj4001){
-    ValueField = __hyd_deref_obj4001;
+  public CalendarUnitSetterReducer(object valueField){
+    ValueField = valueField;
   }
 
-  public override object invoke(object __hydrate_2v0, object state__LP__v1_RP_){
-    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new CalendarUnitSetter(ValueField), __hydrate_2v0, state__LP__v1_RP_);
+  public override object invoke(object target, object map){
+    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new CalendarUnitSetter(ValueField), target, map);
   }
 
   public override bool HasArity(int arity){
@@ -877,8 +877,8 @@ public class MasterServerEventSetter : AFunction {
     ValueKeyword = RT.keyword(null,"value__");
   }
 
-  public MasterServerEventSetter(object __hyd_deref_obj4206){
-    ValueField = __hyd_deref_obj4206;
+  public MasterServerEventSetter(object valueField){
+    ValueField = valueField;
   }
 
   public override object invoke(object obj, object k, object v){
@@ -913,12 +913,12 @@ public class MasterServerEventSetterReducer : AFunction {
     ReduceKvVar = RT.var("clojure.core","reduce-kv");
   }
 
-  public MasterServerEventSetterReducer(object __hyd_deref_obj4205){
-    ValueField = __hyd_deref_obj4205;
+  public MasterServerEventSetterReducer(object valueField){
+    ValueField = valueField;
   }
 
-  public override object invoke(object __hydrate_2v0, object state__LP__v1_RP_){
-    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new MasterServerEventSetter(ValueField), __hydrate_2v0, state__LP__v1_RP_);
+  public override object invoke(object target, object map){
+    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new MasterServerEventSetter(ValueField), target, map);
   }
 
   public override bool HasArity(int arity){
@@ -972,8 +972,8 @@ public class ProceduralLoadingBehaviorSetter : AFunction {
     ValueKeyword = RT.keyword(null,"value__");
   }
 
-  public ProceduralLoadingBehaviorSetter(object __hyd_deref_obj4277){
-    ValueField = __hyd_deref_obj4277;
+  public ProceduralLoadingBehaviorSetter(object valueField){
+    ValueField = valueField;
   }
 
   public override object invoke(object obj, object k, object v){
@@ -1008,12 +1008,12 @@ public class ProceduralLoadingBehaviorSetterReducer : AFunction {
     ReduceKvVar = RT.var("clojure.core","reduce-kv");
   }
 
-  public ProceduralLoadingBehaviorSetterReducer(object __hyd_deref_obj4276){
-    ValueField = __hyd_deref_obj4276;
+  public ProceduralLoadingBehaviorSetterReducer(object valueField){
+    ValueField = valueField;
   }
 
-  public override object invoke(object __hydrate_2v0, object state__LP__v1_RP_){
-    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new ProceduralLoadingBehaviorSetter(ValueField), __hydrate_2v0, state__LP__v1_RP_);
+  public override object invoke(object target, object map){
+    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new ProceduralLoadingBehaviorSetter(ValueField), target, map);
   }
 
   public override bool HasArity(int arity){
@@ -1067,8 +1067,8 @@ public class IMECompositionModeSetter : AFunction {
     ValueKeyword = RT.keyword(null,"value__");
   }
 
-  public IMECompositionModeSetter(object __hyd_deref_obj4379){
-    ValueField = __hyd_deref_obj4379;
+  public IMECompositionModeSetter(object valueField){
+    ValueField = valueField;
   }
 
   public override object invoke(object obj, object k, object v){
@@ -1103,12 +1103,12 @@ public class IMECompositionModeSetterReducer : AFunction {
     ReduceKvVar = RT.var("clojure.core","reduce-kv");
   }
 
-  public IMECompositionModeSetterReducer(object __hyd_deref_obj4378){
-    ValueField = __hyd_deref_obj4378;
+  public IMECompositionModeSetterReducer(object valueField){
+    ValueField = valueField;
   }
 
-  public override object invoke(object __hydrate_2v0, object state__LP__v1_RP_){
-    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new IMECompositionModeSetter(ValueField), __hydrate_2v0, state__LP__v1_RP_);
+  public override object invoke(object target, object map){
+    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new IMECompositionModeSetter(ValueField), target, map);
   }
 
   public override bool HasArity(int arity){
@@ -1155,10 +1155,10 @@ public class JointLimitsSetter : AFunction {
   protected internal static Keyword MaxBounceKeyword;
   protected internal static Keyword MinKeyword;
   protected internal static Keyword MinBounceKeyword;
-  public object FieldInfo_for_minBounce4478;
-  public object FieldInfo_for_min4477;
-  public object FieldInfo_for_max4479;
-  public object FieldInfo_for_maxBounce4480;
+  public object MinBounceField;
+  public object MinField;
+  public object MaxField;
+  public object MaxBounceField;
   static JointLimitsSetter() {
     non_eval_inline_roots();
   }
@@ -1179,11 +1179,11 @@ public class JointLimitsSetter : AFunction {
   /// this order. Reordering any one of the three without the others makes :min write into minBounce
   /// and so on, with no error, because all four fields share a type.
   /// </summary>
-  public JointLimitsSetter(object __hyd_deref_obj4476, object __hyd_deref_obj4475, object __hyd_deref_obj4474, object __hyd_deref_obj4473){
-    FieldInfo_for_minBounce4478 = __hyd_deref_obj4476;
-    FieldInfo_for_min4477 = __hyd_deref_obj4475;
-    FieldInfo_for_max4479 = __hyd_deref_obj4474;
-    FieldInfo_for_maxBounce4480 = __hyd_deref_obj4473;
+  public JointLimitsSetter(object minBounceField, object minField, object maxField, object maxBounceField){
+    MinBounceField = minBounceField;
+    MinField = minField;
+    MaxField = maxField;
+    MaxBounceField = maxBounceField;
   }
 
   /// <summary>
@@ -1204,19 +1204,19 @@ public class JointLimitsSetter : AFunction {
         // the field's type. For example, a boxed long or double where the field is a float throws
         // ArgumentException and aborts the rest of the reduction.
         var x = v;
-        ((FieldInfo)FieldInfo_for_max4479).SetValue(obj, x);
+        ((FieldInfo)MaxField).SetValue(obj, x);
     } else      if(Util.identical(k,MaxBounceKeyword))
     {
         var x = v;
-        ((FieldInfo)FieldInfo_for_maxBounce4480).SetValue(obj, x);
+        ((FieldInfo)MaxBounceField).SetValue(obj, x);
     } else      if(Util.identical(k,MinKeyword))
     {
         var x = v;
-        ((FieldInfo)FieldInfo_for_min4477).SetValue(obj, x);
+        ((FieldInfo)MinField).SetValue(obj, x);
     } else      if(Util.identical(k,MinBounceKeyword))
     {
         var x = v;
-        ((FieldInfo)FieldInfo_for_minBounce4478).SetValue(obj, x);
+        ((FieldInfo)MinBounceField).SetValue(obj, x);
     }
     // Returning obj, not a copy, keeps the same box as the accumulator for the following entries.
     return obj;
@@ -1235,10 +1235,10 @@ public class JointLimitsSetter : AFunction {
 [System.Serializable]
 public class JointLimitsSetterReducer : AFunction {
   protected internal static Var ReduceKvVar;
-  public object FieldInfo_for_minBounce4478;
-  public object FieldInfo_for_min4477;
-  public object FieldInfo_for_max4479;
-  public object FieldInfo_for_maxBounce4480;
+  public object MinBounceField;
+  public object MinField;
+  public object MaxField;
+  public object MaxBounceField;
   static JointLimitsSetterReducer() {
     non_eval_inline_roots();
   }
@@ -1251,19 +1251,19 @@ public class JointLimitsSetterReducer : AFunction {
   /// <summary>
   /// Same parameter order as JointLimitsSetter, forwarded unchanged.
   /// </summary>
-  public JointLimitsSetterReducer(object __hyd_deref_obj4472, object __hyd_deref_obj4471, object __hyd_deref_obj4470, object __hyd_deref_obj4469){
-    FieldInfo_for_minBounce4478 = __hyd_deref_obj4472;
-    FieldInfo_for_min4477 = __hyd_deref_obj4471;
-    FieldInfo_for_max4479 = __hyd_deref_obj4470;
-    FieldInfo_for_maxBounce4480 = __hyd_deref_obj4469;
+  public JointLimitsSetterReducer(object minBounceField, object minField, object maxField, object maxBounceField){
+    MinBounceField = minBounceField;
+    MinField = minField;
+    MaxField = maxField;
+    MaxBounceField = maxBounceField;
   }
 
   /// <summary>
   /// A new setter is built per restore. It is cheap because it only holds the four cached
   /// FieldInfos.
   /// </summary>
-  public override object invoke(object __hydrate_2v0, object state__LP__v1_RP_){
-    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new JointLimitsSetter(FieldInfo_for_minBounce4478, FieldInfo_for_min4477, FieldInfo_for_max4479, FieldInfo_for_maxBounce4480), __hydrate_2v0, state__LP__v1_RP_);
+  public override object invoke(object target, object map){
+    return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new JointLimitsSetter(MinBounceField, MinField, MaxField, MaxBounceField), target, map);
   }
 
   public override bool HasArity(int arity){
@@ -1296,13 +1296,13 @@ public class JointLimitsFieldGetter : AFunction {
   /// failure only shows later, as an exception from SetValue on the first matching key, not here.
   /// </summary>
   public override object invoke() {
-    var x_4194 = ((System.Type)((IFn)(IdentityVar.getRawRoot())).invoke(JointLimitsType)).GetField("min");
-    var x_4195 = ((System.Type)((IFn)(IdentityVar.getRawRoot())).invoke(JointLimitsType)).GetField("minBounce");
-    var x_4196 = ((System.Type)((IFn)(IdentityVar.getRawRoot())).invoke(JointLimitsType)).GetField("max");
-    var x_4197 = ((System.Type)((IFn)(IdentityVar.getRawRoot())).invoke(JointLimitsType)).GetField("maxBounce");
+    var minField = ((System.Type)((IFn)(IdentityVar.getRawRoot())).invoke(JointLimitsType)).GetField("min");
+    var minBounceField = ((System.Type)((IFn)(IdentityVar.getRawRoot())).invoke(JointLimitsType)).GetField("minBounce");
+    var maxField = ((System.Type)((IFn)(IdentityVar.getRawRoot())).invoke(JointLimitsType)).GetField("max");
+    var maxBounceField = ((System.Type)((IFn)(IdentityVar.getRawRoot())).invoke(JointLimitsType)).GetField("maxBounce");
     // Arguments go in the order the constructor expects (minBounce, min, max, maxBounce), not in
     // the order they were looked up above.
-    return new JointLimitsSetterReducer(x_4195, x_4194, x_4196, x_4197);
+    return new JointLimitsSetterReducer(minBounceField, minField, maxField, maxBounceField);
   }
 
   public override bool HasArity(int arity){
@@ -1331,8 +1331,8 @@ public class UnboundValueFieldSetter : AFunction {
     ValueKeyword = RT.keyword(null,"value__");
   }
 
-  public UnboundValueFieldSetter(object __hyd_deref_obj4372){
-    ValueField = __hyd_deref_obj4372;
+  public UnboundValueFieldSetter(object valueField){
+    ValueField = valueField;
   }
 
   /// <summary>
