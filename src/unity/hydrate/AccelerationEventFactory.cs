@@ -7,7 +7,7 @@ using clojure.lang;
 [Serializable]
 public class AccelerationEventFactory : clojure.lang.AFunction {
   public override object invoke() {
-    return new AccelerationEventHydrator2();
+    return new IPhoneAccelerationEventHydrator();
   }
   public override bool HasArity(int arity) {
     switch (arity) {

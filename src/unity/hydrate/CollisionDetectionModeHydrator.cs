@@ -76,7 +76,7 @@ public class CollisionDetectionModeHydrator : clojure.lang.AFunction {
           }
           // reduce-kv calls the setter once per map entry. It passes along the value the previous
           // call returned, starting from the boxed default.
-          result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new ValueFieldSetter6(ValueField), initial, spec);
+          result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new CollisionDetectionModeValueSetter(ValueField), initial, spec);
         } else {
           object elseKey = ElseKeyword;
           // The else keyword is never null, so any spec that is neither a vector nor a map throws

@@ -832,12 +832,12 @@ public class ContactPoint2DNoOpSetter : AFunction
 }
 
 [Serializable]
-public class EnumValueSetter2 : AFunction
+public class IPhoneScreenOrientationValueSetter : AFunction
 {
   protected internal static readonly Keyword ValueKeyword = RT.keyword(null, "value__");
   public object ValueField;
 
-  public EnumValueSetter2(object valueField)
+  public IPhoneScreenOrientationValueSetter(object valueField)
   {
     ValueField = valueField;
   }

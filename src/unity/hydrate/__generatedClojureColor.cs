@@ -809,17 +809,17 @@ public class PlaneHydratorFactory : AFunction
 }
 
 [System.Serializable]
-public class ValueFieldSetter3 : AFunction
+public class JointProjectionModeValueSetter : AFunction
 {
 	protected internal static Keyword ValueKeyword;
 	public object ValueField;
 
-	static ValueFieldSetter3()
+	static JointProjectionModeValueSetter()
 	{
 		ValueKeyword = RT.keyword((string) null, "value__");
 	}
 	
-	public ValueFieldSetter3(object valueField)
+	public JointProjectionModeValueSetter(object valueField)
 	{
 		this.ValueField = valueField;
 	}
@@ -830,7 +830,7 @@ public class ValueFieldSetter3 : AFunction
 	/// </summary>
 	public override object invoke(object dest, object attr, object val)
 	{
-		if (attr == (object) ValueFieldSetter3.ValueKeyword)
+		if (attr == (object) JointProjectionModeValueSetter.ValueKeyword)
 			((FieldInfo) this.ValueField).SetValue(dest, val);
 		return dest;
 	}

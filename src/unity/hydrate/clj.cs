@@ -1,7 +1,7 @@
 using System;
 
 [Serializable]
-public class GradientAlphaKeySetter2 : clojure.lang.AFunction
+public class GradientAlphaKeySetter : clojure.lang.AFunction
 {
 
     #region 常量
@@ -21,7 +21,7 @@ public class GradientAlphaKeySetter2 : clojure.lang.AFunction
     /// Both arguments must be FieldInfo objects, or null when the lookup failed. They are cast only
     /// when the matching key is applied.
     /// </summary>
-    public GradientAlphaKeySetter2(object timeField, object alphaField)
+    public GradientAlphaKeySetter(object timeField, object alphaField)
     {
     {
         this.FieldInfo_for_time3824 = timeField;
@@ -158,7 +158,7 @@ public class GradientAlphaKeyReducer : clojure.lang.AFunction
     {
         /* (reduce-kv (fn [v k __k] (case k :time (set! (.time v) __k) :alpha (set! (.alpha v) __k) v)) t m) */
         return ((clojure.lang.IFn)(((object)(ReduceKvVar.getRawRoot()))))
-            .invoke(new GradientAlphaKeySetter2(FieldInfo_for_time3824,FieldInfo_for_alpha3823),target,map);
+            .invoke(new GradientAlphaKeySetter(FieldInfo_for_time3824,FieldInfo_for_alpha3823),target,map);
     }
     public override bool HasArity(int arity)
     {

@@ -91,7 +91,7 @@ public class JointProjectionModeHydrator : AFunction {
             // reduce-kv calls the setter with (accumulator, key, value) for every map entry and
             // returns the final accumulator. An empty map therefore returns the starting default
             // unchanged.
-            return ((IFn)ReduceKvVar.getRawRoot()).invoke(new ValueFieldSetter3(this.ValueField), initial, f);
+            return ((IFn)ReduceKvVar.getRawRoot()).invoke(new JointProjectionModeValueSetter(this.ValueField), initial, f);
         }
         // Reached for nil, numbers, keywords, strings and any other input that is neither this
         // enum, a vector nor a map.

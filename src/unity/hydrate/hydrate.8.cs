@@ -1019,12 +1019,12 @@ public class HumanParameterHydratorFactory : AFunction
 }
 
 [Serializable]
-public class ValueFieldSetter4 : AFunction
+public class UserScopeValueSetter : AFunction
 {
     protected internal static readonly global::clojure.lang.Keyword ValueKeyword = global::clojure.lang.RT.keyword(null, "value__");
     public object ValueField;
 
-    public ValueFieldSetter4(object valueField)
+    public UserScopeValueSetter(object valueField)
     {
         ValueField = valueField;
     }

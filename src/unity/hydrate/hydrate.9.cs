@@ -54,7 +54,7 @@ public class UserScopeHydrator : AFunction {
             object instance = default(UnityEngine.SocialPlatforms.UserScope);
             // The boxed default instance is passed as the reduce-kv seed. Each map entry is handed
             // to the `axc` function along with it.
-            return ((IFn)ReduceKvVar.getRawRoot()).invoke(new ValueFieldSetter4(ValueField), instance, spec);
+            return ((IFn)ReduceKvVar.getRawRoot()).invoke(new UserScopeValueSetter(ValueField), instance, spec);
         }
         // ElseKeyword is always set by the static constructor. Specs that are neither the target
         // type, a vector nor a map, including nil, therefore throw here.

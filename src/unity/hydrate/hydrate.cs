@@ -109,7 +109,7 @@ public class IPhoneScreenOrientationHydrator : AFunction
             // reduce-kv runs with the default value as its seed. Because the value type is boxed
             // into an object, the setter changes that one box and keeps returning it, and the box
             // is the final result. An empty map returns the default unchanged.
-            return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new EnumValueSetter2(ValueField), initial, spec);
+            return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new IPhoneScreenOrientationValueSetter(ValueField), initial, spec);
         }
 
         // A keyword is never null or false, so this test always passes. Every spec that is neither

@@ -24,11 +24,11 @@ public class JointMotorFieldResolver : clojure.lang.AFunction {
 }
 
 [Serializable]
-public class ValueFieldSetter7 : clojure.lang.AFunction {
+public class ParticleRenderModeValueSetter : clojure.lang.AFunction {
     private static clojure.lang.Keyword ValueKeyword = RT.keyword(null, "value__");
     public object ValueField;
 
-    public ValueFieldSetter7(object ValueField) {
+    public ParticleRenderModeValueSetter(object ValueField) {
         this.ValueField = ValueField;
     }
     public override object invoke(object dehydrated, object key, object value) {
@@ -116,7 +116,7 @@ public class ParticleRenderModeHydrator : clojure.lang.AFunction {
                     // than :value__ are skipped, so a map such as {:value__ 1} sets that field and
                     // nothing else. Because the accumulator is a box, the result is a boxed
                     // ParticleRenderMode.
-                    result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new ValueFieldSetter7(this.ValueField), initial, data);
+                    result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new ParticleRenderModeValueSetter(this.ValueField), initial, data);
                 } else {
                     // The :else keyword is always truthy, so the throw below always runs for input
                     // that is neither the target type, a vector nor a map (null included), and the
@@ -493,8 +493,8 @@ public class ParticleHydratorFactory : clojure.lang.AFunction {
 /// reduce-kv step that ignores every entry, so map keys never change the value being built.
 /// </summary>
 [Serializable]
-public class NoOpFieldSetter3 : clojure.lang.AFunction {
-    public NoOpFieldSetter3() {
+public class NetworkPlayerNoOpSetter : clojure.lang.AFunction {
+    public NetworkPlayerNoOpSetter() {
     }
     public override object invoke(object dehydrated, object key, object value) {
         return dehydrated;
@@ -583,7 +583,7 @@ public class NetworkPlayerHydrator : clojure.lang.AFunction {
                     }
                     // The map's own keys are ignored, so the result is just the value built from
                     // the constructor arguments, or the default if there are none.
-                    result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new NoOpFieldSetter3(), initial, data);
+                    result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new NetworkPlayerNoOpSetter(), initial, data);
                 } else {
                     // Always truthy, so any other input throws.
                     object elseTest = ElseKeyword;

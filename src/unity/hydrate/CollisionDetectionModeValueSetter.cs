@@ -6,13 +6,13 @@ using clojure.lang;
 /// and ignores all other keys.
 /// </summary>
 [System.Serializable]
-public class ValueFieldSetter6 : clojure.lang.AFunction {
+public class CollisionDetectionModeValueSetter : clojure.lang.AFunction {
 protected internal static clojure.lang.Keyword ValueKeyword;
 public object ValueField;
-static ValueFieldSetter6(){
+static CollisionDetectionModeValueSetter(){
 ValueKeyword = clojure.lang.RT.keyword(null, "value__");
 }
-public ValueFieldSetter6(object fieldInfo){
+public CollisionDetectionModeValueSetter(object fieldInfo){
 this.ValueField = fieldInfo;
 }
 /// <summary>

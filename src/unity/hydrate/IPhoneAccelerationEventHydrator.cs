@@ -6,7 +6,7 @@ using clojure.lang;
 /// it holds, because its setter ignores all entries.
 /// </summary>
 [Serializable]
-public class AccelerationEventHydrator2 : clojure.lang.AFunction {
+public class IPhoneAccelerationEventHydrator : clojure.lang.AFunction {
   protected internal static clojure.lang.Var InstanceOfVar;
   protected internal static object AccelerationEventType;
   protected internal static clojure.lang.Var VectorPredicateVar;
@@ -17,7 +17,7 @@ public class AccelerationEventHydrator2 : clojure.lang.AFunction {
   protected internal static object ZeroCount;
   protected internal static clojure.lang.Var ReduceKvVar;
   protected internal static clojure.lang.Keyword ElseKeyword;
-  static AccelerationEventHydrator2() {
+  static IPhoneAccelerationEventHydrator() {
     InstanceOfVar = RT.var("clojure.core", "instance?");
     AccelerationEventType = typeof(global::UnityEngine.iPhoneAccelerationEvent);
     VectorPredicateVar = RT.var("clojure.core", "vector?");
