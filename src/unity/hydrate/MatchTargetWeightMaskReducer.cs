@@ -17,7 +17,7 @@ public class MatchTargetWeightMaskReducer : AFunction {
     /// <summary>
     /// A fresh setter is built on every call. An empty map returns the target as given.
     /// </summary>
-    public override object invoke(object target, object props) => ((IFn)ReduceKvVar.getRawRoot()).invoke(new MatchTargetWeightMaskSetter2(RotationWeightField, PositionXyzWeightField), target, props);
+    public override object invoke(object target, object props) => ((IFn)ReduceKvVar.getRawRoot()).invoke(new MatchTargetWeightMaskReducerStep(RotationWeightField, PositionXyzWeightField), target, props);
     public override bool HasArity(int arity) {
         if (arity != 2) return false;
         return true;

@@ -84,7 +84,7 @@ public class RigidbodySleepModeHydrator : AFunction
 				instance = new global::UnityEngine.RigidbodySleepMode2D();
 			}
 			// The boxed enum is changed in place through value__ and then returned.
-			return ((IFn) ReduceKvVar.getRawRoot()).invoke(new SleepModeValueSetter2(ValueField), instance, p0);
+			return ((IFn) ReduceKvVar.getRawRoot()).invoke(new RigidbodySleepModeHydratorStep(ValueField), instance, p0);
 		}
 		if (ElseKeyword != null)
 		{

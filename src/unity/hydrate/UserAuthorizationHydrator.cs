@@ -96,7 +96,7 @@ public class UserAuthorizationHydrator : AFunction
           object instance = created;
           // The setter is made for each call and carries the field handle from the factory, so it
           // works on the value made here.
-          UserAuthorizationValueSetter2 setter = new UserAuthorizationValueSetter2(this.ValueField);
+          UserAuthorizationHydratorStep setter = new UserAuthorizationHydratorStep(this.ValueField);
           // Every map entry passes through the setter in turn, and the last value reduce-kv
           // returns is the result. SetValue on a boxed value changes that box, so the setter keeps
           // handing on the same object.

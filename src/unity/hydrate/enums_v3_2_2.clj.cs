@@ -4,13 +4,13 @@
 /// Returning that same box is what carries the change to the caller.
 /// </summary>
 [System.Serializable]
-public class LightShadowsValueSetter2 : clojure.lang.AFunction {
+public class LightShadowsHydratorStep : clojure.lang.AFunction {
     protected internal static clojure.lang.Keyword ValueKeyword;
     public object ValueField;
-    static LightShadowsValueSetter2() {
+    static LightShadowsHydratorStep() {
         ValueKeyword = clojure.lang.RT.keyword((string)null, "value__");
     }
-    public LightShadowsValueSetter2(object ValueField) {
+    public LightShadowsHydratorStep(object ValueField) {
         this.ValueField = ValueField;
     }
     /// <summary>
@@ -103,7 +103,7 @@ public class LightShadowsHydrator : clojure.lang.AFunction {
             // Fields are folded onto a boxed default. The :value__ entry, if present, must be
             // assignable to the enum's underlying field, or FieldInfo.SetValue throws.
             object initial = (object)default(UnityEngine.LightShadows);
-            return ((clojure.lang.IFn)ReduceKvVar.getRawRoot()).invoke((object)new LightShadowsValueSetter2(ValueField), initial, spec);
+            return ((clojure.lang.IFn)ReduceKvVar.getRawRoot()).invoke((object)new LightShadowsHydratorStep(ValueField), initial, spec);
         }
 
         // Anything else, including null, a list or a bare number, ends here.
@@ -150,13 +150,13 @@ public class LightShadowsHydratorFactory : clojure.lang.AFunction {
 /// the same box it wrote into.
 /// </summary>
 [System.Serializable]
-public class DetailRenderModeValueSetter2 : clojure.lang.AFunction {
+public class DetailRenderModeHydratorStep : clojure.lang.AFunction {
     protected internal static clojure.lang.Keyword ValueKeyword;
     public object ValueField;
-    static DetailRenderModeValueSetter2() {
+    static DetailRenderModeHydratorStep() {
         ValueKeyword = clojure.lang.RT.keyword((string)null, "value__");
     }
-    public DetailRenderModeValueSetter2(object ValueField) {
+    public DetailRenderModeHydratorStep(object ValueField) {
         this.ValueField = ValueField;
     }
     public override object invoke(object state, object key, object value) {
@@ -232,7 +232,7 @@ public class DetailRenderModeHydrator : clojure.lang.AFunction {
             object initial = (object)default(UnityEngine.DetailRenderMode);
             // reduce-kv returns whatever box the setter returns last. For an empty map that is
             // `initial` itself.
-            return ((clojure.lang.IFn)ReduceKvVar.getRawRoot()).invoke((object)new DetailRenderModeValueSetter2(ValueField), initial, spec);
+            return ((clojure.lang.IFn)ReduceKvVar.getRawRoot()).invoke((object)new DetailRenderModeHydratorStep(ValueField), initial, spec);
         }
 
         throw new System.Exception("Unsupported hydration spec");
@@ -443,13 +443,13 @@ public class CacheIndexHydratorFactory : clojure.lang.AFunction {
 /// it.
 /// </summary>
 [System.Serializable]
-public class ImagePositionValueSetter2 : clojure.lang.AFunction {
+public class ImagePositionHydratorStep : clojure.lang.AFunction {
     protected internal static clojure.lang.Keyword ValueKeyword;
     public object ValueField;
-    static ImagePositionValueSetter2() {
+    static ImagePositionHydratorStep() {
         ValueKeyword = clojure.lang.RT.keyword((string)null, "value__");
     }
-    public ImagePositionValueSetter2(object ValueField) {
+    public ImagePositionHydratorStep(object ValueField) {
         this.ValueField = ValueField;
     }
     public override object invoke(object state, object key, object value) {
@@ -523,7 +523,7 @@ public class ImagePositionHydrator : clojure.lang.AFunction {
                 }
             }
             object initial = (object)default(UnityEngine.ImagePosition);
-            return ((clojure.lang.IFn)ReduceKvVar.getRawRoot()).invoke((object)new ImagePositionValueSetter2(ValueField), initial, spec);
+            return ((clojure.lang.IFn)ReduceKvVar.getRawRoot()).invoke((object)new ImagePositionHydratorStep(ValueField), initial, spec);
         }
 
         throw new System.Exception("Unsupported hydration spec");
@@ -565,13 +565,13 @@ public class ImagePositionHydratorFactory : clojure.lang.AFunction {
 /// :value__ setter for a boxed WebCamFlags. The written value replaces the whole underlying field.
 /// </summary>
 [System.Serializable]
-public class WebCamFlagsValueSetter2 : clojure.lang.AFunction {
+public class WebCamFlagsHydratorStep : clojure.lang.AFunction {
     protected internal static clojure.lang.Keyword ValueKeyword;
     public object ValueField;
-    static WebCamFlagsValueSetter2() {
+    static WebCamFlagsHydratorStep() {
         ValueKeyword = clojure.lang.RT.keyword((string)null, "value__");
     }
-    public WebCamFlagsValueSetter2(object ValueField) {
+    public WebCamFlagsHydratorStep(object ValueField) {
         this.ValueField = ValueField;
     }
     public override object invoke(object state, object key, object value) {
@@ -644,7 +644,7 @@ public class WebCamFlagsHydrator : clojure.lang.AFunction {
                 }
             }
             object initial = (object)default(UnityEngine.WebCamFlags);
-            return ((clojure.lang.IFn)ReduceKvVar.getRawRoot()).invoke((object)new WebCamFlagsValueSetter2(ValueField), initial, spec);
+            return ((clojure.lang.IFn)ReduceKvVar.getRawRoot()).invoke((object)new WebCamFlagsHydratorStep(ValueField), initial, spec);
         }
 
         throw new System.Exception("Unsupported hydration spec");

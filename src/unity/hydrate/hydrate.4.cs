@@ -73,7 +73,7 @@ public class AnisotropicFilteringHydrator : AFunction{
             // that box in place, and the setter returns the same box, so each entry accumulates
             // into one object. A value stored under the value__ key must already be of the enum's
             // underlying type, or SetValue throws.
-            return ((IFn)ReduceKvFn.getRawRoot()).invoke(new ValueFieldSetter2(ValueField), initial, spec);
+            return ((IFn)ReduceKvFn.getRawRoot()).invoke(new AnisotropicFilteringHydratorStep(ValueField), initial, spec);
         }
 
         // A keyword is never null or false, so this branch always throws. Any spec that is neither

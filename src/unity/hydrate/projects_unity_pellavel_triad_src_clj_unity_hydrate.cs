@@ -289,7 +289,7 @@ public class LocationServiceStatusHydratorFactory : clojure.lang.AFunction {
 /// particle and returns that same box, which is carried on to the next entry.
 /// </summary>
 [Serializable]
-public class ParticleFieldSetter3 : clojure.lang.AFunction {
+public class ParticleHydratorStep : clojure.lang.AFunction {
     private static clojure.lang.Keyword EnergyKeyword = RT.keyword(null, "energy");
     private static clojure.lang.Keyword ColorKeyword = RT.keyword(null, "color");
     private static clojure.lang.Keyword PositionKeyword = RT.keyword(null, "position");
@@ -307,7 +307,7 @@ public class ParticleFieldSetter3 : clojure.lang.AFunction {
     public object FieldInfo_for_startEnergy10019;
     public object FieldInfo_for_color10023;
 
-    public ParticleFieldSetter3(object FieldInfo_for_angularVelocity10022, object FieldInfo_for_energy10018, object FieldInfo_for_velocity10017, object FieldInfo_for_position10016, object FieldInfo_for_size10020, object FieldInfo_for_rotation10021, object FieldInfo_for_startEnergy10019, object FieldInfo_for_color10023) {
+    public ParticleHydratorStep(object FieldInfo_for_angularVelocity10022, object FieldInfo_for_energy10018, object FieldInfo_for_velocity10017, object FieldInfo_for_position10016, object FieldInfo_for_size10020, object FieldInfo_for_rotation10021, object FieldInfo_for_startEnergy10019, object FieldInfo_for_color10023) {
         this.FieldInfo_for_angularVelocity10022 = FieldInfo_for_angularVelocity10022;
         this.FieldInfo_for_energy10018 = FieldInfo_for_energy10018;
         this.FieldInfo_for_velocity10017 = FieldInfo_for_velocity10017;
@@ -438,7 +438,7 @@ public class ParticleHydrator : clojure.lang.AFunction {
                     }
                     // Later map entries are applied on top of the default particle; a key that is
                     // missing leaves that field at its default value.
-                    result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new ParticleFieldSetter3(this.FieldInfo_for_angularVelocity10022, this.FieldInfo_for_energy10018, this.FieldInfo_for_velocity10017, this.FieldInfo_for_position10016, this.FieldInfo_for_size10020, this.FieldInfo_for_rotation10021, this.FieldInfo_for_startEnergy10019, this.FieldInfo_for_color10023), initial, data);
+                    result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new ParticleHydratorStep(this.FieldInfo_for_angularVelocity10022, this.FieldInfo_for_energy10018, this.FieldInfo_for_velocity10017, this.FieldInfo_for_position10016, this.FieldInfo_for_size10020, this.FieldInfo_for_rotation10021, this.FieldInfo_for_startEnergy10019, this.FieldInfo_for_color10023), initial, data);
                 } else {
                     // Always truthy, so input that is neither a vector nor a map, null included,
                     // throws.

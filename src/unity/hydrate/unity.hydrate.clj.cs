@@ -171,11 +171,11 @@ public class FontStyleReader : clojure.lang.AFunction {
     public override bool HasArity(int arity) { if (arity != 0) { return false; } { return true; } }
 }
 [System.Serializable]
-public class TouchPhaseValueSetter3 : clojure.lang.AFunction {
+public class TouchPhaseValueReducerStep : clojure.lang.AFunction {
     protected internal static clojure.lang.Keyword ValueKeyword;
     public object ValueField;
-    static TouchPhaseValueSetter3() => ValueKeyword = clojure.lang.RT.keyword((string)null, "value__");
-    public TouchPhaseValueSetter3(object valueField) => this.ValueField = valueField;
+    static TouchPhaseValueReducerStep() => ValueKeyword = clojure.lang.RT.keyword((string)null, "value__");
+    public TouchPhaseValueReducerStep(object valueField) => this.ValueField = valueField;
     public override object invoke(object target, object key, object value)
     {
         switch (clojure.lang.Util.hash(key))
@@ -197,7 +197,7 @@ public class TouchPhaseValueReducer : clojure.lang.AFunction {
     public object ValueField;
     static TouchPhaseValueReducer() => ReduceKvVar = clojure.lang.RT.@var("clojure.core", "reduce-kv");
     public TouchPhaseValueReducer(object valueField) => this.ValueField = valueField;
-    public override object invoke(object target, object values) => ((clojure.lang.IFn)ReduceKvVar.getRawRoot()).invoke(new TouchPhaseValueSetter3(this.ValueField), target, values);
+    public override object invoke(object target, object values) => ((clojure.lang.IFn)ReduceKvVar.getRawRoot()).invoke(new TouchPhaseValueReducerStep(this.ValueField), target, values);
     public override bool HasArity(int arity) { if (arity != 2) { return false; } { return true; } }
 }
 [System.Serializable]
@@ -219,11 +219,11 @@ public class TouchPhaseReader : clojure.lang.AFunction {
     public override bool HasArity(int arity) { if (arity != 0) { return false; } { return true; } }
 }
 [System.Serializable]
-public class EnumValueSetter3 : clojure.lang.AFunction {
+public class EnumValueReducerStep : clojure.lang.AFunction {
     protected internal static clojure.lang.Keyword ValueKeyword;
     public object ValueField;
-    static EnumValueSetter3() => ValueKeyword = clojure.lang.RT.keyword((string)null, "value__");
-    public EnumValueSetter3(object valueField) => this.ValueField = valueField;
+    static EnumValueReducerStep() => ValueKeyword = clojure.lang.RT.keyword((string)null, "value__");
+    public EnumValueReducerStep(object valueField) => this.ValueField = valueField;
     public override object invoke(object target, object key, object value)
     {
         switch (clojure.lang.Util.hash(key))
@@ -245,7 +245,7 @@ public class EnumValueReducer : clojure.lang.AFunction {
     public object ValueField;
     static EnumValueReducer() => ReduceKvVar = clojure.lang.RT.@var("clojure.core", "reduce-kv");
     public EnumValueReducer(object valueField) => this.ValueField = valueField;
-    public override object invoke(object target, object values) => ((clojure.lang.IFn)ReduceKvVar.getRawRoot()).invoke(new EnumValueSetter3(this.ValueField), target, values);
+    public override object invoke(object target, object values) => ((clojure.lang.IFn)ReduceKvVar.getRawRoot()).invoke(new EnumValueReducerStep(this.ValueField), target, values);
     public override bool HasArity(int arity) { if (arity != 2) { return false; } { return true; } }
 }
 [System.Serializable]
@@ -356,11 +356,11 @@ public class HumanBoneReader : clojure.lang.AFunction {
     public override bool HasArity(int arity) { if (arity != 0) { return false; } { return true; } }
 }
 [System.Serializable]
-public class NetworkLogLevelValueSetter2 : clojure.lang.AFunction {
+public class NetworkLogLevelValueReducerStep : clojure.lang.AFunction {
     protected internal static clojure.lang.Keyword ValueKeyword;
     public object ValueField;
-    static NetworkLogLevelValueSetter2() => ValueKeyword = clojure.lang.RT.keyword((string)null, "value__");
-    public NetworkLogLevelValueSetter2(object valueField) => this.ValueField = valueField;
+    static NetworkLogLevelValueReducerStep() => ValueKeyword = clojure.lang.RT.keyword((string)null, "value__");
+    public NetworkLogLevelValueReducerStep(object valueField) => this.ValueField = valueField;
     public override object invoke(object target, object key, object value)
     {
         switch (clojure.lang.Util.hash(key))
@@ -382,7 +382,7 @@ public class NetworkLogLevelValueReducer : clojure.lang.AFunction {
     public object ValueField;
     static NetworkLogLevelValueReducer() => ReduceKvVar = clojure.lang.RT.@var("clojure.core", "reduce-kv");
     public NetworkLogLevelValueReducer(object valueField) => this.ValueField = valueField;
-    public override object invoke(object target, object values) => ((clojure.lang.IFn)ReduceKvVar.getRawRoot()).invoke(new NetworkLogLevelValueSetter2(this.ValueField), target, values);
+    public override object invoke(object target, object values) => ((clojure.lang.IFn)ReduceKvVar.getRawRoot()).invoke(new NetworkLogLevelValueReducerStep(this.ValueField), target, values);
     public override bool HasArity(int arity) { if (arity != 2) { return false; } { return true; } }
 }
 [System.Serializable]
@@ -402,11 +402,11 @@ public class NetworkLogLevelReader : clojure.lang.AFunction {
     public override bool HasArity(int arity) { if (arity != 0) { return false; } { return true; } }
 }
 [System.Serializable]
-public class SpaceValueSetter2 : clojure.lang.AFunction {
+public class SpaceValueReducerStep : clojure.lang.AFunction {
     protected internal static clojure.lang.Keyword ValueKeyword;
     public object ValueField;
-    static SpaceValueSetter2() => ValueKeyword = clojure.lang.RT.keyword((string)null, "value__");
-    public SpaceValueSetter2(object valueField) => this.ValueField = valueField;
+    static SpaceValueReducerStep() => ValueKeyword = clojure.lang.RT.keyword((string)null, "value__");
+    public SpaceValueReducerStep(object valueField) => this.ValueField = valueField;
     public override object invoke(object target, object key, object value)
     {
         switch (clojure.lang.Util.hash(key))
@@ -428,7 +428,7 @@ public class SpaceValueReducer : clojure.lang.AFunction {
     public object ValueField;
     static SpaceValueReducer() => ReduceKvVar = clojure.lang.RT.@var("clojure.core", "reduce-kv");
     public SpaceValueReducer(object valueField) => this.ValueField = valueField;
-    public override object invoke(object target, object values) => ((clojure.lang.IFn)ReduceKvVar.getRawRoot()).invoke(new SpaceValueSetter2(this.ValueField), target, values);
+    public override object invoke(object target, object values) => ((clojure.lang.IFn)ReduceKvVar.getRawRoot()).invoke(new SpaceValueReducerStep(this.ValueField), target, values);
     public override bool HasArity(int arity) { if (arity != 2) { return false; } { return true; } }
 }
 [System.Serializable]

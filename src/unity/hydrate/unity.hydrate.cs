@@ -309,13 +309,13 @@ return true;
 }
 }
 [System.Serializable]
-public class RigidbodyConstraintsValueSetter2 : clojure.lang.AFunction{
-static  RigidbodyConstraintsValueSetter2(){
+public class RigidbodyConstraintsHydratorStep : clojure.lang.AFunction{
+static  RigidbodyConstraintsHydratorStep(){
 ValueKeyword = clojure.lang.Keyword.intern(null, "value__");
 }
 protected internal static clojure.lang.Keyword ValueKeyword = default(clojure.lang.Keyword);
 public  System.Object ValueField = default(System.Object);
-public  RigidbodyConstraintsValueSetter2(System.Object ValueField){
+public  RigidbodyConstraintsHydratorStep(System.Object ValueField){
 this.ValueField = ValueField;
 }
 public override object invoke(object target,object key,object value){
@@ -396,7 +396,7 @@ else {
 instance = default(UnityEngine.RigidbodyConstraints);
 }
 // The field writes land on the boxed default, which is returned as the result.
-return ((IFn)ReduceKvVar.getRawRoot()).invoke(new RigidbodyConstraintsValueSetter2(ValueField),instance,spec);
+return ((IFn)ReduceKvVar.getRawRoot()).invoke(new RigidbodyConstraintsHydratorStep(ValueField),instance,spec);
 }
 clojure.lang.Keyword elseKey = ElseKeyword;
 object elseTest = elseKey;

@@ -7,18 +7,18 @@ using clojure.lang;
 /// value so the fold can continue.
 /// </summary>
 [Serializable]
-public class UserAuthorizationValueSetter2 : AFunction
+public class UserAuthorizationHydratorStep : AFunction
 {
   protected internal static Keyword ValueKeyword;
   public object ValueField;
 
 
-  static UserAuthorizationValueSetter2()
+  static UserAuthorizationHydratorStep()
   {
     ValueKeyword = RT.keyword((String) null, "value__");
   }
 
-  public UserAuthorizationValueSetter2(object fieldInfo)
+  public UserAuthorizationHydratorStep(object fieldInfo)
   {
     ValueField = fieldInfo;
   }

@@ -6,14 +6,14 @@ using System.Reflection;
 /// Reduce-kv step that writes a :value__ key into the target through the given field.
 /// </summary>
 [Serializable]
-public class ValueFieldSetter2 : AFunction
+public class AnisotropicFilteringHydratorStep : AFunction
 {
 
     #region C# constants
 
     protected static readonly Keyword ValueKeyword;
 
-    static ValueFieldSetter2()
+    static AnisotropicFilteringHydratorStep()
     {
 
         ValueKeyword = RT.keyword(null, "value__");
@@ -23,7 +23,7 @@ public class ValueFieldSetter2 : AFunction
 
     public object ValueField;
 
-    public ValueFieldSetter2(Object valueField)
+    public AnisotropicFilteringHydratorStep(Object valueField)
     {
         ValueField = valueField;
     }

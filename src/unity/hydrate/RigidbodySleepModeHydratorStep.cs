@@ -7,17 +7,17 @@ using clojure.lang;
 /// returned.
 /// </summary>
 [System.Serializable]
-public class SleepModeValueSetter2 : AFunction
+public class RigidbodySleepModeHydratorStep : AFunction
 {
 	protected static internal readonly Keyword ValueKeyword;
 	public object ValueField;
-	static SleepModeValueSetter2()
+	static RigidbodySleepModeHydratorStep()
 	{
 		// An interned keyword, because keys are compared by reference.
 		ValueKeyword = RT.keyword((string) null, "value__");
 	}
 
-	public SleepModeValueSetter2(object ValueField)
+	public RigidbodySleepModeHydratorStep(object ValueField)
 	{
 		this.ValueField = ValueField;
 	}

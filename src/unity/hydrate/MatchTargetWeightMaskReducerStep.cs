@@ -6,16 +6,16 @@ using clojure.lang;
 /// keys are ignored.
 /// </summary>
 [Serializable]
-public class MatchTargetWeightMaskSetter2 : AFunction {
+public class MatchTargetWeightMaskReducerStep : AFunction {
     protected internal static Keyword RotationWeightKeyword;
     protected internal static Keyword PositionXyzWeightKeyword;
     public object RotationWeightField;
     public object PositionXyzWeightField;
-    static MatchTargetWeightMaskSetter2() {
+    static MatchTargetWeightMaskReducerStep() {
         RotationWeightKeyword = RT.keyword((string)null, "rotation-weight");
         PositionXyzWeightKeyword = RT.keyword((string)null, "position-xyzweight");
     }
-    public MatchTargetWeightMaskSetter2(object rotationWeightField, object positionXyzWeightField) {
+    public MatchTargetWeightMaskReducerStep(object rotationWeightField, object positionXyzWeightField) {
         RotationWeightField = rotationWeightField;
         PositionXyzWeightField = positionXyzWeightField;
     }

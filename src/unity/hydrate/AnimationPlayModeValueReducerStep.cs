@@ -6,11 +6,11 @@ using clojure.lang;
 /// is returned untouched.
 /// </summary>
 [Serializable]
-public class AnimationPlayModeValueSetter2 : AFunction {
+public class AnimationPlayModeValueReducerStep : AFunction {
     protected internal static Keyword ValueKeyword;
     public object ValueField;
-    static AnimationPlayModeValueSetter2() => ValueKeyword = RT.keyword((string)null, "value__");
-    public AnimationPlayModeValueSetter2(object valueField) => ValueField = valueField;
+    static AnimationPlayModeValueReducerStep() => ValueKeyword = RT.keyword((string)null, "value__");
+    public AnimationPlayModeValueReducerStep(object valueField) => ValueField = valueField;
     public override object invoke(object target, object key, object value) {
         // The hash only narrows the search. Identity against the interned keyword decides the
         // match, so a colliding hash never writes.
