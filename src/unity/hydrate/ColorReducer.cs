@@ -11,10 +11,10 @@ public class ColorComponentWriter : AFunction {
 	protected internal static Keyword RKeyword;
 	protected internal static Keyword BKeyword;
 	protected internal static Keyword AKeyword;
-	public object FieldInfo_for_b4039;
-	public object FieldInfo_for_r4037;
-	public object FieldInfo_for_g4038;
-	public object FieldInfo_for_a4040;
+	public object BField;
+	public object RField;
+	public object GField;
+	public object AField;
 
 	static ColorComponentWriter() {
 		GKeyword = RT.keyword (null, "g");
@@ -27,12 +27,12 @@ public class ColorComponentWriter : AFunction {
 	/// The parameters arrive in b, r, g, a order, not r, g, b, a. Every caller must pass the fields
 	/// in this order, or channels get written to the wrong field.
 	/// </summary>
-	public ColorComponentWriter (object FieldInfo_for_b4039, object FieldInfo_for_r4037, object FieldInfo_for_g4038, object FieldInfo_for_a4040)
+	public ColorComponentWriter (object BField, object RField, object GField, object AField)
 	{
-		this.FieldInfo_for_b4039 = FieldInfo_for_b4039;
-		this.FieldInfo_for_r4037 = FieldInfo_for_r4037;
-		this.FieldInfo_for_g4038 = FieldInfo_for_g4038;
-		this.FieldInfo_for_a4040 = FieldInfo_for_a4040;
+		this.BField = BField;
+		this.RField = RField;
+		this.GField = GField;
+		this.AField = AField;
 	}
 
 	public override object invoke (object target, object key, object value)
@@ -43,22 +43,22 @@ public class ColorComponentWriter : AFunction {
 		switch (Util.hash (key) >> 1 & 7) {
 		case 0:
 			if (key == GKeyword) {
-				((System.Reflection.FieldInfo)FieldInfo_for_g4038).SetValue (target, value);
+				((System.Reflection.FieldInfo)GField).SetValue (target, value);
 			}
 			break;
 		case 1:
 			if (key == RKeyword) {
-				((System.Reflection.FieldInfo)FieldInfo_for_r4037).SetValue (target, value);
+				((System.Reflection.FieldInfo)RField).SetValue (target, value);
 			}
 			break;
 		case 3:
 			if (key == BKeyword) {
-				((System.Reflection.FieldInfo)FieldInfo_for_b4039).SetValue (target, value);
+				((System.Reflection.FieldInfo)BField).SetValue (target, value);
 			}
 			break;
 		case 7:
 			if (key == AKeyword) {
-				((System.Reflection.FieldInfo)FieldInfo_for_a4040).SetValue (target, value);
+				((System.Reflection.FieldInfo)AField).SetValue (target, value);
 			}
 			break;
 		}
@@ -83,10 +83,10 @@ public class ColorComponentWriter : AFunction {
 [Serializable]
 public class ColorReducer : AFunction {
 	protected internal static Var ReduceKvVar;
-	public object FieldInfo_for_b4039;
-	public object FieldInfo_for_r4037;
-	public object FieldInfo_for_g4038;
-	public object FieldInfo_for_a4040;
+	public object BField;
+	public object RField;
+	public object GField;
+	public object AField;
 
 	static ColorReducer() {
 		ReduceKvVar = RT.var ("clojure.core", "reduce-kv");
@@ -95,17 +95,17 @@ public class ColorReducer : AFunction {
 	/// <summary>
 	/// The fields are stored and forwarded in the writer's b, r, g, a order.
 	/// </summary>
-	public ColorReducer (object FieldInfo_for_b4039, object FieldInfo_for_r4037, object FieldInfo_for_g4038, object FieldInfo_for_a4040)
+	public ColorReducer (object BField, object RField, object GField, object AField)
 	{
-		this.FieldInfo_for_b4039 = FieldInfo_for_b4039;
-		this.FieldInfo_for_r4037 = FieldInfo_for_r4037;
-		this.FieldInfo_for_g4038 = FieldInfo_for_g4038;
-		this.FieldInfo_for_a4040 = FieldInfo_for_a4040;
+		this.BField = BField;
+		this.RField = RField;
+		this.GField = GField;
+		this.AField = AField;
 	}
 
 	public override object invoke (object target, object values)
 	{
-		return ((IFn)ReduceKvVar.getRawRoot ()).invoke (new ColorComponentWriter (FieldInfo_for_b4039, FieldInfo_for_r4037, FieldInfo_for_g4038, FieldInfo_for_a4040), target, values);
+		return ((IFn)ReduceKvVar.getRawRoot ()).invoke (new ColorComponentWriter (BField, RField, GField, AField), target, values);
 	}
 
 	public override bool HasArity (int n)

@@ -14,15 +14,15 @@ protected internal static clojure.lang.Var VectorCheckVar = default(clojure.lang
 protected internal static clojure.lang.Var MapCheckVar = default(clojure.lang.Var);
 protected internal static clojure.lang.Var ConstructorVecVar = default(clojure.lang.Var);
 protected internal static clojure.lang.Var ReduceKvVar = default(clojure.lang.Var);
-public  System.Object FieldInfo_for_max = default(System.Object);
-public  System.Object FieldInfo_for_maxBounce = default(System.Object);
-public  System.Object FieldInfo_for_min = default(System.Object);
-public  System.Object FieldInfo_for_minBounce = default(System.Object);
+public  System.Object MaxField = default(System.Object);
+public  System.Object MaxBounceField = default(System.Object);
+public  System.Object MinField = default(System.Object);
+public  System.Object MinBounceField = default(System.Object);
 public  JointLimitsArgs(System.Object max,System.Object maxBounce,System.Object min,System.Object minBounce){
-this.FieldInfo_for_max = max;
-this.FieldInfo_for_maxBounce = maxBounce;
-this.FieldInfo_for_min = min;
-this.FieldInfo_for_minBounce = minBounce;
+this.MaxField = max;
+this.MaxBounceField = maxBounce;
+this.MinField = min;
+this.MinBounceField = minBounce;
 }
 public override object invoke(object spec){
 if (spec is UnityEngine.JointLimits) {
@@ -36,7 +36,7 @@ if (RT.booleanCast(((IFn)MapCheckVar.getRawRoot()).invoke(spec))) {
 object ctorArgs = ((IFn)ConstructorVecVar.getRawRoot()).invoke(spec);
 if (RT.booleanCast(ctorArgs) && RT.count(ctorArgs) != 0) throw new System.Exception("Unsupported constructor arity");
 object instance = default(UnityEngine.JointLimits);
-return ((IFn)ReduceKvVar.getRawRoot()).invoke(new JointLimitsSetter(FieldInfo_for_minBounce,FieldInfo_for_min,FieldInfo_for_max,FieldInfo_for_maxBounce),instance,spec);
+return ((IFn)ReduceKvVar.getRawRoot()).invoke(new JointLimitsSetter(MinBounceField,MinField,MaxField,MaxBounceField),instance,spec);
 }
 throw new System.Exception("Unsupported hydration spec");
 }

@@ -24,22 +24,22 @@ public class Matrix4x4ElementSetter : clojure.lang.AFunction {
   protected internal static clojure.lang.Keyword M21Key;
   protected internal static clojure.lang.Keyword M20Key;
   protected internal static clojure.lang.Keyword M13Key;
-  public object FieldInfo_for_m2310541;
-  public object FieldInfo_for_m3210545;
-  public object FieldInfo_for_m3310540;
-  public object FieldInfo_for_m1210538;
-  public object FieldInfo_for_m3110547;
-  public object FieldInfo_for_m0310536;
-  public object FieldInfo_for_m0010544;
-  public object FieldInfo_for_m1010546;
-  public object FieldInfo_for_m0210535;
-  public object FieldInfo_for_m1310539;
-  public object FieldInfo_for_m2210534;
-  public object FieldInfo_for_m2110537;
-  public object FieldInfo_for_m0110533;
-  public object FieldInfo_for_m1110542;
-  public object FieldInfo_for_m2010548;
-  public object FieldInfo_for_m3010543;
+  public object M23Field;
+  public object M32Field;
+  public object M33Field;
+  public object M12Field;
+  public object M31Field;
+  public object M03Field;
+  public object M00Field;
+  public object M10Field;
+  public object M02Field;
+  public object M13Field;
+  public object M22Field;
+  public object M21Field;
+  public object M01Field;
+  public object M11Field;
+  public object M20Field;
+  public object M30Field;
   static Matrix4x4ElementSetter() {
     M10Key = Keyword.intern(null, "m10");
     M33Key = Keyword.intern(null, "m33");
@@ -62,23 +62,23 @@ public class Matrix4x4ElementSetter : clojure.lang.AFunction {
   /// Each argument must be the FieldInfo of the cell in its name. A swapped argument would write a
   /// map entry into the wrong cell.
   /// </summary>
-  public Matrix4x4ElementSetter(object FieldInfo_for_m2310541, object FieldInfo_for_m3210545, object FieldInfo_for_m3310540, object FieldInfo_for_m1210538, object FieldInfo_for_m3110547, object FieldInfo_for_m0310536, object FieldInfo_for_m0010544, object FieldInfo_for_m1010546, object FieldInfo_for_m0210535, object FieldInfo_for_m1310539, object FieldInfo_for_m2210534, object FieldInfo_for_m2110537, object FieldInfo_for_m0110533, object FieldInfo_for_m1110542, object FieldInfo_for_m2010548, object FieldInfo_for_m3010543) {
-    this.FieldInfo_for_m2310541 = FieldInfo_for_m2310541;
-    this.FieldInfo_for_m3210545 = FieldInfo_for_m3210545;
-    this.FieldInfo_for_m3310540 = FieldInfo_for_m3310540;
-    this.FieldInfo_for_m1210538 = FieldInfo_for_m1210538;
-    this.FieldInfo_for_m3110547 = FieldInfo_for_m3110547;
-    this.FieldInfo_for_m0310536 = FieldInfo_for_m0310536;
-    this.FieldInfo_for_m0010544 = FieldInfo_for_m0010544;
-    this.FieldInfo_for_m1010546 = FieldInfo_for_m1010546;
-    this.FieldInfo_for_m0210535 = FieldInfo_for_m0210535;
-    this.FieldInfo_for_m1310539 = FieldInfo_for_m1310539;
-    this.FieldInfo_for_m2210534 = FieldInfo_for_m2210534;
-    this.FieldInfo_for_m2110537 = FieldInfo_for_m2110537;
-    this.FieldInfo_for_m0110533 = FieldInfo_for_m0110533;
-    this.FieldInfo_for_m1110542 = FieldInfo_for_m1110542;
-    this.FieldInfo_for_m2010548 = FieldInfo_for_m2010548;
-    this.FieldInfo_for_m3010543 = FieldInfo_for_m3010543;
+  public Matrix4x4ElementSetter(object M23Field, object M32Field, object M33Field, object M12Field, object M31Field, object M03Field, object M00Field, object M10Field, object M02Field, object M13Field, object M22Field, object M21Field, object M01Field, object M11Field, object M20Field, object M30Field) {
+    this.M23Field = M23Field;
+    this.M32Field = M32Field;
+    this.M33Field = M33Field;
+    this.M12Field = M12Field;
+    this.M31Field = M31Field;
+    this.M03Field = M03Field;
+    this.M00Field = M00Field;
+    this.M10Field = M10Field;
+    this.M02Field = M02Field;
+    this.M13Field = M13Field;
+    this.M22Field = M22Field;
+    this.M21Field = M21Field;
+    this.M01Field = M01Field;
+    this.M11Field = M11Field;
+    this.M20Field = M20Field;
+    this.M30Field = M30Field;
   }
   public override object invoke(object target, object key, object value) {
     // Bits 3 to 8 of the keyword hash pick a slot from 0 to 63, so the switch compiles to a jump
@@ -89,52 +89,52 @@ public class Matrix4x4ElementSetter : clojure.lang.AFunction {
       case 10:
         // ReferenceEquals is enough here because keywords are interned. A key in the same slot
         // that is not m10 falls through and changes nothing.
-        if (object.ReferenceEquals(key, M10Key)) ((FieldInfo)FieldInfo_for_m1010546).SetValue(target, value);
+        if (object.ReferenceEquals(key, M10Key)) ((FieldInfo)M10Field).SetValue(target, value);
         break;
       case 16:
-        if (object.ReferenceEquals(key, M33Key)) ((FieldInfo)FieldInfo_for_m3310540).SetValue(target, value);
+        if (object.ReferenceEquals(key, M33Key)) ((FieldInfo)M33Field).SetValue(target, value);
         break;
       case 18:
-        if (object.ReferenceEquals(key, M00Key)) ((FieldInfo)FieldInfo_for_m0010544).SetValue(target, value);
+        if (object.ReferenceEquals(key, M00Key)) ((FieldInfo)M00Field).SetValue(target, value);
         break;
       case 19:
-        if (object.ReferenceEquals(key, M22Key)) ((FieldInfo)FieldInfo_for_m2210534).SetValue(target, value);
+        if (object.ReferenceEquals(key, M22Key)) ((FieldInfo)M22Field).SetValue(target, value);
         break;
       case 20:
-        if (object.ReferenceEquals(key, M12Key)) ((FieldInfo)FieldInfo_for_m1210538).SetValue(target, value);
+        if (object.ReferenceEquals(key, M12Key)) ((FieldInfo)M12Field).SetValue(target, value);
         break;
       case 21:
-        if (object.ReferenceEquals(key, M30Key)) ((FieldInfo)FieldInfo_for_m3010543).SetValue(target, value);
+        if (object.ReferenceEquals(key, M30Key)) ((FieldInfo)M30Field).SetValue(target, value);
         break;
       case 22:
-        if (object.ReferenceEquals(key, M32Key)) ((FieldInfo)FieldInfo_for_m3210545).SetValue(target, value);
+        if (object.ReferenceEquals(key, M32Key)) ((FieldInfo)M32Field).SetValue(target, value);
         break;
       case 24:
-        if (object.ReferenceEquals(key, M03Key)) ((FieldInfo)FieldInfo_for_m0310536).SetValue(target, value);
+        if (object.ReferenceEquals(key, M03Key)) ((FieldInfo)M03Field).SetValue(target, value);
         break;
       case 27:
-        if (object.ReferenceEquals(key, M01Key)) ((FieldInfo)FieldInfo_for_m0110533).SetValue(target, value);
+        if (object.ReferenceEquals(key, M01Key)) ((FieldInfo)M01Field).SetValue(target, value);
         break;
       case 35:
-        if (object.ReferenceEquals(key, M02Key)) ((FieldInfo)FieldInfo_for_m0210535).SetValue(target, value);
+        if (object.ReferenceEquals(key, M02Key)) ((FieldInfo)M02Field).SetValue(target, value);
         break;
       case 37:
-        if (object.ReferenceEquals(key, M11Key)) ((FieldInfo)FieldInfo_for_m1110542).SetValue(target, value);
+        if (object.ReferenceEquals(key, M11Key)) ((FieldInfo)M11Field).SetValue(target, value);
         break;
       case 38:
-        if (object.ReferenceEquals(key, M31Key)) ((FieldInfo)FieldInfo_for_m3110547).SetValue(target, value);
+        if (object.ReferenceEquals(key, M31Key)) ((FieldInfo)M31Field).SetValue(target, value);
         break;
       case 49:
-        if (object.ReferenceEquals(key, M23Key)) ((FieldInfo)FieldInfo_for_m2310541).SetValue(target, value);
+        if (object.ReferenceEquals(key, M23Key)) ((FieldInfo)M23Field).SetValue(target, value);
         break;
       case 52:
-        if (object.ReferenceEquals(key, M21Key)) ((FieldInfo)FieldInfo_for_m2110537).SetValue(target, value);
+        if (object.ReferenceEquals(key, M21Key)) ((FieldInfo)M21Field).SetValue(target, value);
         break;
       case 59:
-        if (object.ReferenceEquals(key, M20Key)) ((FieldInfo)FieldInfo_for_m2010548).SetValue(target, value);
+        if (object.ReferenceEquals(key, M20Key)) ((FieldInfo)M20Field).SetValue(target, value);
         break;
       case 60:
-        if (object.ReferenceEquals(key, M13Key)) ((FieldInfo)FieldInfo_for_m1310539).SetValue(target, value);
+        if (object.ReferenceEquals(key, M13Key)) ((FieldInfo)M13Field).SetValue(target, value);
         break;
     }
     // The target is returned in every case, so the next reduce-kv step keeps filling the same

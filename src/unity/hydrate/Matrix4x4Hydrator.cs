@@ -17,22 +17,22 @@ public class Matrix4x4Hydrator : clojure.lang.AFunction {
   protected internal static object ZeroCount;
   protected internal static clojure.lang.Var ReduceKvVar;
   protected internal static clojure.lang.Keyword ElseKeyword;
-  public object FieldInfo_for_m2310541;
-  public object FieldInfo_for_m3210545;
-  public object FieldInfo_for_m3310540;
-  public object FieldInfo_for_m1210538;
-  public object FieldInfo_for_m3110547;
-  public object FieldInfo_for_m0310536;
-  public object FieldInfo_for_m0010544;
-  public object FieldInfo_for_m1010546;
-  public object FieldInfo_for_m0210535;
-  public object FieldInfo_for_m1310539;
-  public object FieldInfo_for_m2210534;
-  public object FieldInfo_for_m2110537;
-  public object FieldInfo_for_m0110533;
-  public object FieldInfo_for_m1110542;
-  public object FieldInfo_for_m2010548;
-  public object FieldInfo_for_m3010543;
+  public object M23Field;
+  public object M32Field;
+  public object M33Field;
+  public object M12Field;
+  public object M31Field;
+  public object M03Field;
+  public object M00Field;
+  public object M10Field;
+  public object M02Field;
+  public object M13Field;
+  public object M22Field;
+  public object M21Field;
+  public object M01Field;
+  public object M11Field;
+  public object M20Field;
+  public object M30Field;
   static Matrix4x4Hydrator() {
     InstanceOfVar = RT.var("clojure.core", "instance?");
     Matrix4x4Type = typeof(global::UnityEngine.Matrix4x4);
@@ -49,23 +49,23 @@ public class Matrix4x4Hydrator : clojure.lang.AFunction {
   /// These sixteen field handles are passed unchanged, in this order, to each new
   /// Matrix4x4ElementSetter. The order must match that constructor's parameter list.
   /// </summary>
-  public Matrix4x4Hydrator(object FieldInfo_for_m2310541, object FieldInfo_for_m3210545, object FieldInfo_for_m3310540, object FieldInfo_for_m1210538, object FieldInfo_for_m3110547, object FieldInfo_for_m0310536, object FieldInfo_for_m0010544, object FieldInfo_for_m1010546, object FieldInfo_for_m0210535, object FieldInfo_for_m1310539, object FieldInfo_for_m2210534, object FieldInfo_for_m2110537, object FieldInfo_for_m0110533, object FieldInfo_for_m1110542, object FieldInfo_for_m2010548, object FieldInfo_for_m3010543) {
-    this.FieldInfo_for_m2310541 = FieldInfo_for_m2310541;
-    this.FieldInfo_for_m3210545 = FieldInfo_for_m3210545;
-    this.FieldInfo_for_m3310540 = FieldInfo_for_m3310540;
-    this.FieldInfo_for_m1210538 = FieldInfo_for_m1210538;
-    this.FieldInfo_for_m3110547 = FieldInfo_for_m3110547;
-    this.FieldInfo_for_m0310536 = FieldInfo_for_m0310536;
-    this.FieldInfo_for_m0010544 = FieldInfo_for_m0010544;
-    this.FieldInfo_for_m1010546 = FieldInfo_for_m1010546;
-    this.FieldInfo_for_m0210535 = FieldInfo_for_m0210535;
-    this.FieldInfo_for_m1310539 = FieldInfo_for_m1310539;
-    this.FieldInfo_for_m2210534 = FieldInfo_for_m2210534;
-    this.FieldInfo_for_m2110537 = FieldInfo_for_m2110537;
-    this.FieldInfo_for_m0110533 = FieldInfo_for_m0110533;
-    this.FieldInfo_for_m1110542 = FieldInfo_for_m1110542;
-    this.FieldInfo_for_m2010548 = FieldInfo_for_m2010548;
-    this.FieldInfo_for_m3010543 = FieldInfo_for_m3010543;
+  public Matrix4x4Hydrator(object M23Field, object M32Field, object M33Field, object M12Field, object M31Field, object M03Field, object M00Field, object M10Field, object M02Field, object M13Field, object M22Field, object M21Field, object M01Field, object M11Field, object M20Field, object M30Field) {
+    this.M23Field = M23Field;
+    this.M32Field = M32Field;
+    this.M33Field = M33Field;
+    this.M12Field = M12Field;
+    this.M31Field = M31Field;
+    this.M03Field = M03Field;
+    this.M00Field = M00Field;
+    this.M10Field = M10Field;
+    this.M02Field = M02Field;
+    this.M13Field = M13Field;
+    this.M22Field = M22Field;
+    this.M21Field = M21Field;
+    this.M01Field = M01Field;
+    this.M11Field = M11Field;
+    this.M20Field = M20Field;
+    this.M30Field = M30Field;
   }
   public override object invoke(object spec) {
     object result;
@@ -104,7 +104,7 @@ public class Matrix4x4Hydrator : clojure.lang.AFunction {
           }
           // A new setter is built for every map spec. Cells not named in the map keep their
           // default of zero.
-          result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new Matrix4x4ElementSetter(FieldInfo_for_m2310541, FieldInfo_for_m3210545, FieldInfo_for_m3310540, FieldInfo_for_m1210538, FieldInfo_for_m3110547, FieldInfo_for_m0310536, FieldInfo_for_m0010544, FieldInfo_for_m1010546, FieldInfo_for_m0210535, FieldInfo_for_m1310539, FieldInfo_for_m2210534, FieldInfo_for_m2110537, FieldInfo_for_m0110533, FieldInfo_for_m1110542, FieldInfo_for_m2010548, FieldInfo_for_m3010543), initial, spec);
+          result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new Matrix4x4ElementSetter(M23Field, M32Field, M33Field, M12Field, M31Field, M03Field, M00Field, M10Field, M02Field, M13Field, M22Field, M21Field, M01Field, M11Field, M20Field, M30Field), initial, spec);
         } else {
           object elseKey = ElseKeyword;
           // The else keyword is never null, so unsupported spec kinds always throw here.

@@ -9,8 +9,8 @@ using clojure.lang;
 public class PlaneComponentWriter : AFunction {
 	protected internal static Keyword DistanceKeyword;
 	protected internal static Keyword NormalKeyword;
-	public object FieldInfo_for_normal4165;
-	public object FieldInfo_for_distance4166;
+	public object NormalField;
+	public object DistanceField;
 
 	static PlaneComponentWriter() {
 		DistanceKeyword = RT.keyword (null, "distance");
@@ -20,10 +20,10 @@ public class PlaneComponentWriter : AFunction {
 	/// <summary>
 	/// The order is normal, then distance, matching PlaneReducer and PlaneFactory.
 	/// </summary>
-	public PlaneComponentWriter (object FieldInfo_for_normal4165, object FieldInfo_for_distance4166)
+	public PlaneComponentWriter (object NormalField, object DistanceField)
 	{
-		this.FieldInfo_for_normal4165 = FieldInfo_for_normal4165;
-		this.FieldInfo_for_distance4166 = FieldInfo_for_distance4166;
+		this.NormalField = NormalField;
+		this.DistanceField = DistanceField;
 	}
 
 	public override object invoke (object target, object key, object value)
@@ -34,12 +34,12 @@ public class PlaneComponentWriter : AFunction {
 		switch (Util.hash (key) >> 2 & 1) {
 		case 0:
 			if (key == DistanceKeyword) {
-				((System.Reflection.FieldInfo)FieldInfo_for_distance4166).SetValue (target, value);
+				((System.Reflection.FieldInfo)DistanceField).SetValue (target, value);
 			}
 			break;
 		case 1:
 			if (key == NormalKeyword) {
-				((System.Reflection.FieldInfo)FieldInfo_for_normal4165).SetValue (target, value);
+				((System.Reflection.FieldInfo)NormalField).SetValue (target, value);
 			}
 			break;
 		}
@@ -62,22 +62,22 @@ public class PlaneComponentWriter : AFunction {
 [Serializable]
 public class PlaneReducer : AFunction {
 	protected internal static Var ReduceKvVar;
-	public object FieldInfo_for_normal4165;
-	public object FieldInfo_for_distance4166;
+	public object NormalField;
+	public object DistanceField;
 
 	static PlaneReducer() {
 		ReduceKvVar = RT.var ("clojure.core", "reduce-kv");
 	}
 
-	public PlaneReducer (object FieldInfo_for_normal4165, object FieldInfo_for_distance4166)
+	public PlaneReducer (object NormalField, object DistanceField)
 	{
-		this.FieldInfo_for_normal4165 = FieldInfo_for_normal4165;
-		this.FieldInfo_for_distance4166 = FieldInfo_for_distance4166;
+		this.NormalField = NormalField;
+		this.DistanceField = DistanceField;
 	}
 
 	public override object invoke (object target, object values)
 	{
-		return ((IFn)ReduceKvVar.getRawRoot ()).invoke (new PlaneComponentWriter (FieldInfo_for_normal4165, FieldInfo_for_distance4166), target, values);
+		return ((IFn)ReduceKvVar.getRawRoot ()).invoke (new PlaneComponentWriter (NormalField, DistanceField), target, values);
 	}
 
 	public override bool HasArity (int n)

@@ -14,10 +14,10 @@ public class RaycastHitFieldSetter : AFunction
   protected internal static Keyword PointKeyword;
   protected internal static Keyword BarycentricCoordinateKeyword;
   protected internal static Keyword DistanceKeyword;
-  public object FieldInfo_for_normal11110;
-  public object FieldInfo_for_distance11112;
-  public object FieldInfo_for_barycentricCoordinate11111;
-  public object FieldInfo_for_point11109;
+  public object NormalField;
+  public object DistanceField;
+  public object BarycentricCoordinateField;
+  public object PointField;
 
 
   static RaycastHitFieldSetter()
@@ -30,10 +30,10 @@ public class RaycastHitFieldSetter : AFunction
 
   public RaycastHitFieldSetter(object normalField, object distanceField, object barycentricCoordinateField, object pointField)
   {
-    FieldInfo_for_normal11110 = normalField;
-    FieldInfo_for_distance11112 = distanceField;
-    FieldInfo_for_barycentricCoordinate11111 = barycentricCoordinateField;
-    FieldInfo_for_point11109 = pointField;
+    NormalField = normalField;
+    DistanceField = distanceField;
+    BarycentricCoordinateField = barycentricCoordinateField;
+    PointField = pointField;
   }
 
   public override object invoke(object instance, object key, object value)
@@ -49,25 +49,25 @@ public class RaycastHitFieldSetter : AFunction
         // The identity check rejects other keys that fall into the same bucket.
         if (key == NormalKeyword)
         {
-          ((System.Reflection.FieldInfo) FieldInfo_for_normal11110).SetValue(instance, value);
+          ((System.Reflection.FieldInfo) NormalField).SetValue(instance, value);
         }
         break;
       case 1:
         if (key == PointKeyword)
         {
-          ((System.Reflection.FieldInfo) FieldInfo_for_point11109).SetValue(instance, value);
+          ((System.Reflection.FieldInfo) PointField).SetValue(instance, value);
         }
         break;
       case 2:
         if (key == BarycentricCoordinateKeyword)
         {
-          ((System.Reflection.FieldInfo) FieldInfo_for_barycentricCoordinate11111).SetValue(instance, value);
+          ((System.Reflection.FieldInfo) BarycentricCoordinateField).SetValue(instance, value);
         }
         break;
       case 3:
         if (key == DistanceKeyword)
         {
-          ((System.Reflection.FieldInfo) FieldInfo_for_distance11112).SetValue(instance, value);
+          ((System.Reflection.FieldInfo) DistanceField).SetValue(instance, value);
         }
         break;
     }

@@ -21,10 +21,10 @@ public class RaycastHitHydrator : AFunction
   protected internal static object ZeroArityAlt;
   protected internal static Var ReduceKvFunction;
   protected internal static Keyword ElseKeyword;
-  public object FieldInfo_for_normal11110;
-  public object FieldInfo_for_distance11112;
-  public object FieldInfo_for_barycentricCoordinate11111;
-  public object FieldInfo_for_point11109;
+  public object NormalField;
+  public object DistanceField;
+  public object BarycentricCoordinateField;
+  public object PointField;
 
 
   static RaycastHitHydrator()
@@ -43,10 +43,10 @@ public class RaycastHitHydrator : AFunction
 
   public RaycastHitHydrator(object normalField, object distanceField, object barycentricCoordinateField, object pointField)
   {
-    FieldInfo_for_normal11110 = normalField;
-    FieldInfo_for_distance11112 = distanceField;
-    FieldInfo_for_barycentricCoordinate11111 = barycentricCoordinateField;
-    FieldInfo_for_point11109 = pointField;
+    NormalField = normalField;
+    DistanceField = distanceField;
+    BarycentricCoordinateField = barycentricCoordinateField;
+    PointField = pointField;
   }
 
   public override object invoke(object spec)
@@ -103,7 +103,7 @@ public class RaycastHitHydrator : AFunction
           object instance = created;
           // The argument order here must match the setter's constructor, or values would go into
           // the wrong fields.
-          RaycastHitFieldSetter setter = new RaycastHitFieldSetter(this.FieldInfo_for_normal11110, this.FieldInfo_for_distance11112, this.FieldInfo_for_barycentricCoordinate11111, this.FieldInfo_for_point11109);
+          RaycastHitFieldSetter setter = new RaycastHitFieldSetter(this.NormalField, this.DistanceField, this.BarycentricCoordinateField, this.PointField);
           // RaycastHit is a struct, so the instance is boxed; SetValue changes that box and
           // reduce-kv hands the same box on, which keeps every field write.
           result = ((IFn) ReduceKvFunction.getRawRoot()).invoke((object) setter, instance, spec);

@@ -628,8 +628,8 @@ public class MatchTargetWeightMaskSetter : AFunction
 {
   protected internal static readonly Keyword RotationWeightKeyword = RT.keyword(null, "rotation-weight");
   protected internal static readonly Keyword PositionXYZWeightKeyword = RT.keyword(null, "position-xyzweight");
-  public object FieldInfo_for_rotationWeight11464;
-  public object FieldInfo_for_positionXYZWeight11463;
+  public object RotationWeightField;
+  public object PositionXYZWeightField;
 
   /// <summary>
   /// The constructor takes the rotation field first and the position field second. The factory
@@ -637,8 +637,8 @@ public class MatchTargetWeightMaskSetter : AFunction
   /// </summary>
   public MatchTargetWeightMaskSetter(object rotationWeightField, object positionXYZWeightField)
   {
-    FieldInfo_for_rotationWeight11464 = rotationWeightField;
-    FieldInfo_for_positionXYZWeight11463 = positionXYZWeightField;
+    RotationWeightField = rotationWeightField;
+    PositionXYZWeightField = positionXYZWeightField;
   }
 
   /// <summary>
@@ -652,11 +652,11 @@ public class MatchTargetWeightMaskSetter : AFunction
     // two leaves the target unchanged.
     if (ReferenceEquals(key, RotationWeightKeyword))
     {
-      ((System.Reflection.FieldInfo)FieldInfo_for_rotationWeight11464).SetValue(target, value);
+      ((System.Reflection.FieldInfo)RotationWeightField).SetValue(target, value);
     }
     else if (ReferenceEquals(key, PositionXYZWeightKeyword))
     {
-      ((System.Reflection.FieldInfo)FieldInfo_for_positionXYZWeight11463).SetValue(target, value);
+      ((System.Reflection.FieldInfo)PositionXYZWeightField).SetValue(target, value);
     }
     return target;
   }
@@ -688,13 +688,13 @@ public class MatchTargetWeightMaskHydrator : AFunction
   protected internal static readonly object SecondIndexAlt = 1L;
   protected internal static readonly Var ReduceKvVar = RT.var("clojure.core", "reduce-kv");
   protected internal static readonly Keyword ElseKeyword = RT.keyword(null, "else");
-  public object FieldInfo_for_rotationWeight11464;
-  public object FieldInfo_for_positionXYZWeight11463;
+  public object RotationWeightField;
+  public object PositionXYZWeightField;
 
   public MatchTargetWeightMaskHydrator(object rotationWeightField, object positionXYZWeightField)
   {
-    FieldInfo_for_rotationWeight11464 = rotationWeightField;
-    FieldInfo_for_positionXYZWeight11463 = positionXYZWeightField;
+    RotationWeightField = rotationWeightField;
+    PositionXYZWeightField = positionXYZWeightField;
   }
 
   /// <summary>
@@ -767,7 +767,7 @@ public class MatchTargetWeightMaskHydrator : AFunction
           // The map's own entries are applied after the constructor base, so a field given both
           // ways ends with the map's value. Keys other than :rotation-weight and
           // :position-xyzweight are ignored by the setter.
-          result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new MatchTargetWeightMaskSetter(FieldInfo_for_rotationWeight11464, FieldInfo_for_positionXYZWeight11463), initial, spec);
+          result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new MatchTargetWeightMaskSetter(RotationWeightField, PositionXYZWeightField), initial, spec);
         }
         else 
         {

@@ -10,9 +10,9 @@ public class Vector3ComponentWriter : AFunction {
 	protected internal static Keyword YKeyword;
 	protected internal static Keyword ZKeyword;
 	protected internal static Keyword XKeyword;
-	public object FieldInfo_for_x4026;
-	public object FieldInfo_for_y4027;
-	public object FieldInfo_for_z4028;
+	public object XField;
+	public object YField;
+	public object ZField;
 
 	static Vector3ComponentWriter() {
 		YKeyword = RT.keyword (null, "y");
@@ -20,11 +20,11 @@ public class Vector3ComponentWriter : AFunction {
 		XKeyword = RT.keyword (null, "x");
 	}
 
-	public Vector3ComponentWriter (object FieldInfo_for_x4026, object FieldInfo_for_y4027, object FieldInfo_for_z4028)
+	public Vector3ComponentWriter (object XField, object YField, object ZField)
 	{
-		this.FieldInfo_for_x4026 = FieldInfo_for_x4026;
-		this.FieldInfo_for_y4027 = FieldInfo_for_y4027;
-		this.FieldInfo_for_z4028 = FieldInfo_for_z4028;
+		this.XField = XField;
+		this.YField = YField;
+		this.ZField = ZField;
 	}
 
 	public override object invoke (object target, object key, object value)
@@ -35,17 +35,17 @@ public class Vector3ComponentWriter : AFunction {
 		switch (Util.hash (key) >> 3 & 3) {
 		case 0:
 			if (key == YKeyword) {
-				((System.Reflection.FieldInfo)FieldInfo_for_y4027).SetValue (target, value);
+				((System.Reflection.FieldInfo)YField).SetValue (target, value);
 			}
 			break;
 		case 2:
 			if (key == ZKeyword) {
-				((System.Reflection.FieldInfo)FieldInfo_for_z4028).SetValue (target, value);
+				((System.Reflection.FieldInfo)ZField).SetValue (target, value);
 			}
 			break;
 		case 3:
 			if (key == XKeyword) {
-				((System.Reflection.FieldInfo)FieldInfo_for_x4026).SetValue (target, value);
+				((System.Reflection.FieldInfo)XField).SetValue (target, value);
 			}
 			break;
 		}
@@ -70,9 +70,9 @@ public class Vector3ComponentWriter : AFunction {
 [Serializable]
 public class Vector3Reducer : AFunction {
 	protected internal static Var ReduceKvVar;
-	public object FieldInfo_for_x4026;
-	public object FieldInfo_for_y4027;
-	public object FieldInfo_for_z4028;
+	public object XField;
+	public object YField;
+	public object ZField;
 
 	static Vector3Reducer() {
 		ReduceKvVar = RT.var ("clojure.core", "reduce-kv");
@@ -81,16 +81,16 @@ public class Vector3Reducer : AFunction {
 	/// <summary>
 	/// The arguments go in x, y, z order, matching both the factory and the writer's constructor.
 	/// </summary>
-	public Vector3Reducer (object FieldInfo_for_x4026, object FieldInfo_for_y4027, object FieldInfo_for_z4028)
+	public Vector3Reducer (object XField, object YField, object ZField)
 	{
-		this.FieldInfo_for_x4026 = FieldInfo_for_x4026;
-		this.FieldInfo_for_y4027 = FieldInfo_for_y4027;
-		this.FieldInfo_for_z4028 = FieldInfo_for_z4028;
+		this.XField = XField;
+		this.YField = YField;
+		this.ZField = ZField;
 	}
 
 	public override object invoke (object target, object values)
 	{
-		return ((IFn)ReduceKvVar.getRawRoot ()).invoke (new Vector3ComponentWriter (FieldInfo_for_x4026, FieldInfo_for_y4027, FieldInfo_for_z4028), target, values);
+		return ((IFn)ReduceKvVar.getRawRoot ()).invoke (new Vector3ComponentWriter (XField, YField, ZField), target, values);
 	}
 
 	public override bool HasArity (int n)

@@ -36,10 +36,10 @@ public class ColorHydrator : AFunction
 	protected internal static object MapThreeLong;
 	protected internal static Var ReduceKvVar;
 	protected internal static Keyword ElseKeyword;
-	public object FieldInfo_for_r10439;
-	public object FieldInfo_for_a10442;
-	public object FieldInfo_for_b10441;
-	public object FieldInfo_for_g10440;
+	public object RField;
+	public object AField;
+	public object BField;
+	public object GField;
 
 	static ColorHydrator()
 	{
@@ -80,10 +80,10 @@ public class ColorHydrator : AFunction
 	/// </summary>
 	public ColorHydrator(object redField, object alphaField, object blueField, object greenField)
 	{
-		this.FieldInfo_for_r10439 = redField;
-		this.FieldInfo_for_a10442 = alphaField;
-		this.FieldInfo_for_b10441 = blueField;
-		this.FieldInfo_for_g10440 = greenField;
+		this.RField = redField;
+		this.AField = alphaField;
+		this.BField = blueField;
+		this.GField = greenField;
 	}
 	
 	public override object invoke(object spec)
@@ -170,7 +170,7 @@ public class ColorHydrator : AFunction
 			// reduce-kv visits each map entry in turn and threads the boxed Color through. The
 			// field setters receive the four FieldInfos in the order r, a, b, g, the same order
 			// this constructor takes them.
-			result = ((IFn) ReduceKvVar.getRawRoot()).invoke((object) new ColorComponentWriter(this.FieldInfo_for_b10441, this.FieldInfo_for_r10439, this.FieldInfo_for_g10440, this.FieldInfo_for_a10442), initial, spec);
+			result = ((IFn) ReduceKvVar.getRawRoot()).invoke((object) new ColorComponentWriter(this.BField, this.RField, this.GField, this.AField), initial, spec);
 		}
 		else
 		{
@@ -546,8 +546,8 @@ public class PlaneFieldSetter : AFunction
 {
 	protected internal static Keyword DistanceKeyword;
 	protected internal static Keyword NormalKeyword;
-	public object FieldInfo_for_distance10629;
-	public object FieldInfo_for_normal10628;
+	public object DistanceField;
+	public object NormalField;
 
 	static PlaneFieldSetter()
 	{
@@ -557,8 +557,8 @@ public class PlaneFieldSetter : AFunction
 	
 	public PlaneFieldSetter(object distanceField, object normalField)
 	{
-		this.FieldInfo_for_distance10629 = distanceField;
-		this.FieldInfo_for_normal10628 = normalField;
+		this.DistanceField = distanceField;
+		this.NormalField = normalField;
 	}
 
 	/// <summary>
@@ -568,9 +568,9 @@ public class PlaneFieldSetter : AFunction
 	public override object invoke(object dest, object attr, object val)
 	{
 		if (attr == (object) PlaneFieldSetter.DistanceKeyword)
-			((FieldInfo) this.FieldInfo_for_distance10629).SetValue(dest, val);
+			((FieldInfo) this.DistanceField).SetValue(dest, val);
 		else if (attr == (object) PlaneFieldSetter.NormalKeyword)
-			((FieldInfo) this.FieldInfo_for_normal10628).SetValue(dest, val);
+			((FieldInfo) this.NormalField).SetValue(dest, val);
 		return dest;
 	}
 
@@ -610,8 +610,8 @@ public class PlaneHydrator : AFunction
 	protected internal static object MapTwoLong;
 	protected internal static Var ReduceKvVar;
 	protected internal static Keyword ElseKeyword;
-	public object FieldInfo_for_distance10629;
-	public object FieldInfo_for_normal10628;
+	public object DistanceField;
+	public object NormalField;
 
 	static PlaneHydrator()
 	{
@@ -644,8 +644,8 @@ public class PlaneHydrator : AFunction
 	
 	public PlaneHydrator(object distanceField, object normalField)
 	{
-		this.FieldInfo_for_distance10629 = distanceField;
-		this.FieldInfo_for_normal10628 = normalField;
+		this.DistanceField = distanceField;
+		this.NormalField = normalField;
 	}
 
 	public override object invoke(object spec)
@@ -724,7 +724,7 @@ public class PlaneHydrator : AFunction
 				initial = default(Plane);
 			// Map entries for :normal or :distance replace the matching fields of the plane built
 			// from the constructor arguments. They are applied in the map's iteration order.
-			result = ((IFn) ReduceKvVar.getRawRoot()).invoke((object) new PlaneFieldSetter(this.FieldInfo_for_distance10629, this.FieldInfo_for_normal10628), initial, spec);
+			result = ((IFn) ReduceKvVar.getRawRoot()).invoke((object) new PlaneFieldSetter(this.DistanceField, this.NormalField), initial, spec);
 		}
 		else
 		{

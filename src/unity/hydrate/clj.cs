@@ -24,8 +24,8 @@ public class GradientAlphaKeySetter : clojure.lang.AFunction
     public GradientAlphaKeySetter(object timeField, object alphaField)
     {
     {
-        this.FieldInfo_for_time3824 = timeField;
-        this.FieldInfo_for_alpha3823 = alphaField;
+        this.TimeField = timeField;
+        this.AlphaField = alphaField;
     }
     }
 
@@ -35,8 +35,8 @@ public class GradientAlphaKeySetter : clojure.lang.AFunction
 
 
     #region 闭包
-    public object FieldInfo_for_time3824;
-    public object FieldInfo_for_alpha3823;
+    public object TimeField;
+    public object AlphaField;
     #endregion
 
 
@@ -63,7 +63,7 @@ public class GradientAlphaKeySetter : clojure.lang.AFunction
                 {
                     /* (set! (.time v) p3__4) */
                     object fieldValue = value;
-                    ((System.Reflection.FieldInfo)(this.FieldInfo_for_time3824)).SetValue(((object)(target)), fieldValue);
+                    ((System.Reflection.FieldInfo)(this.TimeField)).SetValue(((object)(target)), fieldValue);
                     result = (null);
                 }
                 else
@@ -81,7 +81,7 @@ public class GradientAlphaKeySetter : clojure.lang.AFunction
                 {
                     /* (set! (.alpha v) p3__4) */
                     object fieldValue = value;
-                    ((System.Reflection.FieldInfo)(this.FieldInfo_for_alpha3823)).SetValue(((object)(target)), fieldValue);
+                    ((System.Reflection.FieldInfo)(this.AlphaField)).SetValue(((object)(target)), fieldValue);
                     result = (null);
                 }
                 else
@@ -130,8 +130,8 @@ public class GradientAlphaKeyReducer : clojure.lang.AFunction
     public GradientAlphaKeyReducer(object timeField, object alphaField)
     {
     {
-        this.FieldInfo_for_time3824 = timeField;
-        this.FieldInfo_for_alpha3823 = alphaField;
+        this.TimeField = timeField;
+        this.AlphaField = alphaField;
     }
     }
 
@@ -141,8 +141,8 @@ public class GradientAlphaKeyReducer : clojure.lang.AFunction
 
 
     #region 闭包
-    public object FieldInfo_for_time3824;
-    public object FieldInfo_for_alpha3823;
+    public object TimeField;
+    public object AlphaField;
     #endregion
 
 
@@ -158,7 +158,7 @@ public class GradientAlphaKeyReducer : clojure.lang.AFunction
     {
         /* (reduce-kv (fn [v k __k] (case k :time (set! (.time v) __k) :alpha (set! (.alpha v) __k) v)) t m) */
         return ((clojure.lang.IFn)(((object)(ReduceKvVar.getRawRoot()))))
-            .invoke(new GradientAlphaKeySetter(FieldInfo_for_time3824,FieldInfo_for_alpha3823),target,map);
+            .invoke(new GradientAlphaKeySetter(TimeField,AlphaField),target,map);
     }
     public override bool HasArity(int arity)
     {
@@ -546,15 +546,15 @@ public class HumanDescriptionSetter : clojure.lang.AFunction
     public HumanDescriptionSetter(object humanField, object upperLegTwistField, object upperArmTwistField, object lowerLegTwistField, object legStretchField, object feetSpacingField, object lowerArmTwistField, object armStretchField, object skeletonField)
     {
     {
-        this.FieldInfo_for_human4941 = humanField;
-        this.FieldInfo_for_upperLegTwist4938 = upperLegTwistField;
-        this.FieldInfo_for_upperArmTwist4942 = upperArmTwistField;
-        this.FieldInfo_for_lowerLegTwist4945 = lowerLegTwistField;
-        this.FieldInfo_for_legStretch4940 = legStretchField;
-        this.FieldInfo_for_feetSpacing4937 = feetSpacingField;
-        this.FieldInfo_for_lowerArmTwist4939 = lowerArmTwistField;
-        this.FieldInfo_for_armStretch4944 = armStretchField;
-        this.FieldInfo_for_skeleton4943 = skeletonField;
+        this.HumanField = humanField;
+        this.UpperLegTwistField = upperLegTwistField;
+        this.UpperArmTwistField = upperArmTwistField;
+        this.LowerLegTwistField = lowerLegTwistField;
+        this.LegStretchField = legStretchField;
+        this.FeetSpacingField = feetSpacingField;
+        this.LowerArmTwistField = lowerArmTwistField;
+        this.ArmStretchField = armStretchField;
+        this.SkeletonField = skeletonField;
     }
     }
 
@@ -564,15 +564,15 @@ public class HumanDescriptionSetter : clojure.lang.AFunction
 
 
     #region 闭包
-    public object FieldInfo_for_human4941;
-    public object FieldInfo_for_upperLegTwist4938;
-    public object FieldInfo_for_upperArmTwist4942;
-    public object FieldInfo_for_lowerLegTwist4945;
-    public object FieldInfo_for_legStretch4940;
-    public object FieldInfo_for_feetSpacing4937;
-    public object FieldInfo_for_lowerArmTwist4939;
-    public object FieldInfo_for_armStretch4944;
-    public object FieldInfo_for_skeleton4943;
+    public object HumanField;
+    public object UpperLegTwistField;
+    public object UpperArmTwistField;
+    public object LowerLegTwistField;
+    public object LegStretchField;
+    public object FeetSpacingField;
+    public object LowerArmTwistField;
+    public object ArmStretchField;
+    public object SkeletonField;
     #endregion
 
 
@@ -599,7 +599,7 @@ public class HumanDescriptionSetter : clojure.lang.AFunction
                 {
                     /* (set! (.upperArmTwist v) p3__18) */
                     object fieldValue = value;
-                    ((System.Reflection.FieldInfo)(this.FieldInfo_for_upperArmTwist4942)).SetValue(((object)(target)), fieldValue);
+                    ((System.Reflection.FieldInfo)(this.UpperArmTwistField)).SetValue(((object)(target)), fieldValue);
                     result = (null);
                 }
                 else
@@ -617,7 +617,7 @@ public class HumanDescriptionSetter : clojure.lang.AFunction
                 {
                     /* (set! (.legStretch v) p3__18) */
                     object fieldValue = value;
-                    ((System.Reflection.FieldInfo)(this.FieldInfo_for_legStretch4940)).SetValue(((object)(target)), fieldValue);
+                    ((System.Reflection.FieldInfo)(this.LegStretchField)).SetValue(((object)(target)), fieldValue);
                     result = (null);
                 }
                 else
@@ -635,7 +635,7 @@ public class HumanDescriptionSetter : clojure.lang.AFunction
                 {
                     /* (set! (.feetSpacing v) p3__18) */
                     object fieldValue = value;
-                    ((System.Reflection.FieldInfo)(this.FieldInfo_for_feetSpacing4937)).SetValue(((object)(target)), fieldValue);
+                    ((System.Reflection.FieldInfo)(this.FeetSpacingField)).SetValue(((object)(target)), fieldValue);
                     result = (null);
                 }
                 else
@@ -653,7 +653,7 @@ public class HumanDescriptionSetter : clojure.lang.AFunction
                 {
                     /* (set! (.upperLegTwist v) p3__18) */
                     object fieldValue = value;
-                    ((System.Reflection.FieldInfo)(this.FieldInfo_for_upperLegTwist4938)).SetValue(((object)(target)), fieldValue);
+                    ((System.Reflection.FieldInfo)(this.UpperLegTwistField)).SetValue(((object)(target)), fieldValue);
                     result = (null);
                 }
                 else
@@ -671,7 +671,7 @@ public class HumanDescriptionSetter : clojure.lang.AFunction
                 {
                     /* (set! (.armStretch v) p3__18) */
                     object fieldValue = value;
-                    ((System.Reflection.FieldInfo)(this.FieldInfo_for_armStretch4944)).SetValue(((object)(target)), fieldValue);
+                    ((System.Reflection.FieldInfo)(this.ArmStretchField)).SetValue(((object)(target)), fieldValue);
                     result = (null);
                 }
                 else
@@ -689,7 +689,7 @@ public class HumanDescriptionSetter : clojure.lang.AFunction
                 {
                     /* (set! (.skeleton v) p3__18) */
                     object fieldValue = value;
-                    ((System.Reflection.FieldInfo)(this.FieldInfo_for_skeleton4943)).SetValue(((object)(target)), fieldValue);
+                    ((System.Reflection.FieldInfo)(this.SkeletonField)).SetValue(((object)(target)), fieldValue);
                     result = (null);
                 }
                 else
@@ -707,7 +707,7 @@ public class HumanDescriptionSetter : clojure.lang.AFunction
                 {
                     /* (set! (.lowerLegTwist v) p3__18) */
                     object fieldValue = value;
-                    ((System.Reflection.FieldInfo)(this.FieldInfo_for_lowerLegTwist4945)).SetValue(((object)(target)), fieldValue);
+                    ((System.Reflection.FieldInfo)(this.LowerLegTwistField)).SetValue(((object)(target)), fieldValue);
                     result = (null);
                 }
                 else
@@ -725,7 +725,7 @@ public class HumanDescriptionSetter : clojure.lang.AFunction
                 {
                     /* (set! (.lowerArmTwist v) p3__18) */
                     object fieldValue = value;
-                    ((System.Reflection.FieldInfo)(this.FieldInfo_for_lowerArmTwist4939)).SetValue(((object)(target)), fieldValue);
+                    ((System.Reflection.FieldInfo)(this.LowerArmTwistField)).SetValue(((object)(target)), fieldValue);
                     result = (null);
                 }
                 else
@@ -743,7 +743,7 @@ public class HumanDescriptionSetter : clojure.lang.AFunction
                 {
                     /* (set! (.human v) p3__18) */
                     object fieldValue = value;
-                    ((System.Reflection.FieldInfo)(this.FieldInfo_for_human4941)).SetValue(((object)(target)), fieldValue);
+                    ((System.Reflection.FieldInfo)(this.HumanField)).SetValue(((object)(target)), fieldValue);
                     result = (null);
                 }
                 else
@@ -787,15 +787,15 @@ public class HumanDescriptionReducer : clojure.lang.AFunction
     public HumanDescriptionReducer(object humanField, object upperLegTwistField, object upperArmTwistField, object lowerLegTwistField, object legStretchField, object feetSpacingField, object lowerArmTwistField, object armStretchField, object skeletonField)
     {
     {
-        this.FieldInfo_for_human4941 = humanField;
-        this.FieldInfo_for_upperLegTwist4938 = upperLegTwistField;
-        this.FieldInfo_for_upperArmTwist4942 = upperArmTwistField;
-        this.FieldInfo_for_lowerLegTwist4945 = lowerLegTwistField;
-        this.FieldInfo_for_legStretch4940 = legStretchField;
-        this.FieldInfo_for_feetSpacing4937 = feetSpacingField;
-        this.FieldInfo_for_lowerArmTwist4939 = lowerArmTwistField;
-        this.FieldInfo_for_armStretch4944 = armStretchField;
-        this.FieldInfo_for_skeleton4943 = skeletonField;
+        this.HumanField = humanField;
+        this.UpperLegTwistField = upperLegTwistField;
+        this.UpperArmTwistField = upperArmTwistField;
+        this.LowerLegTwistField = lowerLegTwistField;
+        this.LegStretchField = legStretchField;
+        this.FeetSpacingField = feetSpacingField;
+        this.LowerArmTwistField = lowerArmTwistField;
+        this.ArmStretchField = armStretchField;
+        this.SkeletonField = skeletonField;
     }
     }
 
@@ -805,15 +805,15 @@ public class HumanDescriptionReducer : clojure.lang.AFunction
 
 
     #region 闭包
-    public object FieldInfo_for_human4941;
-    public object FieldInfo_for_upperLegTwist4938;
-    public object FieldInfo_for_upperArmTwist4942;
-    public object FieldInfo_for_lowerLegTwist4945;
-    public object FieldInfo_for_legStretch4940;
-    public object FieldInfo_for_feetSpacing4937;
-    public object FieldInfo_for_lowerArmTwist4939;
-    public object FieldInfo_for_armStretch4944;
-    public object FieldInfo_for_skeleton4943;
+    public object HumanField;
+    public object UpperLegTwistField;
+    public object UpperArmTwistField;
+    public object LowerLegTwistField;
+    public object LegStretchField;
+    public object FeetSpacingField;
+    public object LowerArmTwistField;
+    public object ArmStretchField;
+    public object SkeletonField;
     #endregion
 
 
@@ -825,7 +825,7 @@ public class HumanDescriptionReducer : clojure.lang.AFunction
     {
         /* (reduce-kv (fn [v k __k] (case k :upper-arm-twist (set! (.upperArmTwist v) __k) :leg-stretch (set! (.legStretch v) __k) :feet-spacing (set! (.feetSpacing v) __k) :upper-leg-twist (set! (.upperLegTwist v) __k) :arm-stretch (set! (.armStretch v) __k) :skeleton (set! (.skeleton v) __k) :lower-leg-twist (set! (.lowerLegTwist v) __k) :lower-arm-twist (set! (.lowerArmTwist v) __k) :human (set! (.human v) __k) v)) t m) */
         return ((clojure.lang.IFn)(((object)(ReduceKvVar.getRawRoot()))))
-            .invoke(new HumanDescriptionSetter(FieldInfo_for_human4941,FieldInfo_for_upperLegTwist4938,FieldInfo_for_upperArmTwist4942,FieldInfo_for_lowerLegTwist4945,FieldInfo_for_legStretch4940,FieldInfo_for_feetSpacing4937,FieldInfo_for_lowerArmTwist4939,FieldInfo_for_armStretch4944,FieldInfo_for_skeleton4943),target,map);
+            .invoke(new HumanDescriptionSetter(HumanField,UpperLegTwistField,UpperArmTwistField,LowerLegTwistField,LegStretchField,FeetSpacingField,LowerArmTwistField,ArmStretchField,SkeletonField),target,map);
     }
     public override bool HasArity(int arity)
     {
@@ -1559,12 +1559,12 @@ public class TreeInstanceSetter : clojure.lang.AFunction
     public TreeInstanceSetter(object heightScaleField, object positionField, object widthScaleField, object lightmapColorField, object prototypeIndexField, object colorField)
     {
     {
-        this.FieldInfo_for_heightScale5034 = heightScaleField;
-        this.FieldInfo_for_position5032 = positionField;
-        this.FieldInfo_for_widthScale5033 = widthScaleField;
-        this.FieldInfo_for_lightmapColor5036 = lightmapColorField;
-        this.FieldInfo_for_prototypeIndex5037 = prototypeIndexField;
-        this.FieldInfo_for_color5035 = colorField;
+        this.HeightScaleField = heightScaleField;
+        this.PositionField = positionField;
+        this.WidthScaleField = widthScaleField;
+        this.LightmapColorField = lightmapColorField;
+        this.PrototypeIndexField = prototypeIndexField;
+        this.ColorField = colorField;
     }
     }
 
@@ -1574,12 +1574,12 @@ public class TreeInstanceSetter : clojure.lang.AFunction
 
 
     #region 闭包
-    public object FieldInfo_for_heightScale5034;
-    public object FieldInfo_for_position5032;
-    public object FieldInfo_for_widthScale5033;
-    public object FieldInfo_for_lightmapColor5036;
-    public object FieldInfo_for_prototypeIndex5037;
-    public object FieldInfo_for_color5035;
+    public object HeightScaleField;
+    public object PositionField;
+    public object WidthScaleField;
+    public object LightmapColorField;
+    public object PrototypeIndexField;
+    public object ColorField;
     #endregion
 
 
@@ -1605,7 +1605,7 @@ public class TreeInstanceSetter : clojure.lang.AFunction
                 {
                     /* (set! (.widthScale v) p3__49) */
                     object fieldValue = value;
-                    ((System.Reflection.FieldInfo)(this.FieldInfo_for_widthScale5033)).SetValue(((object)(target)), fieldValue);
+                    ((System.Reflection.FieldInfo)(this.WidthScaleField)).SetValue(((object)(target)), fieldValue);
                     result = (null);
                 }
                 else
@@ -1623,7 +1623,7 @@ public class TreeInstanceSetter : clojure.lang.AFunction
                 {
                     /* (set! (.heightScale v) p3__49) */
                     object fieldValue = value;
-                    ((System.Reflection.FieldInfo)(this.FieldInfo_for_heightScale5034)).SetValue(((object)(target)), fieldValue);
+                    ((System.Reflection.FieldInfo)(this.HeightScaleField)).SetValue(((object)(target)), fieldValue);
                     result = (null);
                 }
                 else
@@ -1641,7 +1641,7 @@ public class TreeInstanceSetter : clojure.lang.AFunction
                 {
                     /* (set! (.prototypeIndex v) p3__49) */
                     object fieldValue = value;
-                    ((System.Reflection.FieldInfo)(this.FieldInfo_for_prototypeIndex5037)).SetValue(((object)(target)), fieldValue);
+                    ((System.Reflection.FieldInfo)(this.PrototypeIndexField)).SetValue(((object)(target)), fieldValue);
                     result = (null);
                 }
                 else
@@ -1659,7 +1659,7 @@ public class TreeInstanceSetter : clojure.lang.AFunction
                 {
                     /* (set! (.lightmapColor v) p3__49) */
                     object fieldValue = value;
-                    ((System.Reflection.FieldInfo)(this.FieldInfo_for_lightmapColor5036)).SetValue(((object)(target)), fieldValue);
+                    ((System.Reflection.FieldInfo)(this.LightmapColorField)).SetValue(((object)(target)), fieldValue);
                     result = (null);
                 }
                 else
@@ -1677,7 +1677,7 @@ public class TreeInstanceSetter : clojure.lang.AFunction
                 {
                     /* (set! (.position v) p3__49) */
                     object fieldValue = value;
-                    ((System.Reflection.FieldInfo)(this.FieldInfo_for_position5032)).SetValue(((object)(target)), fieldValue);
+                    ((System.Reflection.FieldInfo)(this.PositionField)).SetValue(((object)(target)), fieldValue);
                     result = (null);
                 }
                 else
@@ -1695,7 +1695,7 @@ public class TreeInstanceSetter : clojure.lang.AFunction
                 {
                     /* (set! (.color v) p3__49) */
                     object fieldValue = value;
-                    ((System.Reflection.FieldInfo)(this.FieldInfo_for_color5035)).SetValue(((object)(target)), fieldValue);
+                    ((System.Reflection.FieldInfo)(this.ColorField)).SetValue(((object)(target)), fieldValue);
                     result = (null);
                 }
                 else
@@ -1739,12 +1739,12 @@ public class TreeInstanceReducer : clojure.lang.AFunction
     public TreeInstanceReducer(object heightScaleField, object positionField, object widthScaleField, object lightmapColorField, object prototypeIndexField, object colorField)
     {
     {
-        this.FieldInfo_for_heightScale5034 = heightScaleField;
-        this.FieldInfo_for_position5032 = positionField;
-        this.FieldInfo_for_widthScale5033 = widthScaleField;
-        this.FieldInfo_for_lightmapColor5036 = lightmapColorField;
-        this.FieldInfo_for_prototypeIndex5037 = prototypeIndexField;
-        this.FieldInfo_for_color5035 = colorField;
+        this.HeightScaleField = heightScaleField;
+        this.PositionField = positionField;
+        this.WidthScaleField = widthScaleField;
+        this.LightmapColorField = lightmapColorField;
+        this.PrototypeIndexField = prototypeIndexField;
+        this.ColorField = colorField;
     }
     }
 
@@ -1754,12 +1754,12 @@ public class TreeInstanceReducer : clojure.lang.AFunction
 
 
     #region 闭包
-    public object FieldInfo_for_heightScale5034;
-    public object FieldInfo_for_position5032;
-    public object FieldInfo_for_widthScale5033;
-    public object FieldInfo_for_lightmapColor5036;
-    public object FieldInfo_for_prototypeIndex5037;
-    public object FieldInfo_for_color5035;
+    public object HeightScaleField;
+    public object PositionField;
+    public object WidthScaleField;
+    public object LightmapColorField;
+    public object PrototypeIndexField;
+    public object ColorField;
     #endregion
 
 
@@ -1771,7 +1771,7 @@ public class TreeInstanceReducer : clojure.lang.AFunction
     {
         /* (reduce-kv (fn [v k __k] (case k :width-scale (set! (.widthScale v) __k) :height-scale (set! (.heightScale v) __k) :prototype-index (set! (.prototypeIndex v) __k) :lightmap-color (set! (.lightmapColor v) __k) :position (set! (.position v) __k) :color (set! (.color v) __k) v)) t m) */
         return ((clojure.lang.IFn)(((object)(ReduceKvVar.getRawRoot()))))
-            .invoke(new TreeInstanceSetter(FieldInfo_for_heightScale5034,FieldInfo_for_position5032,FieldInfo_for_widthScale5033,FieldInfo_for_lightmapColor5036,FieldInfo_for_prototypeIndex5037,FieldInfo_for_color5035),target,map);
+            .invoke(new TreeInstanceSetter(HeightScaleField,PositionField,WidthScaleField,LightmapColorField,PrototypeIndexField,ColorField),target,map);
     }
     public override bool HasArity(int arity)
     {
@@ -1866,11 +1866,11 @@ public class BoundsSetter : clojure.lang.AFunction
     public BoundsSetter(object minField, object maxField, object centerField, object extentsField, object sizeField)
     {
     {
-        this.FieldInfo_for_min4123 = minField;
-        this.FieldInfo_for_max4124 = maxField;
-        this.FieldInfo_for_center4120 = centerField;
-        this.FieldInfo_for_extents4122 = extentsField;
-        this.FieldInfo_for_size4121 = sizeField;
+        this.MinField = minField;
+        this.MaxField = maxField;
+        this.CenterField = centerField;
+        this.ExtentsField = extentsField;
+        this.SizeField = sizeField;
     }
     }
 
@@ -1880,11 +1880,11 @@ public class BoundsSetter : clojure.lang.AFunction
 
 
     #region 闭包
-    public object FieldInfo_for_min4123;
-    public object FieldInfo_for_max4124;
-    public object FieldInfo_for_center4120;
-    public object FieldInfo_for_extents4122;
-    public object FieldInfo_for_size4121;
+    public object MinField;
+    public object MaxField;
+    public object CenterField;
+    public object ExtentsField;
+    public object SizeField;
     #endregion
 
 
@@ -1910,7 +1910,7 @@ public class BoundsSetter : clojure.lang.AFunction
                 {
                     /* (set! (.center v) p3__55) */
                     object fieldValue = value;
-                    ((System.Reflection.FieldInfo)(this.FieldInfo_for_center4120)).SetValue(((object)(target)), fieldValue);
+                    ((System.Reflection.FieldInfo)(this.CenterField)).SetValue(((object)(target)), fieldValue);
                     result = (null);
                 }
                 else
@@ -1928,7 +1928,7 @@ public class BoundsSetter : clojure.lang.AFunction
                 {
                     /* (set! (.min v) p3__55) */
                     object fieldValue = value;
-                    ((System.Reflection.FieldInfo)(this.FieldInfo_for_min4123)).SetValue(((object)(target)), fieldValue);
+                    ((System.Reflection.FieldInfo)(this.MinField)).SetValue(((object)(target)), fieldValue);
                     result = (null);
                 }
                 else
@@ -1946,7 +1946,7 @@ public class BoundsSetter : clojure.lang.AFunction
                 {
                     /* (set! (.max v) p3__55) */
                     object fieldValue = value;
-                    ((System.Reflection.FieldInfo)(this.FieldInfo_for_max4124)).SetValue(((object)(target)), fieldValue);
+                    ((System.Reflection.FieldInfo)(this.MaxField)).SetValue(((object)(target)), fieldValue);
                     result = (null);
                 }
                 else
@@ -1964,7 +1964,7 @@ public class BoundsSetter : clojure.lang.AFunction
                 {
                     /* (set! (.extents v) p3__55) */
                     object fieldValue = value;
-                    ((System.Reflection.FieldInfo)(this.FieldInfo_for_extents4122)).SetValue(((object)(target)), fieldValue);
+                    ((System.Reflection.FieldInfo)(this.ExtentsField)).SetValue(((object)(target)), fieldValue);
                     result = (null);
                 }
                 else
@@ -1982,7 +1982,7 @@ public class BoundsSetter : clojure.lang.AFunction
                 {
                     /* (set! (.size v) p3__55) */
                     object fieldValue = value;
-                    ((System.Reflection.FieldInfo)(this.FieldInfo_for_size4121)).SetValue(((object)(target)), fieldValue);
+                    ((System.Reflection.FieldInfo)(this.SizeField)).SetValue(((object)(target)), fieldValue);
                     result = (null);
                 }
                 else
@@ -2026,11 +2026,11 @@ public class BoundsReducer : clojure.lang.AFunction
     public BoundsReducer(object minField, object maxField, object centerField, object extentsField, object sizeField)
     {
     {
-        this.FieldInfo_for_min4123 = minField;
-        this.FieldInfo_for_max4124 = maxField;
-        this.FieldInfo_for_center4120 = centerField;
-        this.FieldInfo_for_extents4122 = extentsField;
-        this.FieldInfo_for_size4121 = sizeField;
+        this.MinField = minField;
+        this.MaxField = maxField;
+        this.CenterField = centerField;
+        this.ExtentsField = extentsField;
+        this.SizeField = sizeField;
     }
     }
 
@@ -2040,11 +2040,11 @@ public class BoundsReducer : clojure.lang.AFunction
 
 
     #region 闭包
-    public object FieldInfo_for_min4123;
-    public object FieldInfo_for_max4124;
-    public object FieldInfo_for_center4120;
-    public object FieldInfo_for_extents4122;
-    public object FieldInfo_for_size4121;
+    public object MinField;
+    public object MaxField;
+    public object CenterField;
+    public object ExtentsField;
+    public object SizeField;
     #endregion
 
 
@@ -2056,7 +2056,7 @@ public class BoundsReducer : clojure.lang.AFunction
     {
         /* (reduce-kv (fn [v k __k] (case k :center (set! (.center v) __k) :min (set! (.min v) __k) :max (set! (.max v) __k) :extents (set! (.extents v) __k) :size (set! (.size v) __k) v)) t m) */
         return ((clojure.lang.IFn)(((object)(ReduceKvVar.getRawRoot()))))
-            .invoke(new BoundsSetter(FieldInfo_for_min4123,FieldInfo_for_max4124,FieldInfo_for_center4120,FieldInfo_for_extents4122,FieldInfo_for_size4121),target,map);
+            .invoke(new BoundsSetter(MinField,MaxField,CenterField,ExtentsField,SizeField),target,map);
     }
     public override bool HasArity(int arity)
     {

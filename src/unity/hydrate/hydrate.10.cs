@@ -334,23 +334,23 @@ public class HumanDescriptionFieldSetter:AFunction{
 	
 	protected internal static Keyword HumanKeyword;
 	
-	public Object FieldInfo_for_upperLegTwist11520;
+	public Object UpperLegTwistField;
 	
-	public Object FieldInfo_for_feetSpacing11519;
+	public Object FeetSpacingField;
 	
-	public Object FieldInfo_for_upperArmTwist11524;
+	public Object UpperArmTwistField;
 	
-	public Object FieldInfo_for_armStretch11526;
+	public Object ArmStretchField;
 	
-	public Object FieldInfo_for_lowerLegTwist11527;
+	public Object LowerLegTwistField;
 	
-	public Object FieldInfo_for_human11523;
+	public Object HumanField;
 	
-	public Object FieldInfo_for_legStretch11522;
+	public Object LegStretchField;
 	
-	public Object FieldInfo_for_lowerArmTwist11521;
+	public Object LowerArmTwistField;
 	
-	public Object FieldInfo_for_skeleton11525;
+	public Object SkeletonField;
 	
 	static HumanDescriptionFieldSetter(){
 		UpperArmTwistKeyword = ((Keyword)(RT.keyword(null, "upper-arm-twist")));
@@ -370,15 +370,15 @@ public class HumanDescriptionFieldSetter:AFunction{
 	/// </summary>
 	public HumanDescriptionFieldSetter(Object upperLegTwist,Object feetSpacing,Object upperArmTwist,Object armStretch,Object lowerLegTwist,Object human,Object legStretch,Object lowerArmTwist,Object skeleton)
 	{
-		FieldInfo_for_upperLegTwist11520 = upperLegTwist;
-		FieldInfo_for_feetSpacing11519 = feetSpacing;
-		FieldInfo_for_upperArmTwist11524 = upperArmTwist;
-		FieldInfo_for_armStretch11526 = armStretch;
-		FieldInfo_for_lowerLegTwist11527 = lowerLegTwist;
-		FieldInfo_for_human11523 = human;
-		FieldInfo_for_legStretch11522 = legStretch;
-		FieldInfo_for_lowerArmTwist11521 = lowerArmTwist;
-		FieldInfo_for_skeleton11525 = skeleton;
+		UpperLegTwistField = upperLegTwist;
+		FeetSpacingField = feetSpacing;
+		UpperArmTwistField = upperArmTwist;
+		ArmStretchField = armStretch;
+		LowerLegTwistField = lowerLegTwist;
+		HumanField = human;
+		LegStretchField = legStretch;
+		LowerArmTwistField = lowerArmTwist;
+		SkeletonField = skeleton;
 	}
 	
 	/// <summary>
@@ -396,55 +396,55 @@ public class HumanDescriptionFieldSetter:AFunction{
 				// Each bucket holds exactly one keyword, so a mismatch in the bucket means the key
 				// is not a known field.
 				if(((G__11298178866 == UpperArmTwistKeyword))) {
-				((FieldInfo)FieldInfo_for_upperArmTwist11524).SetValue(
+				((FieldInfo)UpperArmTwistField).SetValue(
 				target,value);
 				}
 				break;
 			case 1:
 				if(((G__11298178866 == LegStretchKeyword))) {
-				((FieldInfo)FieldInfo_for_legStretch11522).SetValue(
+				((FieldInfo)LegStretchField).SetValue(
 				target,value);
 				}
 				break;
 			case 5:
 				if(((G__11298178866 == FeetSpacingKeyword))) {
-				((FieldInfo)FieldInfo_for_feetSpacing11519).SetValue(
+				((FieldInfo)FeetSpacingField).SetValue(
 				target,value);
 				}
 				break;
 			case 6:
 				if(((G__11298178866 == UpperLegTwistKeyword))) {
-				((FieldInfo)FieldInfo_for_upperLegTwist11520).SetValue(
+				((FieldInfo)UpperLegTwistField).SetValue(
 				target,value);
 				}
 				break;
 			case 7:
 				if(((G__11298178866 == ArmStretchKeyword))) {
-				((FieldInfo)FieldInfo_for_armStretch11526).SetValue(
+				((FieldInfo)ArmStretchField).SetValue(
 				target,value);
 				}
 				break;
 			case 10:
 				if(((G__11298178866 == SkeletonKeyword))) {
-				((FieldInfo)FieldInfo_for_skeleton11525).SetValue(
+				((FieldInfo)SkeletonField).SetValue(
 				target,value);
 				}
 				break;
 			case 11:
 				if(((G__11298178866 == LowerLegTwistKeyword))) {
-				((FieldInfo)FieldInfo_for_lowerLegTwist11527).SetValue(
+				((FieldInfo)LowerLegTwistField).SetValue(
 				target,value);
 				}
 				break;
 			case 13:
 				if(((G__11298178866 == LowerArmTwistKeyword))) {
-				((FieldInfo)FieldInfo_for_lowerArmTwist11521).SetValue(
+				((FieldInfo)LowerArmTwistField).SetValue(
 				target,value);
 				}
 				break;
 			case 15:
 				if(((G__11298178866 == HumanKeyword))) {
-				((FieldInfo)FieldInfo_for_human11523).SetValue(
+				((FieldInfo)HumanField).SetValue(
 				target,value);
 				}
 				break;
@@ -480,23 +480,23 @@ public class HumanDescriptionHydrator:AFunction{
 	
 	protected internal static Keyword ElseKeyword;
 	
-	public Object FieldInfo_for_upperLegTwist11520;
+	public Object UpperLegTwistField;
 	
-	public Object FieldInfo_for_feetSpacing11519;
+	public Object FeetSpacingField;
 	
-	public Object FieldInfo_for_upperArmTwist11524;
+	public Object UpperArmTwistField;
 	
-	public Object FieldInfo_for_armStretch11526;
+	public Object ArmStretchField;
 	
-	public Object FieldInfo_for_lowerLegTwist11527;
+	public Object LowerLegTwistField;
 	
-	public Object FieldInfo_for_human11523;
+	public Object HumanField;
 	
-	public Object FieldInfo_for_legStretch11522;
+	public Object LegStretchField;
 	
-	public Object FieldInfo_for_lowerArmTwist11521;
+	public Object LowerArmTwistField;
 	
-	public Object FieldInfo_for_skeleton11525;
+	public Object SkeletonField;
 	
 	static HumanDescriptionHydrator(){
 		InstanceOfVar = ((Var)(RT.var("clojure.core", "instance?")));
@@ -513,15 +513,15 @@ public class HumanDescriptionHydrator:AFunction{
 	
 	public HumanDescriptionHydrator(Object upperLegTwist,Object feetSpacing,Object upperArmTwist,Object armStretch,Object lowerLegTwist,Object human,Object legStretch,Object lowerArmTwist,Object skeleton)
 	{
-		FieldInfo_for_upperLegTwist11520 = upperLegTwist;
-		FieldInfo_for_feetSpacing11519 = feetSpacing;
-		FieldInfo_for_upperArmTwist11524 = upperArmTwist;
-		FieldInfo_for_armStretch11526 = armStretch;
-		FieldInfo_for_lowerLegTwist11527 = lowerLegTwist;
-		FieldInfo_for_human11523 = human;
-		FieldInfo_for_legStretch11522 = legStretch;
-		FieldInfo_for_lowerArmTwist11521 = lowerArmTwist;
-		FieldInfo_for_skeleton11525 = skeleton;
+		UpperLegTwistField = upperLegTwist;
+		FeetSpacingField = feetSpacing;
+		UpperArmTwistField = upperArmTwist;
+		ArmStretchField = armStretch;
+		LowerLegTwistField = lowerLegTwist;
+		HumanField = human;
+		LegStretchField = legStretch;
+		LowerArmTwistField = lowerArmTwist;
+		SkeletonField = skeleton;
 	}
 	
 	/// <summary>
@@ -568,7 +568,7 @@ public class HumanDescriptionHydrator:AFunction{
 			// A new setter is built on every call from the FieldInfo objects this hydrator holds,
 			// so all hydrations share the field lookups done once by the factory.
 			res = ((IFn)(ReduceKvVar.getRawRoot()))
-.invoke(new HumanDescriptionFieldSetter(FieldInfo_for_upperLegTwist11520,FieldInfo_for_feetSpacing11519,FieldInfo_for_upperArmTwist11524,FieldInfo_for_armStretch11526,FieldInfo_for_lowerLegTwist11527,FieldInfo_for_human11523,FieldInfo_for_legStretch11522,FieldInfo_for_lowerArmTwist11521,FieldInfo_for_skeleton11525), construct178898, spec);
+.invoke(new HumanDescriptionFieldSetter(UpperLegTwistField,FeetSpacingField,UpperArmTwistField,ArmStretchField,LowerLegTwistField,HumanField,LegStretchField,LowerArmTwistField,SkeletonField), construct178898, spec);
 		}else {
 		Object temp__179757__auto__178887 = ElseKeyword;
 		if((((temp__179757__auto__178887) != null)) && ((!(((temp__179757__auto__178887) is Boolean)) || ((Boolean)(temp__179757__auto__178887))))) {

@@ -573,18 +573,18 @@ public class Vector3ComponentSetter : AFunction{
     protected internal static Keyword ZKeyword = RT.keyword(null, "z");
     protected internal static Keyword XKeyword = RT.keyword(null, "x");
 
-    public object FieldInfo_for_z10423;
-    public object FieldInfo_for_y10422;
-    public object FieldInfo_for_x10421;
+    public object ZField;
+    public object YField;
+    public object XField;
 
     /// <summary>
     /// The arguments come in z, y, x order. Callers must pass the FieldInfos in that order, or the
     /// components will be swapped.
     /// </summary>
     public Vector3ComponentSetter(object z10423, object y10422, object x10421){
-        FieldInfo_for_z10423 = z10423;
-        FieldInfo_for_y10422 = y10422;
-        FieldInfo_for_x10421 = x10421;
+        ZField = z10423;
+        YField = y10422;
+        XField = x10421;
     }
 
     public override object invoke(object target, object key, object value){
@@ -599,19 +599,19 @@ public class Vector3ComponentSetter : AFunction{
                 // Keywords are interned, so a reference comparison is enough to confirm the key.
                 if (key == (object)YKeyword)
                 {
-                    ((System.Reflection.FieldInfo)FieldInfo_for_y10422).SetValue(target, value);
+                    ((System.Reflection.FieldInfo)YField).SetValue(target, value);
                 }
                 break;
             case 2:
                 if (key == (object)ZKeyword)
                 {
-                    ((System.Reflection.FieldInfo)FieldInfo_for_z10423).SetValue(target, value);
+                    ((System.Reflection.FieldInfo)ZField).SetValue(target, value);
                 }
                 break;
             case 3:
                 if (key == (object)XKeyword)
                 {
-                    ((System.Reflection.FieldInfo)FieldInfo_for_x10421).SetValue(target, value);
+                    ((System.Reflection.FieldInfo)XField).SetValue(target, value);
                 }
                 break;
         }
@@ -659,17 +659,17 @@ public class Vector3Hydrator : AFunction{
     protected internal static Var ReduceKvFn = RT.var("clojure.core", "reduce-kv");
     protected internal static Keyword ElseKeyword = RT.keyword(null, "else");
 
-    public object FieldInfo_for_z10423;
-    public object FieldInfo_for_y10422;
-    public object FieldInfo_for_x10421;
+    public object ZField;
+    public object YField;
+    public object XField;
 
     /// <summary>
     /// The arguments come in z, y, x order, to match Vector3ComponentSetter.
     /// </summary>
     public Vector3Hydrator(object z10423, object y10422, object x10421){
-        FieldInfo_for_z10423 = z10423;
-        FieldInfo_for_y10422 = y10422;
-        FieldInfo_for_x10421 = x10421;
+        ZField = z10423;
+        YField = y10422;
+        XField = x10421;
     }
 
     public override object invoke(object spec){
@@ -733,7 +733,7 @@ public class Vector3Hydrator : AFunction{
             // The boxed seed is changed in place by the setter through FieldInfo.SetValue.
             // Component values must already be single-precision floats, because no cast happens on
             // this path.
-            return ((IFn)ReduceKvFn.getRawRoot()).invoke(new Vector3ComponentSetter(FieldInfo_for_z10423, FieldInfo_for_y10422, FieldInfo_for_x10421), initial, spec);
+            return ((IFn)ReduceKvFn.getRawRoot()).invoke(new Vector3ComponentSetter(ZField, YField, XField), initial, spec);
         }
 
         // A keyword is never null or false, so any other spec shape throws here.

@@ -58,13 +58,13 @@ public class ClothCoefficientUpdater : global::clojure.lang.AFunction
     
     protected internal static clojure.lang.Keyword MaxDistanceKeyword;
     
-    public object FieldInfo_for_collisionSphereRadius11147;
+    public object CollisionSphereRadiusField;
     
-    public object FieldInfo_for_maxDistance11145;
+    public object MaxDistanceField;
     
-    public object FieldInfo_for_maxDistanceBias11146;
+    public object MaxDistanceBiasField;
     
-    public object FieldInfo_for_collisionSphereDistance11148;
+    public object CollisionSphereDistanceField;
     
     static ClothCoefficientUpdater() {
         MaxDistanceBiasKeyword = ((global::clojure.lang.Keyword)(RT.keyword(null, "max-distance-bias")));
@@ -83,13 +83,13 @@ public class ClothCoefficientUpdater : global::clojure.lang.AFunction
     /// </summary>
     public ClothCoefficientUpdater(object __collisionSphereRadius1, object __maxDistance1, object __maxDistanceBias1, object __collisionSphereDistance1) {
         
-        this.FieldInfo_for_collisionSphereRadius11147 = ((object)(__collisionSphereRadius1));
+        this.CollisionSphereRadiusField = ((object)(__collisionSphereRadius1));
 
-        this.FieldInfo_for_maxDistance11145 = ((object)(__maxDistance1));
+        this.MaxDistanceField = ((object)(__maxDistance1));
 
-        this.FieldInfo_for_maxDistanceBias11146 = ((object)(__maxDistanceBias1));
+        this.MaxDistanceBiasField = ((object)(__maxDistanceBias1));
 
-        this.FieldInfo_for_collisionSphereDistance11148 = ((object)(__collisionSphereDistance1));
+        this.CollisionSphereDistanceField = ((object)(__collisionSphereDistance1));
     }
 
     public override object invoke(object t, object k, object v) {
@@ -97,13 +97,13 @@ public class ClothCoefficientUpdater : global::clojure.lang.AFunction
         // Only unqualified keywords with exactly these names match. String keys, namespaced
         // keywords and any other key fall through with no write and no error.
         if (object.ReferenceEquals(MaxDistanceBiasKeyword, k)) {
-            ((global::System.Reflection.FieldInfo)(this.FieldInfo_for_maxDistanceBias11146)).SetValue(t, v);
+            ((global::System.Reflection.FieldInfo)(this.MaxDistanceBiasField)).SetValue(t, v);
         } else if (object.ReferenceEquals(CollisionSphereRadiusKeyword, k)) {
-            ((global::System.Reflection.FieldInfo)(this.FieldInfo_for_collisionSphereRadius11147)).SetValue(t, v);
+            ((global::System.Reflection.FieldInfo)(this.CollisionSphereRadiusField)).SetValue(t, v);
         } else if (object.ReferenceEquals(CollisionSphereDistanceKeyword, k)) {
-            ((global::System.Reflection.FieldInfo)(this.FieldInfo_for_collisionSphereDistance11148)).SetValue(t, v);
+            ((global::System.Reflection.FieldInfo)(this.CollisionSphereDistanceField)).SetValue(t, v);
         } else if (object.ReferenceEquals(MaxDistanceKeyword, k)) {
-            ((global::System.Reflection.FieldInfo)(this.FieldInfo_for_maxDistance11145)).SetValue(t, v);
+            ((global::System.Reflection.FieldInfo)(this.MaxDistanceField)).SetValue(t, v);
         }
 
         // The box passed in as t is returned unchanged in identity. FieldInfo.SetValue on a boxed
@@ -144,13 +144,13 @@ public class ClothSkinningCoefficientHydrator : global::clojure.lang.AFunction
     
     protected internal static clojure.lang.Keyword ElseKeyword;
     
-    public object FieldInfo_for_collisionSphereRadius11147;
+    public object CollisionSphereRadiusField;
     
-    public object FieldInfo_for_maxDistance11145;
+    public object MaxDistanceField;
     
-    public object FieldInfo_for_maxDistanceBias11146;
+    public object MaxDistanceBiasField;
     
-    public object FieldInfo_for_collisionSphereDistance11148;
+    public object CollisionSphereDistanceField;
     
     static ClothSkinningCoefficientHydrator() {
         InstanceCheckVar = ((global::clojure.lang.Var)(RT.var("clojure.core", "instance?")));
@@ -180,13 +180,13 @@ public class ClothSkinningCoefficientHydrator : global::clojure.lang.AFunction
     /// </summary>
     public ClothSkinningCoefficientHydrator(object __collisionSphereRadius1, object __maxDistance1, object __maxDistanceBias1, object __collisionSphereDistance1) {
         
-        this.FieldInfo_for_collisionSphereRadius11147 = ((object)(__collisionSphereRadius1));
+        this.CollisionSphereRadiusField = ((object)(__collisionSphereRadius1));
 
-        this.FieldInfo_for_maxDistance11145 = ((object)(__maxDistance1));
+        this.MaxDistanceField = ((object)(__maxDistance1));
 
-        this.FieldInfo_for_maxDistanceBias11146 = ((object)(__maxDistanceBias1));
+        this.MaxDistanceBiasField = ((object)(__maxDistanceBias1));
 
-        this.FieldInfo_for_collisionSphereDistance11148 = ((object)(__collisionSphereDistance1));
+        this.CollisionSphereDistanceField = ((object)(__collisionSphereDistance1));
     }
     
     public override object invoke(object spec) {
@@ -250,7 +250,7 @@ public class ClothSkinningCoefficientHydrator : global::clojure.lang.AFunction
                     // For example, {:max-distance 1.5 :collision-sphere-radius 0.2} starts from
                     // the default coefficient and sets those two fields, leaving the other two at
                     // zero.
-                    result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new ClothCoefficientUpdater(this.FieldInfo_for_collisionSphereRadius11147,this.FieldInfo_for_maxDistance11145,this.FieldInfo_for_maxDistanceBias11146,this.FieldInfo_for_collisionSphereDistance11148),initial,spec);
+                    result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new ClothCoefficientUpdater(this.CollisionSphereRadiusField,this.MaxDistanceField,this.MaxDistanceBiasField,this.CollisionSphereDistanceField),initial,spec);
                 } else {
                     // ElseKeyword is a keyword and so never null. Every spec that is not an
                     // instance, a vector or a map therefore throws, including null.

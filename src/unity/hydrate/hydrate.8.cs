@@ -333,11 +333,11 @@ public class NavMeshHitFieldSetter : AFunction
     protected internal static readonly global::clojure.lang.Keyword PositionKeyword = global::clojure.lang.RT.keyword(null, "position");
     protected internal static readonly global::clojure.lang.Keyword DistanceKeyword = global::clojure.lang.RT.keyword(null, "distance");
     protected internal static readonly global::clojure.lang.Keyword NormalKeyword = global::clojure.lang.RT.keyword(null, "normal");
-    public object FieldInfo_for_normal11254;
-    public object FieldInfo_for_hit11257;
-    public object FieldInfo_for_position11253;
-    public object FieldInfo_for_distance11255;
-    public object FieldInfo_for_mask11256;
+    public object NormalField;
+    public object HitField;
+    public object PositionField;
+    public object DistanceField;
+    public object MaskField;
 
     /// <summary>
     /// The constructor takes its parameters in the order normal, hit, position, distance, mask.
@@ -345,11 +345,11 @@ public class NavMeshHitFieldSetter : AFunction
     /// </summary>
     public NavMeshHitFieldSetter(object normalField, object hitField, object positionField, object distanceField, object maskField)
     {
-        FieldInfo_for_normal11254 = normalField;
-        FieldInfo_for_hit11257 = hitField;
-        FieldInfo_for_position11253 = positionField;
-        FieldInfo_for_distance11255 = distanceField;
-        FieldInfo_for_mask11256 = maskField;
+        NormalField = normalField;
+        HitField = hitField;
+        PositionField = positionField;
+        DistanceField = distanceField;
+        MaskField = maskField;
     }
 
     public override object invoke(object obj, object key, object val)
@@ -364,7 +364,7 @@ public class NavMeshHitFieldSetter : AFunction
             {
                 if (key == (object)MaskKeyword)
                 {
-                    ((FieldInfo)FieldInfo_for_mask11256).SetValue(obj, val);
+                    ((FieldInfo)MaskField).SetValue(obj, val);
                 }
                 break;
             }
@@ -372,7 +372,7 @@ public class NavMeshHitFieldSetter : AFunction
             {
                 if (key == (object)HitKeyword)
                 {
-                    ((FieldInfo)FieldInfo_for_hit11257).SetValue(obj, val);
+                    ((FieldInfo)HitField).SetValue(obj, val);
                 }
                 break;
             }
@@ -380,7 +380,7 @@ public class NavMeshHitFieldSetter : AFunction
             {
                 if (key == (object)PositionKeyword)
                 {
-                    ((FieldInfo)FieldInfo_for_position11253).SetValue(obj, val);
+                    ((FieldInfo)PositionField).SetValue(obj, val);
                 }
                 break;
             }
@@ -388,7 +388,7 @@ public class NavMeshHitFieldSetter : AFunction
             {
                 if (key == (object)DistanceKeyword)
                 {
-                    ((FieldInfo)FieldInfo_for_distance11255).SetValue(obj, val);
+                    ((FieldInfo)DistanceField).SetValue(obj, val);
                 }
                 break;
             }
@@ -396,7 +396,7 @@ public class NavMeshHitFieldSetter : AFunction
             {
                 if (key == (object)NormalKeyword)
                 {
-                    ((FieldInfo)FieldInfo_for_normal11254).SetValue(obj, val);
+                    ((FieldInfo)NormalField).SetValue(obj, val);
                 }
                 break;
             }
@@ -428,19 +428,19 @@ public class NavMeshHitHydrator : AFunction
     protected internal static readonly object ZeroArgCount = 0;
     protected internal static readonly global::clojure.lang.Var ReduceKvVar = global::clojure.lang.RT.var("clojure.core", "reduce-kv");
     protected internal static readonly global::clojure.lang.Keyword ElseKeyword = global::clojure.lang.RT.keyword(null, "else");
-    public object FieldInfo_for_normal11254;
-    public object FieldInfo_for_hit11257;
-    public object FieldInfo_for_position11253;
-    public object FieldInfo_for_distance11255;
-    public object FieldInfo_for_mask11256;
+    public object NormalField;
+    public object HitField;
+    public object PositionField;
+    public object DistanceField;
+    public object MaskField;
 
     public NavMeshHitHydrator(object normalField, object hitField, object positionField, object distanceField, object maskField)
     {
-        FieldInfo_for_normal11254 = normalField;
-        FieldInfo_for_hit11257 = hitField;
-        FieldInfo_for_position11253 = positionField;
-        FieldInfo_for_distance11255 = distanceField;
-        FieldInfo_for_mask11256 = maskField;
+        NormalField = normalField;
+        HitField = hitField;
+        PositionField = positionField;
+        DistanceField = distanceField;
+        MaskField = maskField;
     }
 
     public override object invoke(object obj)
@@ -498,7 +498,7 @@ public class NavMeshHitHydrator : AFunction
 
                     // The five FieldInfos are forwarded in the same order the setter's constructor
                     // expects.
-                    return ((IFn)ReduceKvVar.getRawRoot()).invoke(new NavMeshHitFieldSetter(FieldInfo_for_normal11254, FieldInfo_for_hit11257, FieldInfo_for_position11253, FieldInfo_for_distance11255, FieldInfo_for_mask11256), initial, obj);
+                    return ((IFn)ReduceKvVar.getRawRoot()).invoke(new NavMeshHitFieldSetter(NormalField, HitField, PositionField, DistanceField, MaskField), initial, obj);
                 }
                 else
                 {

@@ -753,11 +753,11 @@ public class NetworkStateSyncHydratorFactory : AFunction
 [Serializable]
 public class JointMotorFieldSetter : AFunction
 {
-    public object FieldInfo_for_force10970;
+    public object ForceField;
 
-    public object FieldInfo_for_targetVelocity10969;
+    public object TargetVelocityField;
 
-    public object FieldInfo_for_freeSpin10971;
+    public object FreeSpinField;
 
     protected internal static Keyword FreeSpinKey;
 
@@ -776,9 +776,9 @@ public class JointMotorFieldSetter : AFunction
     public JointMotorFieldSetter(object forceField, object targetVelocityField, object freeSpinField)
     {
         
-        this.FieldInfo_for_force10970 = forceField;
-        this.FieldInfo_for_targetVelocity10969 = targetVelocityField;
-        this.FieldInfo_for_freeSpin10971 = freeSpinField;
+        this.ForceField = forceField;
+        this.TargetVelocityField = targetVelocityField;
+        this.FreeSpinField = freeSpinField;
     }
 
 
@@ -797,15 +797,15 @@ public class JointMotorFieldSetter : AFunction
         {
         case 0:
             if (key == (object)FreeSpinKey)
-                ((System.Reflection.FieldInfo)FieldInfo_for_freeSpin10971).SetValue(target, value);
+                ((System.Reflection.FieldInfo)FreeSpinField).SetValue(target, value);
             break;
         case 2:
             if (key == (object)ForceKey)
-                ((System.Reflection.FieldInfo)FieldInfo_for_force10970).SetValue(target, value);
+                ((System.Reflection.FieldInfo)ForceField).SetValue(target, value);
             break;
         case 3:
             if (key == (object)TargetVelocityKey)
-                ((System.Reflection.FieldInfo)FieldInfo_for_targetVelocity10969).SetValue(target, value);
+                ((System.Reflection.FieldInfo)TargetVelocityField).SetValue(target, value);
             break;
         }
         return target;
@@ -828,11 +828,11 @@ public class JointMotorFieldSetter : AFunction
 [Serializable]
 public class JointMotorHydrator : AFunction
 {
-    public object FieldInfo_for_force10970;
+    public object ForceField;
 
-    public object FieldInfo_for_targetVelocity10969;
+    public object TargetVelocityField;
 
-    public object FieldInfo_for_freeSpin10971;
+    public object FreeSpinField;
 
     protected internal static Var InstanceVar;
 
@@ -872,9 +872,9 @@ public class JointMotorHydrator : AFunction
     public JointMotorHydrator(object forceField, object targetVelocityField, object freeSpinField)
     {
         
-        this.FieldInfo_for_force10970 = forceField;
-        this.FieldInfo_for_targetVelocity10969 = targetVelocityField;
-        this.FieldInfo_for_freeSpin10971 = freeSpinField;
+        this.ForceField = forceField;
+        this.TargetVelocityField = targetVelocityField;
+        this.FreeSpinField = freeSpinField;
     }
 
 
@@ -918,7 +918,7 @@ public class JointMotorHydrator : AFunction
             // A new setter is built on every map call, carrying the three cached FieldInfo
             // objects. Map keys use hyphenated names while the fields use camel case, and the
             // setter's keywords make that mapping.
-            return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new JointMotorFieldSetter(FieldInfo_for_force10970, FieldInfo_for_targetVelocity10969, FieldInfo_for_freeSpin10971), initial, spec);
+            return ((IFn)(ReduceKvVar.getRawRoot())).invoke(new JointMotorFieldSetter(ForceField, TargetVelocityField, FreeSpinField), initial, spec);
         }
 
         object elseTest = ElseKeyword;
@@ -1169,11 +1169,11 @@ public class TextureFormatHydratorFactory : AFunction
 [Serializable]
 public class ResolutionFieldSetter : AFunction
 {
-    public object FieldInfo_for_width10084;
+    public object WidthField;
 
-    public object FieldInfo_for_refreshRate10086;
+    public object RefreshRateField;
 
-    public object FieldInfo_for_height10085;
+    public object HeightField;
 
     protected internal static Keyword WidthKey;
 
@@ -1200,9 +1200,9 @@ public class ResolutionFieldSetter : AFunction
     public ResolutionFieldSetter(object widthField, object refreshRateField, object heightField)
     {
         
-        this.FieldInfo_for_width10084 = widthField;
-        this.FieldInfo_for_refreshRate10086 = refreshRateField;
-        this.FieldInfo_for_height10085 = heightField;
+        this.WidthField = widthField;
+        this.RefreshRateField = refreshRateField;
+        this.HeightField = heightField;
     }
 
 
@@ -1222,15 +1222,15 @@ public class ResolutionFieldSetter : AFunction
         // bucket leaves every field alone.
         case 0:
             if (key == (object)WidthKey)
-                ((System.Reflection.FieldInfo)FieldInfo_for_width10084).SetValue(target, value);
+                ((System.Reflection.FieldInfo)WidthField).SetValue(target, value);
             break;
         case 1:
             if (key == (object)RefreshRateKey)
-                ((System.Reflection.FieldInfo)FieldInfo_for_refreshRate10086).SetValue(target, value);
+                ((System.Reflection.FieldInfo)RefreshRateField).SetValue(target, value);
             break;
         case 3:
             if (key == (object)HeightKey)
-                ((System.Reflection.FieldInfo)FieldInfo_for_height10085).SetValue(target, value);
+                ((System.Reflection.FieldInfo)HeightField).SetValue(target, value);
             break;
         }
         return target;

@@ -298,24 +298,24 @@ public class ParticleHydratorStep : clojure.lang.AFunction {
     private static clojure.lang.Keyword SizeKeyword = RT.keyword(null, "size");
     private static clojure.lang.Keyword StartEnergyKeyword = RT.keyword(null, "start-energy");
     private static clojure.lang.Keyword AngularVelocityKeyword = RT.keyword(null, "angular-velocity");
-    public object FieldInfo_for_angularVelocity10022;
-    public object FieldInfo_for_energy10018;
-    public object FieldInfo_for_velocity10017;
-    public object FieldInfo_for_position10016;
-    public object FieldInfo_for_size10020;
-    public object FieldInfo_for_rotation10021;
-    public object FieldInfo_for_startEnergy10019;
-    public object FieldInfo_for_color10023;
+    public object AngularVelocityField;
+    public object EnergyField;
+    public object VelocityField;
+    public object PositionField;
+    public object SizeField;
+    public object RotationField;
+    public object StartEnergyField;
+    public object ColorField;
 
-    public ParticleHydratorStep(object FieldInfo_for_angularVelocity10022, object FieldInfo_for_energy10018, object FieldInfo_for_velocity10017, object FieldInfo_for_position10016, object FieldInfo_for_size10020, object FieldInfo_for_rotation10021, object FieldInfo_for_startEnergy10019, object FieldInfo_for_color10023) {
-        this.FieldInfo_for_angularVelocity10022 = FieldInfo_for_angularVelocity10022;
-        this.FieldInfo_for_energy10018 = FieldInfo_for_energy10018;
-        this.FieldInfo_for_velocity10017 = FieldInfo_for_velocity10017;
-        this.FieldInfo_for_position10016 = FieldInfo_for_position10016;
-        this.FieldInfo_for_size10020 = FieldInfo_for_size10020;
-        this.FieldInfo_for_rotation10021 = FieldInfo_for_rotation10021;
-        this.FieldInfo_for_startEnergy10019 = FieldInfo_for_startEnergy10019;
-        this.FieldInfo_for_color10023 = FieldInfo_for_color10023;
+    public ParticleHydratorStep(object AngularVelocityField, object EnergyField, object VelocityField, object PositionField, object SizeField, object RotationField, object StartEnergyField, object ColorField) {
+        this.AngularVelocityField = AngularVelocityField;
+        this.EnergyField = EnergyField;
+        this.VelocityField = VelocityField;
+        this.PositionField = PositionField;
+        this.SizeField = SizeField;
+        this.RotationField = RotationField;
+        this.StartEnergyField = StartEnergyField;
+        this.ColorField = ColorField;
     }
     /// <summary>
     /// Unknown keys are skipped without error, and the value is written as given, so a value of the
@@ -329,35 +329,35 @@ public class ParticleHydratorStep : clojure.lang.AFunction {
         switch ((Util.hash(key) >> 4 & 15)) {
             case 0:
                 if (key == EnergyKeyword)
-                    ((FieldInfo)this.FieldInfo_for_energy10018).SetValue(dehydrated, value);
+                    ((FieldInfo)this.EnergyField).SetValue(dehydrated, value);
                 break;
             case 2:
                 if (key == ColorKeyword)
-                    ((FieldInfo)this.FieldInfo_for_color10023).SetValue(dehydrated, value);
+                    ((FieldInfo)this.ColorField).SetValue(dehydrated, value);
                 break;
             case 3:
                 if (key == PositionKeyword)
-                    ((FieldInfo)this.FieldInfo_for_position10016).SetValue(dehydrated, value);
+                    ((FieldInfo)this.PositionField).SetValue(dehydrated, value);
                 break;
             case 4:
                 if (key == RotationKeyword)
-                    ((FieldInfo)this.FieldInfo_for_rotation10021).SetValue(dehydrated, value);
+                    ((FieldInfo)this.RotationField).SetValue(dehydrated, value);
                 break;
             case 7:
                 if (key == VelocityKeyword)
-                    ((FieldInfo)this.FieldInfo_for_velocity10017).SetValue(dehydrated, value);
+                    ((FieldInfo)this.VelocityField).SetValue(dehydrated, value);
                 break;
             case 8:
                 if (key == SizeKeyword)
-                    ((FieldInfo)this.FieldInfo_for_size10020).SetValue(dehydrated, value);
+                    ((FieldInfo)this.SizeField).SetValue(dehydrated, value);
                 break;
             case 11:
                 if (key == StartEnergyKeyword)
-                    ((FieldInfo)this.FieldInfo_for_startEnergy10019).SetValue(dehydrated, value);
+                    ((FieldInfo)this.StartEnergyField).SetValue(dehydrated, value);
                 break;
             case 13:
                 if (key == AngularVelocityKeyword)
-                    ((FieldInfo)this.FieldInfo_for_angularVelocity10022).SetValue(dehydrated, value);
+                    ((FieldInfo)this.AngularVelocityField).SetValue(dehydrated, value);
                 break;
         }
         return dehydrated;
@@ -385,24 +385,24 @@ public class ParticleHydrator : clojure.lang.AFunction {
     private static object ZeroCount = 0;
     private static clojure.lang.Var ReduceKvVar = RT.var("clojure.core", "reduce-kv");
     private static clojure.lang.Keyword ElseKeyword = RT.keyword(null, "else");
-    public object FieldInfo_for_angularVelocity10022;
-    public object FieldInfo_for_energy10018;
-    public object FieldInfo_for_velocity10017;
-    public object FieldInfo_for_position10016;
-    public object FieldInfo_for_size10020;
-    public object FieldInfo_for_rotation10021;
-    public object FieldInfo_for_startEnergy10019;
-    public object FieldInfo_for_color10023;
+    public object AngularVelocityField;
+    public object EnergyField;
+    public object VelocityField;
+    public object PositionField;
+    public object SizeField;
+    public object RotationField;
+    public object StartEnergyField;
+    public object ColorField;
 
-    public ParticleHydrator(object FieldInfo_for_angularVelocity10022, object FieldInfo_for_energy10018, object FieldInfo_for_velocity10017, object FieldInfo_for_position10016, object FieldInfo_for_size10020, object FieldInfo_for_rotation10021, object FieldInfo_for_startEnergy10019, object FieldInfo_for_color10023) {
-        this.FieldInfo_for_angularVelocity10022 = FieldInfo_for_angularVelocity10022;
-        this.FieldInfo_for_energy10018 = FieldInfo_for_energy10018;
-        this.FieldInfo_for_velocity10017 = FieldInfo_for_velocity10017;
-        this.FieldInfo_for_position10016 = FieldInfo_for_position10016;
-        this.FieldInfo_for_size10020 = FieldInfo_for_size10020;
-        this.FieldInfo_for_rotation10021 = FieldInfo_for_rotation10021;
-        this.FieldInfo_for_startEnergy10019 = FieldInfo_for_startEnergy10019;
-        this.FieldInfo_for_color10023 = FieldInfo_for_color10023;
+    public ParticleHydrator(object AngularVelocityField, object EnergyField, object VelocityField, object PositionField, object SizeField, object RotationField, object StartEnergyField, object ColorField) {
+        this.AngularVelocityField = AngularVelocityField;
+        this.EnergyField = EnergyField;
+        this.VelocityField = VelocityField;
+        this.PositionField = PositionField;
+        this.SizeField = SizeField;
+        this.RotationField = RotationField;
+        this.StartEnergyField = StartEnergyField;
+        this.ColorField = ColorField;
     }
     public override object invoke(object data) {
         object result;
@@ -438,7 +438,7 @@ public class ParticleHydrator : clojure.lang.AFunction {
                     }
                     // Later map entries are applied on top of the default particle; a key that is
                     // missing leaves that field at its default value.
-                    result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new ParticleHydratorStep(this.FieldInfo_for_angularVelocity10022, this.FieldInfo_for_energy10018, this.FieldInfo_for_velocity10017, this.FieldInfo_for_position10016, this.FieldInfo_for_size10020, this.FieldInfo_for_rotation10021, this.FieldInfo_for_startEnergy10019, this.FieldInfo_for_color10023), initial, data);
+                    result = ((IFn)ReduceKvVar.getRawRoot()).invoke(new ParticleHydratorStep(this.AngularVelocityField, this.EnergyField, this.VelocityField, this.PositionField, this.SizeField, this.RotationField, this.StartEnergyField, this.ColorField), initial, data);
                 } else {
                     // Always truthy, so input that is neither a vector nor a map, null included,
                     // throws.

@@ -442,17 +442,17 @@ SubMeshIndexKeyword = clojure.lang.Keyword.intern(null, "sub-mesh-index");
 protected internal static clojure.lang.Keyword MeshKeyword = default(clojure.lang.Keyword);
 protected internal static clojure.lang.Keyword TransformKeyword = default(clojure.lang.Keyword);
 protected internal static clojure.lang.Keyword SubMeshIndexKeyword = default(clojure.lang.Keyword);
-public  System.Object FieldInfo_for_mesh9970 = default(System.Object);
-public  System.Object FieldInfo_for_transform9972 = default(System.Object);
-public  System.Object FieldInfo_for_subMeshIndex9971 = default(System.Object);
+public  System.Object MeshField = default(System.Object);
+public  System.Object TransformField = default(System.Object);
+public  System.Object SubMeshIndexField = default(System.Object);
 /// <summary>
 /// The parameter order is mesh, transform, subMeshIndex. CombineInstanceFields looks them up in a
 /// different order, so the arguments are matched by name there.
 /// </summary>
-public  CombineInstanceFieldSetter(System.Object FieldInfo_for_mesh9970,System.Object FieldInfo_for_transform9972,System.Object FieldInfo_for_subMeshIndex9971){
-this.FieldInfo_for_mesh9970 = FieldInfo_for_mesh9970;
-this.FieldInfo_for_transform9972 = FieldInfo_for_transform9972;
-this.FieldInfo_for_subMeshIndex9971 = FieldInfo_for_subMeshIndex9971;
+public  CombineInstanceFieldSetter(System.Object MeshField,System.Object TransformField,System.Object SubMeshIndexField){
+this.MeshField = MeshField;
+this.TransformField = TransformField;
+this.SubMeshIndexField = SubMeshIndexField;
 }
 public override object invoke(object target,object key,object value){
 // (hash >> 2) & 3 gives a bucket from 0 to 3. Bucket 3 has no case, so a key landing there is
@@ -461,17 +461,17 @@ public override object invoke(object target,object key,object value){
 switch((clojure.lang.Util.hash(key) >> 2 & 0x3) - (int)0){
 case (int)0:
 if (key == (object)MeshKeyword){
-((System.Reflection.FieldInfo)this.FieldInfo_for_mesh9970).SetValue(target,value);
+((System.Reflection.FieldInfo)this.MeshField).SetValue(target,value);
 }
 break;
 case (int)1:
 if (key == (object)TransformKeyword){
-((System.Reflection.FieldInfo)this.FieldInfo_for_transform9972).SetValue(target,value);
+((System.Reflection.FieldInfo)this.TransformField).SetValue(target,value);
 }
 break;
 case (int)2:
 if (key == (object)SubMeshIndexKeyword){
-((System.Reflection.FieldInfo)this.FieldInfo_for_subMeshIndex9971).SetValue(target,value);
+((System.Reflection.FieldInfo)this.SubMeshIndexField).SetValue(target,value);
 }
 break;
 }
@@ -506,13 +506,13 @@ protected internal static clojure.lang.Var ConstructorVecVar = default(clojure.l
 protected internal static object ZeroCount = default(object);
 protected internal static clojure.lang.Var ReduceKvVar = default(clojure.lang.Var);
 protected internal static clojure.lang.Keyword ElseKeyword = default(clojure.lang.Keyword);
-public  System.Object FieldInfo_for_mesh9970 = default(System.Object);
-public  System.Object FieldInfo_for_transform9972 = default(System.Object);
-public  System.Object FieldInfo_for_subMeshIndex9971 = default(System.Object);
-public  CombineInstanceHydrator(System.Object FieldInfo_for_mesh9970,System.Object FieldInfo_for_transform9972,System.Object FieldInfo_for_subMeshIndex9971){
-this.FieldInfo_for_mesh9970 = FieldInfo_for_mesh9970;
-this.FieldInfo_for_transform9972 = FieldInfo_for_transform9972;
-this.FieldInfo_for_subMeshIndex9971 = FieldInfo_for_subMeshIndex9971;
+public  System.Object MeshField = default(System.Object);
+public  System.Object TransformField = default(System.Object);
+public  System.Object SubMeshIndexField = default(System.Object);
+public  CombineInstanceHydrator(System.Object MeshField,System.Object TransformField,System.Object SubMeshIndexField){
+this.MeshField = MeshField;
+this.TransformField = TransformField;
+this.SubMeshIndexField = SubMeshIndexField;
 }
 /// <summary>
 /// Passthrough, vector, map, otherwise error, in that order.
@@ -551,7 +551,7 @@ else {
 instance = default(UnityEngine.CombineInstance);
 }
 // Map keys :mesh, :transform and :sub-mesh-index fill the fields. Other keys are ignored.
-return ((IFn)ReduceKvVar.getRawRoot()).invoke(new CombineInstanceFieldSetter(FieldInfo_for_mesh9970,FieldInfo_for_transform9972,FieldInfo_for_subMeshIndex9971),instance,spec);
+return ((IFn)ReduceKvVar.getRawRoot()).invoke(new CombineInstanceFieldSetter(MeshField,TransformField,SubMeshIndexField),instance,spec);
 }
 // Always throws, since :else is truthy.
 clojure.lang.Keyword elseKey = ElseKeyword;
@@ -581,10 +581,10 @@ public  CombineInstanceFields(){
 public override object invoke(){
 // Fields are resolved in the order mesh, subMeshIndex, transform, and are then passed to the
 // hydrator as mesh, transform, subMeshIndex.
-object FieldInfo_for_mesh9970 = ((System.Type)((IFn)IdentityVar.getRawRoot()).invoke(CombineInstanceType)).GetField("mesh");
-object FieldInfo_for_subMeshIndex9971 = ((System.Type)((IFn)IdentityVar.getRawRoot()).invoke(CombineInstanceType)).GetField("subMeshIndex");
-object FieldInfo_for_transform9972 = ((System.Type)((IFn)IdentityVar.getRawRoot()).invoke(CombineInstanceType)).GetField("transform");
-return new CombineInstanceHydrator(FieldInfo_for_mesh9970,FieldInfo_for_transform9972,FieldInfo_for_subMeshIndex9971);
+object MeshField = ((System.Type)((IFn)IdentityVar.getRawRoot()).invoke(CombineInstanceType)).GetField("mesh");
+object SubMeshIndexField = ((System.Type)((IFn)IdentityVar.getRawRoot()).invoke(CombineInstanceType)).GetField("subMeshIndex");
+object TransformField = ((System.Type)((IFn)IdentityVar.getRawRoot()).invoke(CombineInstanceType)).GetField("transform");
+return new CombineInstanceHydrator(MeshField,TransformField,SubMeshIndexField);
 }
 public override bool HasArity(int index){
 if (index != 0) return false;
@@ -599,11 +599,11 @@ CountKeyword = clojure.lang.Keyword.intern(null, "count");
 }
 protected internal static clojure.lang.Keyword FromKeyword = default(clojure.lang.Keyword);
 protected internal static clojure.lang.Keyword CountKeyword = default(clojure.lang.Keyword);
-public  System.Object FieldInfo_for_from9730 = default(System.Object);
-public  System.Object FieldInfo_for_count9731 = default(System.Object);
-public  RangeFieldSetter(System.Object FieldInfo_for_from9730,System.Object FieldInfo_for_count9731){
-this.FieldInfo_for_from9730 = FieldInfo_for_from9730;
-this.FieldInfo_for_count9731 = FieldInfo_for_count9731;
+public  System.Object FromField = default(System.Object);
+public  System.Object CountField = default(System.Object);
+public  RangeFieldSetter(System.Object FromField,System.Object CountField){
+this.FromField = FromField;
+this.CountField = CountField;
 }
 public override object invoke(object target,object key,object value){
 // hash & 1 splits the two keys into buckets 0 and 1. The reference check keeps a key that shares
@@ -611,12 +611,12 @@ public override object invoke(object target,object key,object value){
 switch((clojure.lang.Util.hash(key) >> 0 & 0x1) - (int)0){
 case (int)0:
 if (key == (object)FromKeyword){
-((System.Reflection.FieldInfo)this.FieldInfo_for_from9730).SetValue(target,value);
+((System.Reflection.FieldInfo)this.FromField).SetValue(target,value);
 }
 break;
 case (int)1:
 if (key == (object)CountKeyword){
-((System.Reflection.FieldInfo)this.FieldInfo_for_count9731).SetValue(target,value);
+((System.Reflection.FieldInfo)this.CountField).SetValue(target,value);
 }
 break;
 }
@@ -665,11 +665,11 @@ protected internal static object CtorFromIndex = default(object);
 protected internal static object CtorCountIndex = default(object);
 protected internal static clojure.lang.Var ReduceKvVar = default(clojure.lang.Var);
 protected internal static clojure.lang.Keyword ElseKeyword = default(clojure.lang.Keyword);
-public  System.Object FieldInfo_for_from9730 = default(System.Object);
-public  System.Object FieldInfo_for_count9731 = default(System.Object);
-public  RangeHydrator(System.Object FieldInfo_for_from9730,System.Object FieldInfo_for_count9731){
-this.FieldInfo_for_from9730 = FieldInfo_for_from9730;
-this.FieldInfo_for_count9731 = FieldInfo_for_count9731;
+public  System.Object FromField = default(System.Object);
+public  System.Object CountField = default(System.Object);
+public  RangeHydrator(System.Object FromField,System.Object CountField){
+this.FromField = FromField;
+this.CountField = CountField;
 }
 /// <summary>
 /// Passthrough, vector, map, otherwise error, in that order.
@@ -721,7 +721,7 @@ instance = default(UnityEngine.SocialPlatforms.Range);
 }
 // Map fields are applied after construction, so {:from 1 :count 4} starts from the default and
 // ends as from 1, count 4. Any :from or :count key overrides a value set by the constructor.
-return ((IFn)ReduceKvVar.getRawRoot()).invoke(new RangeFieldSetter(FieldInfo_for_from9730,FieldInfo_for_count9731),instance,spec);
+return ((IFn)ReduceKvVar.getRawRoot()).invoke(new RangeFieldSetter(FromField,CountField),instance,spec);
 }
 // Always throws, since :else is truthy.
 clojure.lang.Keyword elseKey = ElseKeyword;
@@ -750,9 +750,9 @@ public  RangeFields(){
 }
 public override object invoke(){
 // Both FieldInfos are resolved once and shared by the hydrator and every setter it creates.
-object FieldInfo_for_from9730 = ((System.Type)((IFn)IdentityVar.getRawRoot()).invoke(RangeType)).GetField("from");
-object FieldInfo_for_count9731 = ((System.Type)((IFn)IdentityVar.getRawRoot()).invoke(RangeType)).GetField("count");
-return new RangeHydrator(FieldInfo_for_from9730,FieldInfo_for_count9731);
+object FromField = ((System.Type)((IFn)IdentityVar.getRawRoot()).invoke(RangeType)).GetField("from");
+object CountField = ((System.Type)((IFn)IdentityVar.getRawRoot()).invoke(RangeType)).GetField("count");
+return new RangeHydrator(FromField,CountField);
 }
 public override bool HasArity(int index){
 if (index != 0) return false;
@@ -769,13 +769,13 @@ VerticesKeyword = clojure.lang.Keyword.intern(null, "vertices");
 protected internal static clojure.lang.Keyword LayersKeyword = default(clojure.lang.Keyword);
 protected internal static clojure.lang.Keyword IndicesKeyword = default(clojure.lang.Keyword);
 protected internal static clojure.lang.Keyword VerticesKeyword = default(clojure.lang.Keyword);
-public  System.Object FieldInfo_for_vertices11268 = default(System.Object);
-public  System.Object FieldInfo_for_layers11270 = default(System.Object);
-public  System.Object FieldInfo_for_indices11269 = default(System.Object);
-public  MeshDataFieldSetter(System.Object FieldInfo_for_vertices11268,System.Object FieldInfo_for_layers11270,System.Object FieldInfo_for_indices11269){
-this.FieldInfo_for_vertices11268 = FieldInfo_for_vertices11268;
-this.FieldInfo_for_layers11270 = FieldInfo_for_layers11270;
-this.FieldInfo_for_indices11269 = FieldInfo_for_indices11269;
+public  System.Object VerticesField = default(System.Object);
+public  System.Object LayersField = default(System.Object);
+public  System.Object IndicesField = default(System.Object);
+public  MeshDataFieldSetter(System.Object VerticesField,System.Object LayersField,System.Object IndicesField){
+this.VerticesField = VerticesField;
+this.LayersField = LayersField;
+this.IndicesField = IndicesField;
 }
 public override object invoke(object target,object key,object value){
 // hash & 3 gives buckets 0 to 3. Bucket 2 has no case, so a key landing there is ignored. The
@@ -783,17 +783,17 @@ public override object invoke(object target,object key,object value){
 switch((clojure.lang.Util.hash(key) >> 0 & 0x3) - (int)0){
 case (int)0:
 if (key == (object)LayersKeyword){
-((System.Reflection.FieldInfo)this.FieldInfo_for_layers11270).SetValue(target,value);
+((System.Reflection.FieldInfo)this.LayersField).SetValue(target,value);
 }
 break;
 case (int)1:
 if (key == (object)IndicesKeyword){
-((System.Reflection.FieldInfo)this.FieldInfo_for_indices11269).SetValue(target,value);
+((System.Reflection.FieldInfo)this.IndicesField).SetValue(target,value);
 }
 break;
 case (int)3:
 if (key == (object)VerticesKeyword){
-((System.Reflection.FieldInfo)this.FieldInfo_for_vertices11268).SetValue(target,value);
+((System.Reflection.FieldInfo)this.VerticesField).SetValue(target,value);
 }
 break;
 }
