@@ -1024,12 +1024,12 @@ public class DistanceTracker : AFunction
 	{
 		object dist = __thunk__0__.get(((IFn)DerefVar.getRawRoot()).invoke(DataVar.getRawRoot()));
 		object spread = RT.booleanCast(((IFn)GreaterVar.getRawRoot()).invoke(dist, HundredLong)) ? HundredLongB : dist;
-		object light = __interop_GetComponent896(((IFn)GoVar.getRawRoot()).invoke(c), typeof(UnityEngine.Light));
-		((UnityEngine.Light)light).spotAngle = UnityEngine.Mathf.Lerp(RT.floatCast(__interop_spotAngle898(light)), RT.floatCast(((IFn)PlusVar.getRawRoot()).invoke(FifteenLong, spread)), RT.floatCast(ZeroPointZeroTwo));
+		object light = GetComponentCall(((IFn)GoVar.getRawRoot()).invoke(c), typeof(UnityEngine.Light));
+		((UnityEngine.Light)light).spotAngle = UnityEngine.Mathf.Lerp(RT.floatCast(GetSpotAngle(light)), RT.floatCast(((IFn)PlusVar.getRawRoot()).invoke(FifteenLong, spread)), RT.floatCast(ZeroPointZeroTwo));
 		return light;
 	}
 
-	public static object __interop_GetComponent896(object target_ClassObject, object arg1)
+	public static object GetComponentCall(object target_ClassObject, object arg1)
 	{
 		// Each interop helper dispatches through its own cached DLR call site, so the member
 		// binding is resolved on the first call and reused afterwards.
@@ -1037,19 +1037,19 @@ public class DistanceTracker : AFunction
 		return site.Target(site, target_ClassObject, arg1);
 	}
 
-	public static object __interop_spotAngle898(object target)
+	public static object GetSpotAngle(object target)
 	{
 		CallSite<System.Func<CallSite, object, object>> site = DistanceTrackerSites.SpotAngleCallSiteField;
-		return (object)site.Target((CallSite)site, (object)target);
+		return site.Target(site, target);
 	}
 
-	public static object __interop_GetComponent899(object target_ClassObject, object arg1)
+	public static object GetComponentLookup(object target_ClassObject, object arg1)
 	{
 		CallSite<SiteDelegateTwo> site = DistanceTrackerSites.GetComponentLookupSiteField;
 		return site.Target(site, target_ClassObject, arg1);
 	}
 
-	public static object __interop_GetComponent901(object target_ClassObject, object arg1)
+	public static object GetComponentInvoke(object target_ClassObject, object arg1)
 	{
 		CallSite<SiteDelegateThree> site = DistanceTrackerSites.GetComponentInvokeSiteField;
 		return site.Target(site, target_ClassObject, arg1);

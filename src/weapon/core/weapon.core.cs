@@ -117,8 +117,8 @@ public class SpawnFighterFn : clojure.lang.AFunction
 		if (RT.booleanCast(((IFn)GreaterVar.getRawRoot()).invoke(cnt, DoubleValue)))
 		{
 			object spot = ((IFn)CloneVar.getRawRoot()).invoke(PersonalSpotKeyword);
-			__interop_AddComponent1004(spot, WatcherType);
-			Reflector.SetInstanceFieldOrProperty(__interop_GetComponent1002(spot, WatcherType), "target", __interop_transform1006(fighter));
+			AddComponent(spot, WatcherType);
+			Reflector.SetInstanceFieldOrProperty(GetComponent(spot, WatcherType), "target", GetTransform(fighter));
 		}
 		if (RT.booleanCast(((IFn)LessVar.getRawRoot()).invoke(((IFn)RandVar.getRawRoot()).invoke(), HalfValue)))
 		{
@@ -127,19 +127,19 @@ public class SpawnFighterFn : clojure.lang.AFunction
 		return RT.mapUniqueKeys(GoKeyword, fighter, ColorKeyword, color, SongKeyword, ((IFn)AtomVar.getRawRoot()).invoke(notes), ScoreKeyword, row, KeysKeyword, keys);
 	}
 
-	public static object __interop_GetComponent1002(object obj, object m)
+	public static object GetComponent(object obj, object m)
 	{
 		CallSite<GetComponentSiteDelegate> site = SpawnFighterFnSites.GetComponentSite;
 		return site.Target(site, obj, m);
 	}
 
-	public static object __interop_AddComponent1004(object obj, object m)
+	public static object AddComponent(object obj, object m)
 	{
 		CallSite<AddComponentSiteDelegate> site = SpawnFighterFnSites.AddComponentSite;
 		return site.Target(site, obj, m);
 	}
 
-	public static object __interop_transform1006(object obj)
+	public static object GetTransform(object obj)
 	{
 		CallSite<System.Func<CallSite, Object, Object>> site = SpawnFighterFnSites.TransformSite;
 		return site.Target(site, obj);
@@ -463,13 +463,13 @@ public class StartPerformanceFn : clojure.lang.AFunction
 		((IFn)CloneVar.getRawRoot()).invoke(UiKeyword);
 		// The Seer is attached only to the clone returned for :cam. The theater, orchestra and UI
 		// clones are not kept.
-		__interop_AddComponent1023(cam, SeerType);
+		AddComponent(cam, SeerType);
 		((IFn)StartPerformanceVar.getRawRoot()).invoke();
 		object goal = ((IFn)CloneVar.getRawRoot()).invoke(GoalKeyword);
 		return ((IFn)DelayedVar.getRawRoot()).invoke(goal);
 	}
 
-	public static object __interop_AddComponent1023(object obj, object m)
+	public static object AddComponent(object obj, object m)
 	{
 		CallSite<AddComponentCallDelegate> site = StartPerformanceFnSites.AddComponentSiteTwo;
 		return site.Target(site, obj, m);

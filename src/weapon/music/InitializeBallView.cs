@@ -78,7 +78,7 @@ public class InitializeBallView : clojure.lang.AFunction {
         object COLORS = ((clojure.lang.IFn)ColorVar.getRawRoot()).invoke((object)((clojure.lang.IFn)VPlusVar.getRawRoot()).invoke(color, (object)ColorOffset));
         // The colour is set on the ball template before the clones are made, so every ball cloned
         // from it takes on this colour.
-        clojure.lang.Reflector.SetInstanceFieldOrProperty(__interop_GetComponent3834(ball, "Image"), "color", COLORS);
+        clojure.lang.Reflector.SetInstanceFieldOrProperty(GetComponent(ball, "Image"), "color", COLORS);
         ((clojure.lang.IFn)SwapVar.getRawRoot()).invoke((object)SongsVar.getRawRoot(), (object)new ScoreRecord(score, notes));
         ((clojure.lang.IFn)DorunVar.getRawRoot()).invoke((object)((clojure.lang.IFn)MapIndexedVar.getRawRoot()).invoke((object)new BallStep(sound, ball), notes));
         object scores = ((clojure.lang.IFn)FindNameVar.getRawRoot()).invoke((object)"scores");
@@ -98,7 +98,7 @@ public class InitializeBallView : clojure.lang.AFunction {
     /// Calls GetComponent on target through a runtime-bound call site, passing the component type
     /// as a name string.
     /// </summary>
-    public static object __interop_GetComponent3834(object target, object typeName) {
+    public static object GetComponent(object target, object typeName) {
         System.Runtime.CompilerServices.CallSite<GetComponentSite> site = InitializeBallViewSites.GetComponentCallSite;
         return site.Target.Invoke(site, target, typeName);
     }

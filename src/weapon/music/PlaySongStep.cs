@@ -38,7 +38,7 @@ public class PlaySongStep : clojure.lang.AFunction {
     public override object invoke(object music) {
         // Rows destroyed since the last beat leave SONGS first.
         ((clojure.lang.IFn)SwapVar.getRawRoot()).invoke(SongsVar.getRawRoot(), SelectKeysVar.getRawRoot(), (object)((clojure.lang.IFn)RemoveVar.getRawRoot()).invoke(NullVar.getRawRoot(), (object)((clojure.lang.IFn)KeysVar.getRawRoot()).invoke((object)((clojure.lang.IFn)DerefVar.getRawRoot()).invoke(SongsVar.getRawRoot()))));
-        object score = ((clojure.lang.IFn)GoVar.getRawRoot()).invoke(__interop_parent3803(__interop_transform3804(music)));
+        object score = ((clojure.lang.IFn)GoVar.getRawRoot()).invoke(GetParent(GetTransform(music)));
         object song = ((clojure.lang.IFn)GetVar.getRawRoot()).invoke((object)((clojure.lang.IFn)DerefVar.getRawRoot()).invoke(SongsVar.getRawRoot()), score);
         object note = ((clojure.lang.IFn)FirstVar.getRawRoot()).invoke(song);
         object test;
@@ -52,14 +52,14 @@ public class PlaySongStep : clojure.lang.AFunction {
     /// Reads the "parent" member of target through a DLR call site that is bound at runtime. The
     /// target's type is not known until the call is made.
     /// </summary>
-    public static object __interop_parent3803(object target) {
+    public static object GetParent(object target) {
         System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>> site = PlaySongStepSites.ParentSite;
         return site.Target.Invoke((System.Runtime.CompilerServices.CallSite)site, target);
     }
     /// <summary>
     /// Does the same as the method above, but for the "transform" member.
     /// </summary>
-    public static object __interop_transform3804(object target) {
+    public static object GetTransform(object target) {
         System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, object, object>> site = PlaySongStepSites.TransformSite;
         return site.Target.Invoke((System.Runtime.CompilerServices.CallSite)site, target);
     }
