@@ -3,7 +3,7 @@ using System.Reflection;
 using clojure.lang;
 
 /// <summary>
-/// Hydrator for UnityEngine.LocationInfo. Map entries are passed to PassThroughSetter rather than
+/// Hydrator for UnityEngine.LocationInfo. Map entries are passed to NoOpFieldSetter2 rather than
 /// to reflected field setters.
 /// </summary>
 [Serializable]
@@ -55,58 +55,58 @@ public class LocationInfoHydrator:AFunction{
 	/// </summary>
 	public override Object invoke(Object spec){
 		Object res;
-		Object temp__179757__auto__178825;Object construct_vec178827;int num__177546__auto__178828;Object temp__179757__auto__178829;
+		Object isVector;Object vectorArgs;int vectorArgCount;Object isMap;
 		// A value that is already the target type is returned as is, without copying it or
 		// applying any fields.
 		if((spec is UnityEngine.LocationInfo)){
 			res = spec;
-		}else if((((temp__179757__auto__178825 = ((IFn)(VectorPredicateVar.getRawRoot()))
+		}else if((((isVector = ((IFn)(VectorPredicateVar.getRawRoot()))
 .invoke(spec)) != null))
-			 && ((!((temp__179757__auto__178825 is Boolean)) || ((Boolean)temp__179757__auto__178825)))){
-			construct_vec178827 = spec;
-			num__177546__auto__178828 = RT.count(construct_vec178827);
+			 && ((!((isVector is Boolean)) || ((Boolean)isVector)))){
+			vectorArgs = spec;
+			vectorArgCount = RT.count(vectorArgs);
 			// Only the zero-argument form is supported, which yields the type's default value. A
 			// vector with any elements throws.
-			switch (num__177546__auto__178828){
+			switch (vectorArgCount){
 				case 0:
 					res = default(UnityEngine.LocationInfo);
 					break;
 				default:
 					throw new System.Exception("Unsupported constructor arity");
 			}
-		}else if((((temp__179757__auto__178829 = ((IFn)(MapPredicateVar.getRawRoot()))
+		}else if((((isMap = ((IFn)(MapPredicateVar.getRawRoot()))
 .invoke(spec)) != null))
-			 && ((!((temp__179757__auto__178829 is Boolean)) || ((Boolean)temp__179757__auto__178829)))){
-			Object temp__179757__auto__178836;Object construct_vec178837;int num__177546__auto__178838;
+			 && ((!((isMap is Boolean)) || ((Boolean)isMap)))){
+			Object hasConstructorArgs;Object constructorArgs;int argCount;
 			// constructor-vec picks out the constructor arguments from the map. A nil or false
 			// result means the map gives none, and the type's default value is used.
-			construct_vec178837 = ((IFn)(ConstructorVecVar.getRawRoot()))
+			constructorArgs = ((IFn)(ConstructorVecVar.getRawRoot()))
 .invoke(spec);
-			Object construct178834;
+			Object seed;
 			// Clojure truthiness: only null and Boolean false count as false, and any other object
 			// counts as true.
-			if((((temp__179757__auto__178836 = construct_vec178837) != null))
-			 && ((!((temp__179757__auto__178836 is Boolean)) || ((Boolean)temp__179757__auto__178836)))){
-				num__177546__auto__178838 = RT.count(construct_vec178837);
-				switch (num__177546__auto__178838){
+			if((((hasConstructorArgs = constructorArgs) != null))
+			 && ((!((hasConstructorArgs is Boolean)) || ((Boolean)hasConstructorArgs)))){
+				argCount = RT.count(constructorArgs);
+				switch (argCount){
 					case 0:
-						construct178834 = default(UnityEngine.LocationInfo);
+						seed = default(UnityEngine.LocationInfo);
 						break;
 					default:
 						throw new System.Exception("Unsupported constructor arity");
 				}
 			}else{
-				construct178834 = default(UnityEngine.LocationInfo);
+				seed = default(UnityEngine.LocationInfo);
 			}
-			// The default LocationInfo is threaded through reduce-kv with PassThroughSetter as the
+			// The default LocationInfo is threaded through reduce-kv with NoOpFieldSetter2 as the
 			// step function, and whatever the last step returns becomes the result.
 			res = ((IFn)(ReduceKvVar.getRawRoot()))
-.invoke(new NoOpFieldSetter2(), construct178834, spec);
+.invoke(new NoOpFieldSetter2(), seed, spec);
 		}else {
 		// The :else keyword is never null and never a Boolean, so this test always holds and any
 		// spec that is not the type, a vector or a map throws.
-		Object temp__179757__auto__178823 = ElseKeyword;
-		if((((temp__179757__auto__178823) != null)) && ((!(((temp__179757__auto__178823) is Boolean)) || ((Boolean)(temp__179757__auto__178823))))) {
+		Object elseTest = ElseKeyword;
+		if((((elseTest) != null)) && ((!(((elseTest) is Boolean)) || ((Boolean)(elseTest))))) {
 			throw new System.Exception("Unsupported hydration spec");
 		}else{
 			res = null;
@@ -123,7 +123,7 @@ public class LocationInfoHydrator:AFunction{
 
 /// <summary>
 /// Takes no arguments and builds a fresh LocationInfoHydrator on each call. No reflection is
-/// needed, since the map path uses PassThroughSetter rather than field setters.
+/// needed, since the map path uses NoOpFieldSetter2 rather than field setters.
 /// </summary>
 [Serializable]
 public class LocationInfoHydratorFactory:AFunction{
@@ -157,12 +157,11 @@ public class AudioTypeValueSetter:AFunction{
 	}
 	
 	public override Object invoke(Object target,Object key,Object value){
-		Object G__11298178864 = key;
 		// The precomputed hash is a cheap first check; the reference comparison then decides,
 		// which works because keywords are interned and each name maps to a single Keyword
 		// instance.
-		if(((((Util.hash(G__11298178864)) == (847938644))
-			 && ((G__11298178864 == ValueKeyword)))
+		if(((((Util.hash(key)) == (847938644))
+			 && ((key == ValueKeyword)))
 		))
 		{
 		((FieldInfo)ValueField).SetValue(
@@ -227,49 +226,49 @@ public class AudioTypeHydrator:AFunction{
 	/// </summary>
 	public override Object invoke(Object spec){
 		Object res;
-		Object temp__179757__auto__178829;Object construct_vec178832;int num__177546__auto__178833;Object temp__179757__auto__178834;
+		Object isVector;Object vectorArgs;int vectorArgCount;Object isMap;
 		if((spec is UnityEngine.AudioType)){
 			res = spec;
-		}else if((((temp__179757__auto__178829 = ((IFn)(VectorPredicateVar.getRawRoot()))
+		}else if((((isVector = ((IFn)(VectorPredicateVar.getRawRoot()))
 .invoke(spec)) != null))
-			 && ((!((temp__179757__auto__178829 is Boolean)) || ((Boolean)temp__179757__auto__178829)))){
-			construct_vec178832 = spec;
-			num__177546__auto__178833 = RT.count(construct_vec178832);
-			switch (num__177546__auto__178833){
+			 && ((!((isVector is Boolean)) || ((Boolean)isVector)))){
+			vectorArgs = spec;
+			vectorArgCount = RT.count(vectorArgs);
+			switch (vectorArgCount){
 				case 0:
 					res = default(UnityEngine.AudioType);
 					break;
 				default:
 					throw new System.Exception("Unsupported constructor arity");
 			}
-		}else if((((temp__179757__auto__178834 = ((IFn)(MapPredicateVar.getRawRoot()))
+		}else if((((isMap = ((IFn)(MapPredicateVar.getRawRoot()))
 .invoke(spec)) != null))
-			 && ((!((temp__179757__auto__178834 is Boolean)) || ((Boolean)temp__179757__auto__178834)))){
-			Object temp__179757__auto__178841;Object construct_vec178842;int num__177546__auto__178843;
-			construct_vec178842 = ((IFn)(ConstructorVecVar.getRawRoot()))
+			 && ((!((isMap is Boolean)) || ((Boolean)isMap)))){
+			Object hasConstructorArgs;Object constructorArgs;int argCount;
+			constructorArgs = ((IFn)(ConstructorVecVar.getRawRoot()))
 .invoke(spec);
-			Object construct178839;
-			if((((temp__179757__auto__178841 = construct_vec178842) != null))
-			 && ((!((temp__179757__auto__178841 is Boolean)) || ((Boolean)temp__179757__auto__178841)))){
-				num__177546__auto__178843 = RT.count(construct_vec178842);
-				switch (num__177546__auto__178843){
+			Object seed;
+			if((((hasConstructorArgs = constructorArgs) != null))
+			 && ((!((hasConstructorArgs is Boolean)) || ((Boolean)hasConstructorArgs)))){
+				argCount = RT.count(constructorArgs);
+				switch (argCount){
 					case 0:
-						construct178839 = default(UnityEngine.AudioType);
+						seed = default(UnityEngine.AudioType);
 						break;
 					default:
 						throw new System.Exception("Unsupported constructor arity");
 				}
 			}else{
-				construct178839 = default(UnityEngine.AudioType);
+				seed = default(UnityEngine.AudioType);
 			}
-			// The default value is boxed into construct178839 and reduce-kv threads that one box
+			// The default value is boxed into seed and reduce-kv threads that one box
 			// through every entry, so the setter's writes accumulate on it and it becomes the
 			// result.
 			res = ((IFn)(ReduceKvVar.getRawRoot()))
-.invoke(new AudioTypeValueSetter(ValueField), construct178839, spec);
+.invoke(new AudioTypeValueSetter(ValueField), seed, spec);
 		}else {
-		Object temp__179757__auto__178827 = ElseKeyword;
-		if((((temp__179757__auto__178827) != null)) && ((!(((temp__179757__auto__178827) is Boolean)) || ((Boolean)(temp__179757__auto__178827))))) {
+		Object elseTest = ElseKeyword;
+		if((((elseTest) != null)) && ((!(((elseTest) is Boolean)) || ((Boolean)(elseTest))))) {
 			throw new System.Exception("Unsupported hydration spec");
 		}else{
 			res = null;
@@ -387,63 +386,62 @@ public class HumanDescriptionFieldSetter:AFunction{
 	/// are silently dropped. If a key repeats in a merged description, the last value written wins.
 	/// </summary>
 	public override Object invoke(Object target,Object key,Object value){
-		Object G__11298178866 = key;
 		// Dispatches on bits 20 to 23 of the key's hash, so the bucket is always in 0..15; a hash
 		// of 0x00A00000 gives (0xA00000 >> 20) & 15 = 10. Each bucket then confirms the exact
 		// keyword, so a different key that lands in a used bucket is still ignored.
-		switch ((((Util.hash(G__11298178866)) >> 20) & 15)) {
+		switch ((((Util.hash(key)) >> 20) & 15)) {
 			case 0:
 				// Each bucket holds exactly one keyword, so a mismatch in the bucket means the key
 				// is not a known field.
-				if(((G__11298178866 == UpperArmTwistKeyword))) {
+				if(((key == UpperArmTwistKeyword))) {
 				((FieldInfo)UpperArmTwistField).SetValue(
 				target,value);
 				}
 				break;
 			case 1:
-				if(((G__11298178866 == LegStretchKeyword))) {
+				if(((key == LegStretchKeyword))) {
 				((FieldInfo)LegStretchField).SetValue(
 				target,value);
 				}
 				break;
 			case 5:
-				if(((G__11298178866 == FeetSpacingKeyword))) {
+				if(((key == FeetSpacingKeyword))) {
 				((FieldInfo)FeetSpacingField).SetValue(
 				target,value);
 				}
 				break;
 			case 6:
-				if(((G__11298178866 == UpperLegTwistKeyword))) {
+				if(((key == UpperLegTwistKeyword))) {
 				((FieldInfo)UpperLegTwistField).SetValue(
 				target,value);
 				}
 				break;
 			case 7:
-				if(((G__11298178866 == ArmStretchKeyword))) {
+				if(((key == ArmStretchKeyword))) {
 				((FieldInfo)ArmStretchField).SetValue(
 				target,value);
 				}
 				break;
 			case 10:
-				if(((G__11298178866 == SkeletonKeyword))) {
+				if(((key == SkeletonKeyword))) {
 				((FieldInfo)SkeletonField).SetValue(
 				target,value);
 				}
 				break;
 			case 11:
-				if(((G__11298178866 == LowerLegTwistKeyword))) {
+				if(((key == LowerLegTwistKeyword))) {
 				((FieldInfo)LowerLegTwistField).SetValue(
 				target,value);
 				}
 				break;
 			case 13:
-				if(((G__11298178866 == LowerArmTwistKeyword))) {
+				if(((key == LowerArmTwistKeyword))) {
 				((FieldInfo)LowerArmTwistField).SetValue(
 				target,value);
 				}
 				break;
 			case 15:
-				if(((G__11298178866 == HumanKeyword))) {
+				if(((key == HumanKeyword))) {
 				((FieldInfo)HumanField).SetValue(
 				target,value);
 				}
@@ -530,48 +528,48 @@ public class HumanDescriptionHydrator:AFunction{
 	/// </summary>
 	public override Object invoke(Object spec){
 		Object res;
-		Object temp__179757__auto__178889;Object construct_vec178892;int num__177546__auto__178893;Object temp__179757__auto__178894;
+		Object isVector;Object vectorArgs;int vectorArgCount;Object isMap;
 		if((spec is UnityEngine.HumanDescription)){
 			res = spec;
-		}else if((((temp__179757__auto__178889 = ((IFn)(VectorPredicateVar.getRawRoot()))
+		}else if((((isVector = ((IFn)(VectorPredicateVar.getRawRoot()))
 .invoke(spec)) != null))
-			 && ((!((temp__179757__auto__178889 is Boolean)) || ((Boolean)temp__179757__auto__178889)))){
-			construct_vec178892 = spec;
-			num__177546__auto__178893 = RT.count(construct_vec178892);
-			switch (num__177546__auto__178893){
+			 && ((!((isVector is Boolean)) || ((Boolean)isVector)))){
+			vectorArgs = spec;
+			vectorArgCount = RT.count(vectorArgs);
+			switch (vectorArgCount){
 				case 0:
 					res = default(UnityEngine.HumanDescription);
 					break;
 				default:
 					throw new System.Exception("Unsupported constructor arity");
 			}
-		}else if((((temp__179757__auto__178894 = ((IFn)(MapPredicateVar.getRawRoot()))
+		}else if((((isMap = ((IFn)(MapPredicateVar.getRawRoot()))
 .invoke(spec)) != null))
-			 && ((!((temp__179757__auto__178894 is Boolean)) || ((Boolean)temp__179757__auto__178894)))){
-			Object temp__179757__auto__178900;Object construct_vec178901;int num__177546__auto__178902;
-			construct_vec178901 = ((IFn)(ConstructorVecVar.getRawRoot()))
+			 && ((!((isMap is Boolean)) || ((Boolean)isMap)))){
+			Object hasConstructorArgs;Object constructorArgs;int argCount;
+			constructorArgs = ((IFn)(ConstructorVecVar.getRawRoot()))
 .invoke(spec);
-			Object construct178898;
-			if((((temp__179757__auto__178900 = construct_vec178901) != null))
-			 && ((!((temp__179757__auto__178900 is Boolean)) || ((Boolean)temp__179757__auto__178900)))){
-				num__177546__auto__178902 = RT.count(construct_vec178901);
-				switch (num__177546__auto__178902){
+			Object seed;
+			if((((hasConstructorArgs = constructorArgs) != null))
+			 && ((!((hasConstructorArgs is Boolean)) || ((Boolean)hasConstructorArgs)))){
+				argCount = RT.count(constructorArgs);
+				switch (argCount){
 					case 0:
-						construct178898 = default(UnityEngine.HumanDescription);
+						seed = default(UnityEngine.HumanDescription);
 						break;
 					default:
 						throw new System.Exception("Unsupported constructor arity");
 				}
 			}else{
-				construct178898 = default(UnityEngine.HumanDescription);
+				seed = default(UnityEngine.HumanDescription);
 			}
 			// A new setter is built on every call from the FieldInfo objects this hydrator holds,
 			// so all hydrations share the field lookups done once by the factory.
 			res = ((IFn)(ReduceKvVar.getRawRoot()))
-.invoke(new HumanDescriptionFieldSetter(UpperLegTwistField,FeetSpacingField,UpperArmTwistField,ArmStretchField,LowerLegTwistField,HumanField,LegStretchField,LowerArmTwistField,SkeletonField), construct178898, spec);
+.invoke(new HumanDescriptionFieldSetter(UpperLegTwistField,FeetSpacingField,UpperArmTwistField,ArmStretchField,LowerLegTwistField,HumanField,LegStretchField,LowerArmTwistField,SkeletonField), seed, spec);
 		}else {
-		Object temp__179757__auto__178887 = ElseKeyword;
-		if((((temp__179757__auto__178887) != null)) && ((!(((temp__179757__auto__178887) is Boolean)) || ((Boolean)(temp__179757__auto__178887))))) {
+		Object elseTest = ElseKeyword;
+		if((((elseTest) != null)) && ((!(((elseTest) is Boolean)) || ((Boolean)(elseTest))))) {
 			throw new System.Exception("Unsupported hydration spec");
 		}else{
 			res = null;
@@ -649,9 +647,8 @@ public class AudioVelocityUpdateModeValueSetter:AFunction{
 	/// Only the value__ key is applied. Every other key returns the target untouched.
 	/// </summary>
 	public override Object invoke(Object target,Object key,Object value){
-		Object G__11306178893 = key;
-		if(((((Util.hash(G__11306178893)) == (847938644))
-			 && ((G__11306178893 == ValueKeyword)))
+		if(((((Util.hash(key)) == (847938644))
+			 && ((key == ValueKeyword)))
 		))
 		{
 		((FieldInfo)ValueField).SetValue(
@@ -708,48 +705,48 @@ public class AudioVelocityUpdateModeHydrator:AFunction{
 	
 	public override Object invoke(Object spec){
 		Object res;
-		Object temp__179757__auto__178921;Object construct_vec178924;int num__177546__auto__178925;Object temp__179757__auto__178926;
+		Object isVector;Object vectorArgs;int vectorArgCount;Object isMap;
 		// An existing AudioVelocityUpdateMode is returned directly, while a map starts from the
 		// default enum value and only value__ is applied.
 		if((spec is UnityEngine.AudioVelocityUpdateMode)){
 			res = spec;
-		}else if((((temp__179757__auto__178921 = ((IFn)(VectorPredicateVar.getRawRoot()))
+		}else if((((isVector = ((IFn)(VectorPredicateVar.getRawRoot()))
 .invoke(spec)) != null))
-			 && ((!((temp__179757__auto__178921 is Boolean)) || ((Boolean)temp__179757__auto__178921)))){
-			construct_vec178924 = spec;
-			num__177546__auto__178925 = RT.count(construct_vec178924);
-			switch (num__177546__auto__178925){
+			 && ((!((isVector is Boolean)) || ((Boolean)isVector)))){
+			vectorArgs = spec;
+			vectorArgCount = RT.count(vectorArgs);
+			switch (vectorArgCount){
 				case 0:
 					res = default(UnityEngine.AudioVelocityUpdateMode);
 					break;
 				default:
 					throw new System.Exception("Unsupported constructor arity");
 			}
-		}else if((((temp__179757__auto__178926 = ((IFn)(MapPredicateVar.getRawRoot()))
+		}else if((((isMap = ((IFn)(MapPredicateVar.getRawRoot()))
 .invoke(spec)) != null))
-			 && ((!((temp__179757__auto__178926 is Boolean)) || ((Boolean)temp__179757__auto__178926)))){
-			Object temp__179757__auto__178933;Object construct_vec178934;int num__177546__auto__178935;
-			construct_vec178934 = ((IFn)(ConstructorVecVar.getRawRoot()))
+			 && ((!((isMap is Boolean)) || ((Boolean)isMap)))){
+			Object hasConstructorArgs;Object constructorArgs;int argCount;
+			constructorArgs = ((IFn)(ConstructorVecVar.getRawRoot()))
 .invoke(spec);
-			Object construct178931;
-			if((((temp__179757__auto__178933 = construct_vec178934) != null))
-			 && ((!((temp__179757__auto__178933 is Boolean)) || ((Boolean)temp__179757__auto__178933)))){
-				num__177546__auto__178935 = RT.count(construct_vec178934);
-				switch (num__177546__auto__178935){
+			Object seed;
+			if((((hasConstructorArgs = constructorArgs) != null))
+			 && ((!((hasConstructorArgs is Boolean)) || ((Boolean)hasConstructorArgs)))){
+				argCount = RT.count(constructorArgs);
+				switch (argCount){
 					case 0:
-						construct178931 = default(UnityEngine.AudioVelocityUpdateMode);
+						seed = default(UnityEngine.AudioVelocityUpdateMode);
 						break;
 					default:
 						throw new System.Exception("Unsupported constructor arity");
 				}
 			}else{
-				construct178931 = default(UnityEngine.AudioVelocityUpdateMode);
+				seed = default(UnityEngine.AudioVelocityUpdateMode);
 			}
 			res = ((IFn)(ReduceKvVar.getRawRoot()))
-.invoke(new AudioVelocityUpdateModeValueSetter(ValueField), construct178931, spec);
+.invoke(new AudioVelocityUpdateModeValueSetter(ValueField), seed, spec);
 		}else {
-		Object temp__179757__auto__178919 = ElseKeyword;
-		if((((temp__179757__auto__178919) != null)) && ((!(((temp__179757__auto__178919) is Boolean)) || ((Boolean)(temp__179757__auto__178919))))) {
+		Object elseTest = ElseKeyword;
+		if((((elseTest) != null)) && ((!(((elseTest) is Boolean)) || ((Boolean)(elseTest))))) {
 			throw new System.Exception("Unsupported hydration spec");
 		}else{
 			res = null;
@@ -803,9 +800,8 @@ public class IPhoneKeyboardTypeValueSetter:AFunction{
 	/// Only the value__ key is applied. Every other key returns the target untouched.
 	/// </summary>
 	public override Object invoke(Object target,Object key,Object value){
-		Object G__10353178915 = key;
-		if(((((Util.hash(G__10353178915)) == (847938644))
-			 && ((G__10353178915 == ValueKeyword)))
+		if(((((Util.hash(key)) == (847938644))
+			 && ((key == ValueKeyword)))
 		))
 		{
 		((FieldInfo)ValueField).SetValue(
@@ -862,48 +858,48 @@ public class IPhoneKeyboardTypeHydrator:AFunction{
 	
 	public override Object invoke(Object spec){
 		Object res;
-		Object temp__179757__auto__178911;Object construct_vec178914;int num__177546__auto__178915;Object temp__179757__auto__178916;
+		Object isVector;Object vectorArgs;int vectorArgCount;Object isMap;
 		// An existing iPhoneKeyboardType is returned directly, while a map starts from the default
 		// enum value and only value__ is applied.
 		if((spec is UnityEngine.iPhoneKeyboardType)){
 			res = spec;
-		}else if((((temp__179757__auto__178911 = ((IFn)(VectorPredicateVar.getRawRoot()))
+		}else if((((isVector = ((IFn)(VectorPredicateVar.getRawRoot()))
 .invoke(spec)) != null))
-			 && ((!((temp__179757__auto__178911 is Boolean)) || ((Boolean)temp__179757__auto__178911)))){
-			construct_vec178914 = spec;
-			num__177546__auto__178915 = RT.count(construct_vec178914);
-			switch (num__177546__auto__178915){
+			 && ((!((isVector is Boolean)) || ((Boolean)isVector)))){
+			vectorArgs = spec;
+			vectorArgCount = RT.count(vectorArgs);
+			switch (vectorArgCount){
 				case 0:
 					res = default(UnityEngine.iPhoneKeyboardType);
 					break;
 				default:
 					throw new System.Exception("Unsupported constructor arity");
 			}
-		}else if((((temp__179757__auto__178916 = ((IFn)(MapPredicateVar.getRawRoot()))
+		}else if((((isMap = ((IFn)(MapPredicateVar.getRawRoot()))
 .invoke(spec)) != null))
-			 && ((!((temp__179757__auto__178916 is Boolean)) || ((Boolean)temp__179757__auto__178916)))){
-			Object temp__179757__auto__178923;Object construct_vec178924;int num__177546__auto__178925;
-			construct_vec178924 = ((IFn)(ConstructorVecVar.getRawRoot()))
+			 && ((!((isMap is Boolean)) || ((Boolean)isMap)))){
+			Object hasConstructorArgs;Object constructorArgs;int argCount;
+			constructorArgs = ((IFn)(ConstructorVecVar.getRawRoot()))
 .invoke(spec);
-			Object construct178921;
-			if((((temp__179757__auto__178923 = construct_vec178924) != null))
-			 && ((!((temp__179757__auto__178923 is Boolean)) || ((Boolean)temp__179757__auto__178923)))){
-				num__177546__auto__178925 = RT.count(construct_vec178924);
-				switch (num__177546__auto__178925){
+			Object seed;
+			if((((hasConstructorArgs = constructorArgs) != null))
+			 && ((!((hasConstructorArgs is Boolean)) || ((Boolean)hasConstructorArgs)))){
+				argCount = RT.count(constructorArgs);
+				switch (argCount){
 					case 0:
-						construct178921 = default(UnityEngine.iPhoneKeyboardType);
+						seed = default(UnityEngine.iPhoneKeyboardType);
 						break;
 					default:
 						throw new System.Exception("Unsupported constructor arity");
 				}
 			}else{
-				construct178921 = default(UnityEngine.iPhoneKeyboardType);
+				seed = default(UnityEngine.iPhoneKeyboardType);
 			}
 			res = ((IFn)(ReduceKvVar.getRawRoot()))
-.invoke(new IPhoneKeyboardTypeValueSetter(ValueField), construct178921, spec);
+.invoke(new IPhoneKeyboardTypeValueSetter(ValueField), seed, spec);
 		}else {
-		Object temp__179757__auto__178909 = ElseKeyword;
-		if((((temp__179757__auto__178909) != null)) && ((!(((temp__179757__auto__178909) is Boolean)) || ((Boolean)(temp__179757__auto__178909))))) {
+		Object elseTest = ElseKeyword;
+		if((((elseTest) != null)) && ((!(((elseTest) is Boolean)) || ((Boolean)(elseTest))))) {
 			throw new System.Exception("Unsupported hydration spec");
 		}else{
 			res = null;
