@@ -28,7 +28,7 @@ public class AndroidStyleValueSetter : AFunction
 	{
 		if (k == (object) ValueKeyword)
 		{
-			((FieldInfo) ValueField).SetValue(o, val);
+			((FieldInfo) ValueField).SetValue(o, val == null ? null : System.Convert.ChangeType(val, ((FieldInfo) ValueField).FieldType));
 		}
 		return o;
 	}

@@ -37,7 +37,7 @@ public class AnimationCullingTypeValueSetter : AFunction
             case 847938644:
                 if (key == (Object)ValueKeyword)
                 {
-                    ((FieldInfo)ValueField).SetValue(target, value);
+                    ((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
                 }
                 break;
         }

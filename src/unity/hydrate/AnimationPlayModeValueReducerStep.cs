@@ -17,7 +17,7 @@ public class AnimationPlayModeValueReducerStep : AFunction {
         switch (Util.hash(key)) {
         case 847938644:
             if (key == (object)ValueKeyword) {
-                ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
+                ((System.Reflection.FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
             }
             break;
         }

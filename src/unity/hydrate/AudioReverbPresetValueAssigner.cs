@@ -23,7 +23,7 @@ public class AudioReverbPresetValueAssigner : global::clojure.lang.AFunction {
             // the reference check below is what actually confirms the key.
             case 847938644:
                 if ((key == (object)ValueKeyword)) {
-                    ((global::System.Reflection.FieldInfo)this.ValueField).SetValue(target, value);
+                    ((global::System.Reflection.FieldInfo)this.ValueField).SetValue(target, value == null ? null : System.Convert.ChangeType(value, ((global::System.Reflection.FieldInfo)this.ValueField).FieldType));
                 }
                 break;
         }

@@ -33,7 +33,7 @@ public class CollisionDetectionMode2DSetter: AFunction{
 			case 847938644:
 			// Interned keywords make reference equality the correct test here.
 			if(key == (Object)ValueKeyword){
-				((FieldInfo)ValueField).SetValue(target, value);
+				((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
 			}
 			break;
 		}

@@ -23,7 +23,7 @@ public class CollisionDetectionModeSetter : clojure.lang.AFunction {
       case 847938644:
         // Keywords are interned, so a :value__ key from a map is the same object as ValueKeyword.
         if (object.ReferenceEquals(key, ValueKeyword)) {
-          ((FieldInfo)ValueField).SetValue(target, value);
+          ((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
         }
         break;
     }

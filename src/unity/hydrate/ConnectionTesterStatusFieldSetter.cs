@@ -9,7 +9,7 @@ public class ConnectionTesterStatusFieldSetter : clojure.lang.AFunction
 switch(clojure.lang.Util.hash(key)){
 case 847938644:
          if (key == ValueKeyword)
-        ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
+        ((System.Reflection.FieldInfo)ValueField).SetValue(target, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
 break;
 }
             return target;

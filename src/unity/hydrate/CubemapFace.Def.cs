@@ -32,7 +32,7 @@ public class CubemapFaceSetter: AFunction{
 			case 847938644:
 			// A reference comparison suffices because keywords are interned.
 			if(key == (Object)ValueKeyword){
-				((FieldInfo)ValueField).SetValue(target, value);
+				((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
 			}
 			break;
 		}

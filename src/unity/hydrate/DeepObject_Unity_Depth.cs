@@ -383,7 +383,7 @@ public class CalendarIdentifierWriter : clojure.lang.AFunction
         {
             case 847938644:
                 if (ReferenceEquals(key, ValueKey))
-                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
+                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
                 break;
         }
         return target;
@@ -472,7 +472,7 @@ public class HumanBodyBonesWriter : clojure.lang.AFunction
         {
             case 847938644:
                 if (ReferenceEquals(key, ValueKey))
-                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
+                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
                 break;
         }
         return target;
@@ -948,7 +948,7 @@ public class EnumValueWriter : clojure.lang.AFunction
         {
             case 847938644:
                 if (ReferenceEquals(key, ValueKey))
-                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
+                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
                 break;
         }
         return target;

@@ -10,7 +10,7 @@ switch(clojure.lang.Util.hash(key)){
 // Only value__ is handled; any other key, whatever its hash, is skipped.
 case 847938644:
          if (key == ValueKeyword)
-        ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
+        ((System.Reflection.FieldInfo)ValueField).SetValue(target, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
 break;
 }
             // The target is returned even when nothing was written, which keeps the reduce-kv

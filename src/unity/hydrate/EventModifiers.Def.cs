@@ -32,7 +32,7 @@ public class EventModifiersSetter: AFunction{
 			case 847938644:
 			// Keywords are interned, so one keyword object represents :value__.
 			if(key == (Object)ValueKeyword){
-				((FieldInfo)ValueField).SetValue(target, value);
+				((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
 			}
 			break;
 		}

@@ -20,7 +20,7 @@ public class ExtraValueSetter: AFunction{
 		switch(Util.hash(key)){
 			case 847938644:
 			if(key == (Object)ValueKeyword){
-				((FieldInfo)ValueField).SetValue(target, value);
+				((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
 			}
 			break;
 		}

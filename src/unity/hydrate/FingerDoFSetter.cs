@@ -22,7 +22,7 @@ public class FingerDoFSetter : clojure.lang.AFunction {
     switch (Util.hash(key)) {
       case 847938644:
         if (object.ReferenceEquals(key, ValueKeyword)) {
-          ((FieldInfo)ValueField).SetValue(target, value);
+          ((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
         }
         break;
     }

@@ -31,7 +31,7 @@ public class FogModeSetter: AFunction{
 			case 847938644:
 			// Keywords are interned, so reference equality confirms :value__.
 			if(key == (Object)ValueKeyword){
-				((FieldInfo)ValueField).SetValue(target, value);
+				((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
 			}
 			break;
 		}

@@ -21,7 +21,7 @@ public class ForceModeValueAssigner : global::clojure.lang.AFunction {
             // Hash case for :value__, confirmed by the reference check that follows.
             case 847938644:
                 if ((key == (object)ValueKeyword)) {
-                    ((global::System.Reflection.FieldInfo)this.ValueField).SetValue(target, value);
+                    ((global::System.Reflection.FieldInfo)this.ValueField).SetValue(target, value == null ? null : System.Convert.ChangeType(value, ((global::System.Reflection.FieldInfo)this.ValueField).FieldType));
                 }
                 break;
         }

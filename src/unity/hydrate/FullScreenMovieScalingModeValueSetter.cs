@@ -33,7 +33,7 @@ public class FullScreenMovieScalingModeValueSetter : AFunction
       case 847938644:
         if (key == ValueKeyword)
         {
-          ((System.Reflection.FieldInfo) ValueField).SetValue(instance, value);
+          ((System.Reflection.FieldInfo) ValueField).SetValue(instance, value == null ? null : Convert.ChangeType(value, ((System.Reflection.FieldInfo) ValueField).FieldType));
         }
         break;
     }

@@ -13,7 +13,7 @@ case 847938644:
          // Keywords are interned, so reference equality is enough; two different keys that share
          // the hash still fall through here.
          if (key == ValueKeyword)
-        ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
+        ((System.Reflection.FieldInfo)ValueField).SetValue(target, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
 break;
 }
             return target;

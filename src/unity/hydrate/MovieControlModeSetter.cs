@@ -28,7 +28,7 @@ public class MovieControlModeSetter : AFunction
                 // This identity check guards against another key whose hash happens to match.
                 if (key == (object)ValueKeyword)
                 {
-                    ((FieldInfo)ValueField).SetValue(target, value);
+                    ((FieldInfo)ValueField).SetValue(target, value == null ? null : System.Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
                 }
                 break;
             }

@@ -22,7 +22,7 @@ public class NetworkPeerTypeValueAssigner : global::clojure.lang.AFunction {
             // keyword.
             case 847938644:
                 if ((key == (object)ValueKeyword)) {
-                    ((global::System.Reflection.FieldInfo)this.ValueField).SetValue(target, value);
+                    ((global::System.Reflection.FieldInfo)this.ValueField).SetValue(target, value == null ? null : System.Convert.ChangeType(value, ((global::System.Reflection.FieldInfo)this.ValueField).FieldType));
                 }
                 break;
         }

@@ -31,7 +31,7 @@ public class OffMeshLinkTypeSetter: AFunction{
 			case 847938644:
 			// One interned keyword object stands for :value__, so reference equality works.
 			if(key == (Object)ValueKeyword){
-				((FieldInfo)ValueField).SetValue(target, value);
+				((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
 			}
 			break;
 		}

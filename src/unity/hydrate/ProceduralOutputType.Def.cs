@@ -34,7 +34,7 @@ public class ProceduralOutputTypeSetter: AFunction{
 			// Keywords are interned, so a reference check is enough once the hash matches. A
 			// same-hash non-keyword key does not pass.
 			if(key == (Object)ValueKeyword){
-				((FieldInfo)ValueField).SetValue(target, value);
+				((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
 			}
 			break;
 		}

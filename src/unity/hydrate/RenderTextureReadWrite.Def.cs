@@ -31,7 +31,7 @@ public class RenderTextureReadWriteSetter: AFunction{
 			case 847938644:
 			// Keywords are interned, so this reference check identifies :value__.
 			if(key == (Object)ValueKeyword){
-				((FieldInfo)ValueField).SetValue(target, value);
+				((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
 			}
 			break;
 		}

@@ -31,7 +31,7 @@ public class ConfigurableJointMotionSetter: AFunction{
 			case 847938644:
 			// Interned keywords make reference equality enough once the hash matches.
 			if(key == (Object)ValueKeyword){
-				((FieldInfo)ValueField).SetValue(target, value);
+				((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
 			}
 			break;
 		}

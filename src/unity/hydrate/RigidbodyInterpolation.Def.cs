@@ -32,7 +32,7 @@ public class RigidbodyInterpolationSetter: AFunction{
 			case 847938644:
 			// Interned keywords make this reference test exact.
 			if(key == (Object)ValueKeyword){
-				((FieldInfo)ValueField).SetValue(target, value);
+				((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
 			}
 			break;
 		}

@@ -26,7 +26,7 @@ public class RigidbodySleepModeHydratorStep : AFunction
 	{
 		if (k == (object) ValueKeyword)
 		{
-			((FieldInfo) ValueField).SetValue(o, val);
+			((FieldInfo) ValueField).SetValue(o, val == null ? null : System.Convert.ChangeType(val, ((FieldInfo) ValueField).FieldType));
 		}
 		return o;
 	}

@@ -26,7 +26,7 @@ switch(clojure.lang.Util.hash(key))
 case 847938644:
 if(key == (object)ValueKeyword)
 {
-((System.Reflection.FieldInfo)this.ValueField).SetValue(target, value);
+((System.Reflection.FieldInfo)this.ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((System.Reflection.FieldInfo)this.ValueField).FieldType));
 }
 break;
 }

@@ -139,7 +139,7 @@ public class RemoteNotificationTypeValueSetter : AFunction
   public override object invoke(object target, object key, object value)
   {
     if (ReferenceEquals(key, ValueKeyword))
-    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
+    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
     return target;
   }
 
@@ -277,7 +277,7 @@ public class AnimationPlayModeValueSetter : AFunction
   public override object invoke(object target, object key, object value)
   {
     if (ReferenceEquals(key, ValueKeyword))
-    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
+    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
     return target;
   }
 
@@ -505,7 +505,7 @@ public class HumanBodyPartValueSetter : AFunction
   public override object invoke(object target, object key, object value)
   {
     if (ReferenceEquals(key, ValueKeyword))
-    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
+    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
     return target;
   }
 
@@ -849,7 +849,7 @@ public class IPhoneScreenOrientationValueSetter : AFunction
   public override object invoke(object target, object key, object value)
   {
     if (ReferenceEquals(key, ValueKeyword))
-    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
+    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
     return target;
   }
 

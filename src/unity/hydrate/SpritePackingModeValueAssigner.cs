@@ -21,7 +21,7 @@ public class SpritePackingModeValueAssigner : global::clojure.lang.AFunction {
             // The hash picks the case, and the reference check below confirms the exact keyword.
             case 847938644:
                 if ((key == (object)ValueKeyword)) {
-                    ((global::System.Reflection.FieldInfo)this.ValueField).SetValue(target, value);
+                    ((global::System.Reflection.FieldInfo)this.ValueField).SetValue(target, value == null ? null : System.Convert.ChangeType(value, ((global::System.Reflection.FieldInfo)this.ValueField).FieldType));
                 }
                 break;
         }

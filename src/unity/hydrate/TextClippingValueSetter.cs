@@ -33,7 +33,7 @@ public class TextClippingValueSetter : AFunction
       case 847938644:
         if (key == ValueKeyword)
         {
-          ((System.Reflection.FieldInfo) ValueField).SetValue(instance, value);
+          ((System.Reflection.FieldInfo) ValueField).SetValue(instance, value == null ? null : Convert.ChangeType(value, ((System.Reflection.FieldInfo) ValueField).FieldType));
         }
         // Any other key leaves the value unchanged and raises no error.
         break;

@@ -23,7 +23,7 @@ public class ThreadPriorityValueAssigner : global::clojure.lang.AFunction {
             // against another key that happens to have the same hash.
             case 847938644:
                 if ((key == (object)ValueKeyword)) {
-                    ((global::System.Reflection.FieldInfo)this.ValueField).SetValue(target, value);
+                    ((global::System.Reflection.FieldInfo)this.ValueField).SetValue(target, value == null ? null : System.Convert.ChangeType(value, ((global::System.Reflection.FieldInfo)this.ValueField).FieldType));
                 }
                 break;
         }

@@ -21,7 +21,7 @@ public class TouchPhaseValueSetter : AFunction {
 	/// </summary>
 	public override Object invoke(Object target, Object key, Object value) {
 		if (key == (Object) ValueKeyword)
-			((FieldInfo) FieldInfoForValue).SetValue(target, value);
+			((FieldInfo) FieldInfoForValue).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo) FieldInfoForValue).FieldType));
 		return target;
 	}
 	

@@ -32,7 +32,7 @@ public class TouchScreenKeyboardTypeSetter: AFunction{
 			case 847938644:
 			// A single interned keyword object stands for :value__.
 			if(key == (Object)ValueKeyword){
-				((FieldInfo)ValueField).SetValue(target, value);
+				((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
 			}
 			break;
 		}

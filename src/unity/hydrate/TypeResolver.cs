@@ -31,7 +31,7 @@ public class TerrainChangedFlagsSetStep : AFunction {
 			// string comparison is done.
 			if (key == ValueKeyword)
 			{
-				((FieldInfo)ValueField).SetValue(target, value);
+				((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
 			}
 			break;
 		}
@@ -161,7 +161,7 @@ public class CompareFunctionSetStep : AFunction {
 		{
 			if (key == ValueKeyword)
 			{
-				((FieldInfo)ValueField).SetValue(target, value);
+				((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
 			}
 			break;
 		}
@@ -281,7 +281,7 @@ public class ProceduralPropertyTypeSetStep : AFunction {
 		{
 			if (key == ValueKeyword)
 			{
-				((FieldInfo)ValueField).SetValue(target, value);
+				((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
 			}
 			break;
 		}
@@ -401,7 +401,7 @@ public class RotationDriveModeSetStep : AFunction {
 		{
 			if (key == ValueKeyword)
 			{
-				((FieldInfo)ValueField).SetValue(target, value);
+				((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
 			}
 			break;
 		}
@@ -709,7 +709,7 @@ public class PlayModeSetStep : AFunction {
 		{
 			if (key == ValueKeyword)
 			{
-				((FieldInfo)ValueField).SetValue(target, value);
+				((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
 			}
 			break;
 		}
@@ -829,7 +829,7 @@ public class CullModeSetStep : AFunction {
 		{
 			if (key == ValueKeyword)
 			{
-				((FieldInfo)ValueField).SetValue(target, value);
+				((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
 			}
 			break;
 		}
@@ -949,7 +949,7 @@ public class BlendModeSetStep : AFunction {
 		{
 			if (key == ValueKeyword)
 			{
-				((FieldInfo)ValueField).SetValue(target, value);
+				((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
 			}
 			break;
 		}
@@ -1069,7 +1069,7 @@ public class SendMessageOptionsSetStep : AFunction {
 		{
 			if (key == ValueKeyword)
 			{
-				((FieldInfo)ValueField).SetValue(target, value);
+				((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
 			}
 			break;
 		}
@@ -1189,7 +1189,7 @@ public class PrimitiveTypeSetStep : AFunction {
 		{
 			if (key == ValueKeyword)
 			{
-				((FieldInfo)ValueField).SetValue(target, value);
+				((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
 			}
 			break;
 		}
@@ -1309,7 +1309,7 @@ public class FullScreenMovieControlModeSetStep : AFunction {
 		{
 			if (key == ValueKeyword)
 			{
-				((FieldInfo)ValueField).SetValue(target, value);
+				((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
 			}
 			break;
 		}
@@ -1578,7 +1578,7 @@ public class CameraClearFlagsSetStep : AFunction {
 		{
 			if (key == ValueKeyword)
 			{
-				((FieldInfo)ValueField).SetValue(target, value);
+				((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
 			}
 			break;
 		}
@@ -1698,7 +1698,7 @@ public class ValueFieldSetStep : AFunction {
 		{
 			if (key == ValueKeyword)
 			{
-				((FieldInfo)ValueField).SetValue(target, value);
+				((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
 			}
 			break;
 		}

@@ -32,7 +32,7 @@ public class RenderingPathSetter: AFunction{
 			case 847938644:
 			// One interned keyword object represents :value__.
 			if(key == (Object)ValueKeyword){
-				((FieldInfo)ValueField).SetValue(target, value);
+				((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
 			}
 			break;
 		}

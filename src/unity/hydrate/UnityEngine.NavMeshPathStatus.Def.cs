@@ -31,7 +31,7 @@ public class ObstacleAvoidanceTypeSetter: AFunction{
 			case 847938644:
 			// Because keywords are interned, the :value__ keyword is one object.
 			if(key == (Object)ValueKeyword){
-				((FieldInfo)ValueField).SetValue(target, value);
+				((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
 			}
 			break;
 		}

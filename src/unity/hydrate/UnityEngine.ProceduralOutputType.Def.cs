@@ -31,7 +31,7 @@ public class NavMeshPathStatusSetter: AFunction{
 			case 847938644:
 			// Interned keywords make reference equality the exact test.
 			if(key == (Object)ValueKeyword){
-				((FieldInfo)ValueField).SetValue(target, value);
+				((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
 			}
 			break;
 		}

@@ -33,7 +33,7 @@ public class UserAuthorizationHydratorStep : AFunction
       case 847938644:
         if (key == ValueKeyword)
         {
-          ((System.Reflection.FieldInfo) ValueField).SetValue(instance, value);
+          ((System.Reflection.FieldInfo) ValueField).SetValue(instance, value == null ? null : Convert.ChangeType(value, ((System.Reflection.FieldInfo) ValueField).FieldType));
         }
         // Keys other than :value__ are skipped without error and the value comes back unchanged.
         break;

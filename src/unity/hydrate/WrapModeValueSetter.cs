@@ -26,7 +26,7 @@ public class WrapModeValueSetter : clojure.lang.AFunction
 				case 847938644:
 					if (key == (object)KeyValueKeyword)
 					{
-						((System.Reflection.FieldInfo)ValueFieldInfo).SetValue(target, value);
+						((System.Reflection.FieldInfo)ValueFieldInfo).SetValue(target, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueFieldInfo).FieldType));
 					}
 					break;
 			}

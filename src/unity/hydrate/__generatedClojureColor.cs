@@ -249,7 +249,7 @@ public class ScaleModeValueSetter : AFunction
 	public override object invoke(object dest, object attr, object val)
 	{
 		if (attr == (object) ScaleModeValueSetter.ValueKeyword)
-			((FieldInfo) this.ValueField).SetValue(dest, val);
+			((FieldInfo) this.ValueField).SetValue(dest, val == null ? null : Convert.ChangeType(val, ((FieldInfo) this.ValueField).FieldType));
 		// dest must be returned even when the key did not match, or the fold would lose its
 		// accumulator.
 		return dest;
@@ -408,7 +408,7 @@ public class HumanFingerBonesValueSetter : AFunction
 	public override object invoke(object dest, object attr, object val)
 	{
 		if (attr == (object) HumanFingerBonesValueSetter.ValueKeyword)
-			((FieldInfo) this.ValueField).SetValue(dest, val);
+			((FieldInfo) this.ValueField).SetValue(dest, val == null ? null : Convert.ChangeType(val, ((FieldInfo) this.ValueField).FieldType));
 		return dest;
 	}
 
@@ -831,7 +831,7 @@ public class JointProjectionModeValueSetter : AFunction
 	public override object invoke(object dest, object attr, object val)
 	{
 		if (attr == (object) JointProjectionModeValueSetter.ValueKeyword)
-			((FieldInfo) this.ValueField).SetValue(dest, val);
+			((FieldInfo) this.ValueField).SetValue(dest, val == null ? null : Convert.ChangeType(val, ((FieldInfo) this.ValueField).FieldType));
 		return dest;
 	}
 

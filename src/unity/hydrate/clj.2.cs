@@ -159,7 +159,7 @@ public class ProceduralProcessorUsageFieldSetter : AFunction {
        switch (Util.hash(key)) {
        case 847938644:
            if (key == ValueKeyword) {
-               ((FieldInfo)ValueField).SetValue(target, value);
+               ((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
            }
            break;
        }
@@ -507,7 +507,7 @@ public class SpritePackingRotationSetter : AFunction {
        switch (Util.hash(key)) {
        case 847938644:
            if (key == ValueKeyword) {
-               ((FieldInfo)ValueField).SetValue(target, value);
+               ((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
            }
            break;
        }

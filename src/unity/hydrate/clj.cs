@@ -381,7 +381,7 @@ public class AudioTypeSetter : clojure.lang.AFunction
                 {
                     /* (set! (.value__ v) p3__11) */
                     object fieldValue = value;
-                    ((System.Reflection.FieldInfo)(this.ValueField)).SetValue(((object)(target)), fieldValue);
+                    ((System.Reflection.FieldInfo)(this.ValueField)).SetValue(((object)(target)), fieldValue == null ? null : Convert.ChangeType(fieldValue, ((System.Reflection.FieldInfo)(this.ValueField)).FieldType));
                     result = (null);
                 }
                 else
@@ -953,7 +953,7 @@ public class AudioVelocityUpdateModeSetter : clojure.lang.AFunction
                 {
                     /* (set! (.value__ v) p3__24) */
                     object fieldValue = value;
-                    ((System.Reflection.FieldInfo)(this.ValueField)).SetValue(((object)(target)), fieldValue);
+                    ((System.Reflection.FieldInfo)(this.ValueField)).SetValue(((object)(target)), fieldValue == null ? null : Convert.ChangeType(fieldValue, ((System.Reflection.FieldInfo)(this.ValueField)).FieldType));
                     result = (null);
                 }
                 else
@@ -1128,7 +1128,7 @@ public class KeyboardTypeSetter : clojure.lang.AFunction
                 {
                     /* (set! (.value__ v) p3__32) */
                     object fieldValue = value;
-                    ((System.Reflection.FieldInfo)(this.ValueField)).SetValue(((object)(target)), fieldValue);
+                    ((System.Reflection.FieldInfo)(this.ValueField)).SetValue(((object)(target)), fieldValue == null ? null : Convert.ChangeType(fieldValue, ((System.Reflection.FieldInfo)(this.ValueField)).FieldType));
                     result = (null);
                 }
                 else
@@ -1409,7 +1409,7 @@ public class ActivityIndicatorStyleSetter : clojure.lang.AFunction
                 {
                     /* (set! (.value__ v) p3__44) */
                     object fieldValue = value;
-                    ((System.Reflection.FieldInfo)(this.ValueField)).SetValue(((object)(target)), fieldValue);
+                    ((System.Reflection.FieldInfo)(this.ValueField)).SetValue(((object)(target)), fieldValue == null ? null : Convert.ChangeType(fieldValue, ((System.Reflection.FieldInfo)(this.ValueField)).FieldType));
                     result = (null);
                 }
                 else

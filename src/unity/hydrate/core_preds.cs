@@ -80,7 +80,7 @@ public class SleepModeValueSetter : AFunction
                 // fails this test and is ignored.
                 if (key == (object)SleepModeValueSetter.ValueKeyword)
                 {
-                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, val);
+                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, val == null ? null : System.Convert.ChangeType(val, ((System.Reflection.FieldInfo)this.ValueField).FieldType));
                 }
                 break;
         }
@@ -160,7 +160,7 @@ public class LightShadowsValueSetter : AFunction
             case 847938644:
                 if (key == (object)LightShadowsValueSetter.ValueKeyword)
                 {
-                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, val);
+                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, val == null ? null : System.Convert.ChangeType(val, ((System.Reflection.FieldInfo)this.ValueField).FieldType));
                 }
                 break;
         }
@@ -225,7 +225,7 @@ public class DetailRenderModeValueSetter : AFunction
             case 847938644:
                 if (key == (object)DetailRenderModeValueSetter.ValueKeyword)
                 {
-                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, val);
+                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, val == null ? null : System.Convert.ChangeType(val, ((System.Reflection.FieldInfo)this.ValueField).FieldType));
                 }
                 break;
         }
@@ -418,7 +418,7 @@ public class ImagePositionValueSetter : AFunction
             case 847938644:
                 if (key == (object)ImagePositionValueSetter.ValueKeyword)
                 {
-                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, val);
+                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, val == null ? null : System.Convert.ChangeType(val, ((System.Reflection.FieldInfo)this.ValueField).FieldType));
                 }
                 break;
         }
@@ -483,7 +483,7 @@ public class WebCamFlagsValueSetter : AFunction
             case 847938644:
                 if (key == (object)WebCamFlagsValueSetter.ValueKeyword)
                 {
-                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, val);
+                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, val == null ? null : System.Convert.ChangeType(val, ((System.Reflection.FieldInfo)this.ValueField).FieldType));
                 }
                 break;
         }
@@ -548,7 +548,7 @@ public class RigidbodyInterpolationValueSetter : AFunction
             case 847938644:
                 if (key == (object)RigidbodyInterpolationValueSetter.ValueKeyword)
                 {
-                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, val);
+                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, val == null ? null : System.Convert.ChangeType(val, ((System.Reflection.FieldInfo)this.ValueField).FieldType));
                 }
                 break;
         }
@@ -613,7 +613,7 @@ public class RuntimePlatformValueSetter : AFunction
             case 847938644:
                 if (key == (object)RuntimePlatformValueSetter.ValueKeyword)
                 {
-                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, val);
+                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, val == null ? null : System.Convert.ChangeType(val, ((System.Reflection.FieldInfo)this.ValueField).FieldType));
                 }
                 break;
         }
@@ -678,7 +678,7 @@ public class NetworkReachabilityValueSetter : AFunction
             case 847938644:
                 if (key == (object)NetworkReachabilityValueSetter.ValueKeyword)
                 {
-                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, val);
+                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, val == null ? null : System.Convert.ChangeType(val, ((System.Reflection.FieldInfo)this.ValueField).FieldType));
                 }
                 break;
         }
@@ -743,7 +743,7 @@ public class MeshTopologyValueSetter : AFunction
             case 847938644:
                 if (key == (object)MeshTopologyValueSetter.ValueKeyword)
                 {
-                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, val);
+                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, val == null ? null : System.Convert.ChangeType(val, ((System.Reflection.FieldInfo)this.ValueField).FieldType));
                 }
                 break;
         }
@@ -909,7 +909,7 @@ public class DoFValueSetter : AFunction
             case 847938644:
                 if (key == (object)DoFValueSetter.ValueKeyword)
                 {
-                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, val);
+                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, val == null ? null : System.Convert.ChangeType(val, ((System.Reflection.FieldInfo)this.ValueField).FieldType));
                 }
                 break;
         }
@@ -1072,7 +1072,7 @@ public class EnumValueSetter : AFunction
             case 847938644:
                 if (key == (object)EnumValueSetter.ValueKeyword)
                 {
-                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, val);
+                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, val == null ? null : System.Convert.ChangeType(val, ((System.Reflection.FieldInfo)this.ValueField).FieldType));
                 }
                 break;
         }

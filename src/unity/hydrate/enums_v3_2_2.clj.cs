@@ -22,7 +22,7 @@ public class LightShadowsHydratorStep : clojure.lang.AFunction {
         // the hash of ValueKeyword, or every key is silently skipped. Keywords are interned, so
         // `==` on references is the real match.
         if (clojure.lang.Util.hash(key) == 847938644 && key == (object)ValueKeyword) {
-            ((System.Reflection.FieldInfo)ValueField).SetValue(state, value);
+            ((System.Reflection.FieldInfo)ValueField).SetValue(state, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
         }
         // Must return the same box that SetValue mutated. Returning the value or a fresh default
         // would drop the update.
@@ -162,7 +162,7 @@ public class DetailRenderModeHydratorStep : clojure.lang.AFunction {
     public override object invoke(object state, object key, object value) {
         // The constant must stay equal to ValueKeyword's hash, or no key ever matches.
         if (clojure.lang.Util.hash(key) == 847938644 && key == (object)ValueKeyword) {
-            ((System.Reflection.FieldInfo)ValueField).SetValue(state, value);
+            ((System.Reflection.FieldInfo)ValueField).SetValue(state, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
         }
         return state;
     }
@@ -455,7 +455,7 @@ public class ImagePositionHydratorStep : clojure.lang.AFunction {
     public override object invoke(object state, object key, object value) {
         // The constant must equal ValueKeyword's hash for any key to pass.
         if (clojure.lang.Util.hash(key) == 847938644 && key == (object)ValueKeyword) {
-            ((System.Reflection.FieldInfo)ValueField).SetValue(state, value);
+            ((System.Reflection.FieldInfo)ValueField).SetValue(state, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
         }
         return state;
     }
@@ -577,7 +577,7 @@ public class WebCamFlagsHydratorStep : clojure.lang.AFunction {
     public override object invoke(object state, object key, object value) {
         // The pre-filter constant must track ValueKeyword's hash.
         if (clojure.lang.Util.hash(key) == 847938644 && key == (object)ValueKeyword) {
-            ((System.Reflection.FieldInfo)ValueField).SetValue(state, value);
+            ((System.Reflection.FieldInfo)ValueField).SetValue(state, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
         }
         return state;
     }
@@ -698,7 +698,7 @@ public class RigidbodyInterpolation2DValueSetter : clojure.lang.AFunction {
     public override object invoke(object state, object key, object value) {
         // The constant must match ValueKeyword's hash or every key is skipped.
         if (clojure.lang.Util.hash(key) == 847938644 && key == (object)ValueKeyword) {
-            ((System.Reflection.FieldInfo)ValueField).SetValue(state, value);
+            ((System.Reflection.FieldInfo)ValueField).SetValue(state, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
         }
         return state;
     }
@@ -822,7 +822,7 @@ public class ValueFieldSetter5 : clojure.lang.AFunction {
         // The constant must stay equal to ValueKeyword's hash. Any other key leaves the state
         // untouched.
         if (clojure.lang.Util.hash(key) == 847938644 && key == (object)ValueKeyword) {
-            ((System.Reflection.FieldInfo)ValueField).SetValue(state, value);
+            ((System.Reflection.FieldInfo)ValueField).SetValue(state, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
         }
         return state;
     }

@@ -165,7 +165,7 @@ public class AudioTypeValueSetter:AFunction{
 		))
 		{
 		((FieldInfo)ValueField).SetValue(
-		target,value);
+		target,value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
 		}
 		return target;
 	}
@@ -652,7 +652,7 @@ public class AudioVelocityUpdateModeValueSetter:AFunction{
 		))
 		{
 		((FieldInfo)ValueField).SetValue(
-		target,value);
+		target,value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
 		}
 		return target;
 	}
@@ -805,7 +805,7 @@ public class IPhoneKeyboardTypeValueSetter:AFunction{
 		))
 		{
 		((FieldInfo)ValueField).SetValue(
-		target,value);
+		target,value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
 		}
 		return target;
 	}

@@ -450,7 +450,7 @@ public class LightTypeValueSetter : AFunction{
 		switch(clojure.lang.Util.hash(key)) {
 		case 847938644:
 			if(key == ValueKeyword)
-				((System.Reflection.FieldInfo)FieldInfoForValue).SetValue(target, value);
+				((System.Reflection.FieldInfo)FieldInfoForValue).SetValue(target, value == null ? null : Convert.ChangeType(value, ((System.Reflection.FieldInfo)FieldInfoForValue).FieldType));
 			break;
 		}
 		return target;
@@ -598,7 +598,7 @@ public class PhoneGenerationValueSetter : AFunction{
 		switch(clojure.lang.Util.hash(key)) {
 		case 847938644:
 			if(key == ValueKeyword)
-				((System.Reflection.FieldInfo)FieldInfoForValue).SetValue(target, value);
+				((System.Reflection.FieldInfo)FieldInfoForValue).SetValue(target, value == null ? null : Convert.ChangeType(value, ((System.Reflection.FieldInfo)FieldInfoForValue).FieldType));
 			break;
 		}
 		return target;

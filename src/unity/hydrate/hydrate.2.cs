@@ -64,7 +64,7 @@ public class RenderingPathValueSetter : clojure.lang.AFunction
                 // same object therefore carries the new value forward. For example, {:value__ v
                 // :other 1} sets only the underlying number, to v.
                 if (key == (object)ValueKeyword) {
-                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
+                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
                 }
                 break;
         }
@@ -242,7 +242,7 @@ public class ConfigurableJointMotionValueSetter : clojure.lang.AFunction
         switch (clojure.lang.Util.hash(key)) {
             case 847938644:
                 if (key == (object)ValueKeyword) {
-                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
+                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
                 }
                 break;
         }
@@ -386,7 +386,7 @@ public class RenderTextureReadWriteValueSetter : clojure.lang.AFunction
         switch (clojure.lang.Util.hash(key)) {
             case 847938644:
                 if (key == (object)ValueKeyword) {
-                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
+                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
                 }
                 break;
         }
@@ -528,7 +528,7 @@ public class TouchScreenKeyboardTypeValueSetter : clojure.lang.AFunction
         switch (clojure.lang.Util.hash(key)) {
             case 847938644:
                 if (key == (object)ValueKeyword) {
-                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
+                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
                 }
                 break;
         }
@@ -668,7 +668,7 @@ public class IosActivityIndicatorStyleValueSetter : clojure.lang.AFunction
         switch (clojure.lang.Util.hash(key)) {
             case 847938644:
                 if (key == (object)ValueKeyword) {
-                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
+                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
                 }
                 break;
         }
@@ -809,7 +809,7 @@ public class KeyCodeValueSetter : clojure.lang.AFunction
         switch (clojure.lang.Util.hash(key)) {
             case 847938644:
                 if (key == (object)ValueKeyword) {
-                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
+                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
                 }
                 break;
         }
@@ -954,7 +954,7 @@ public class NavMeshPathStatusValueSetter : clojure.lang.AFunction
                 // The reference comparison is sound because keywords are interned. An equal
                 // keyword built elsewhere is the same instance.
                 if (key == (object)ValueKeyword) {
-                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
+                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
                 }
                 break;
         }

@@ -55,7 +55,7 @@ public class CullingModeValueSetter : AFunction
         case 847938644:
             if (key == (object)ValueKey)
             {
-                ((FieldInfo)ValueField).SetValue(target, value);
+                ((FieldInfo)ValueField).SetValue(target, value == null ? null : System.Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
             }
             // Unknown keys and keys whose hash collides with ValueKey leave the target unchanged.
             // This includes any key that constructor-vec reads.
@@ -596,7 +596,7 @@ public class HideFlagsValueSetter : AFunction
         case 847938644:
             if (key == (object)ValueKey)
             {
-                ((FieldInfo)ValueField).SetValue(target, value);
+                ((FieldInfo)ValueField).SetValue(target, value == null ? null : System.Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
             }
             break;
         }

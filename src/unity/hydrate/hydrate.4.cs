@@ -153,7 +153,7 @@ public class RenderTextureFormatFieldSetter : AFunction{
                 // spelled the same way will not match.
                 if (key == (object)ValueKeyword)
                 {
-                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
+                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
                 }
                 break;
         }
@@ -302,7 +302,7 @@ public class TextAlignmentFieldSetter : AFunction{
             case 847938644:
                 if (key == (object)ValueKeyword)
                 {
-                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
+                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
                 }
                 break;
         }
@@ -443,7 +443,7 @@ public class ProceduralCacheSizeFieldSetter : AFunction{
             case 847938644:
                 if (key == (object)ValueKeyword)
                 {
-                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
+                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
                 }
                 break;
         }
@@ -803,7 +803,7 @@ public class EnumValueFieldSetter3 : AFunction{
             case 847938644:
                 if (key == (object)ValueKeyword)
                 {
-                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
+                    ((System.Reflection.FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
                 }
                 break;
         }

@@ -174,7 +174,7 @@ public class JointProjectionModeFieldSetter : AFunction {
                 // Reflection writes into the boxed accumulator f, which is then returned. A value
                 // of the wrong type for the underlying field throws from SetValue.
                 if ((key == (object)ValueKeyword)) {
-                    ((System.Reflection.FieldInfo)ValueField).SetValue((object)f, (object)value);
+                    ((System.Reflection.FieldInfo)ValueField).SetValue((object)f, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
                 }
                 break;
         }
@@ -458,7 +458,7 @@ public class TerrainChangedFlagsFieldSetter : AFunction {
         switch (clojure.lang.Util.hash(key)) {
             case 847938644:
                 if ((key == (object)ValueKeyword)) {
-                    ((System.Reflection.FieldInfo)ValueField).SetValue((object)f, (object)value);
+                    ((System.Reflection.FieldInfo)ValueField).SetValue((object)f, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
                 }
                 break;
         }
@@ -607,7 +607,7 @@ public class CompareFunctionFieldSetter : AFunction {
         switch (clojure.lang.Util.hash(key)) {
             case 847938644:
                 if ((key == (object)ValueKeyword)) {
-                    ((System.Reflection.FieldInfo)ValueField).SetValue((object)f, (object)value);
+                    ((System.Reflection.FieldInfo)ValueField).SetValue((object)f, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
                 }
                 break;
         }
@@ -753,7 +753,7 @@ public class ProceduralPropertyTypeFieldSetter : AFunction {
         switch (clojure.lang.Util.hash(key)) {
             case 847938644:
                 if ((key == (object)ValueKeyword)) {
-                    ((System.Reflection.FieldInfo)ValueField).SetValue((object)f, (object)value);
+                    ((System.Reflection.FieldInfo)ValueField).SetValue((object)f, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
                 }
                 break;
         }
@@ -897,7 +897,7 @@ public class RotationDriveModeFieldSetter : AFunction {
         switch (clojure.lang.Util.hash(key)) {
             case 847938644:
                 if ((key == (object)ValueKeyword)) {
-                    ((System.Reflection.FieldInfo)ValueField).SetValue((object)f, (object)value);
+                    ((System.Reflection.FieldInfo)ValueField).SetValue((object)f, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
                 }
                 break;
         }

@@ -338,7 +338,7 @@ public class PlayModeValueUpdater : global::clojure.lang.AFunction
     /// </summary>
     public override object invoke(object t, object k, object v) {
         if (object.ReferenceEquals(ValueKeyword, k)) {
-            ((global::System.Reflection.FieldInfo)(this.ValueField)).SetValue(t, v);
+            ((global::System.Reflection.FieldInfo)(this.ValueField)).SetValue(t, v == null ? null : Convert.ChangeType(v, ((global::System.Reflection.FieldInfo)(this.ValueField)).FieldType));
         }
 
         return ((object)(t));
@@ -527,7 +527,7 @@ public class CullModeValueUpdater : global::clojure.lang.AFunction
     public override object invoke(object t, object k, object v) {
         // The match relies on keyword interning. Only the unqualified :value__ keyword matches.
         if (object.ReferenceEquals(ValueKeyword, k)) {
-            ((global::System.Reflection.FieldInfo)(this.ValueField)).SetValue(t, v);
+            ((global::System.Reflection.FieldInfo)(this.ValueField)).SetValue(t, v == null ? null : Convert.ChangeType(v, ((global::System.Reflection.FieldInfo)(this.ValueField)).FieldType));
         }
 
         return ((object)(t));
@@ -711,7 +711,7 @@ public class BlendModeValueUpdater : global::clojure.lang.AFunction
 
     public override object invoke(object t, object k, object v) {
         if (object.ReferenceEquals(ValueKeyword, k)) {
-            ((global::System.Reflection.FieldInfo)(this.ValueField)).SetValue(t, v);
+            ((global::System.Reflection.FieldInfo)(this.ValueField)).SetValue(t, v == null ? null : Convert.ChangeType(v, ((global::System.Reflection.FieldInfo)(this.ValueField)).FieldType));
         }
 
         return ((object)(t));
@@ -894,7 +894,7 @@ public class SendMessageOptionsValueUpdater : global::clojure.lang.AFunction
 
     public override object invoke(object t, object k, object v) {
         if (object.ReferenceEquals(ValueKeyword, k)) {
-            ((global::System.Reflection.FieldInfo)(this.ValueField)).SetValue(t, v);
+            ((global::System.Reflection.FieldInfo)(this.ValueField)).SetValue(t, v == null ? null : Convert.ChangeType(v, ((global::System.Reflection.FieldInfo)(this.ValueField)).FieldType));
         }
 
         return ((object)(t));
@@ -1076,7 +1076,7 @@ public class PrimitiveTypeValueUpdater : global::clojure.lang.AFunction
 
     public override object invoke(object t, object k, object v) {
         if (object.ReferenceEquals(ValueKeyword, k)) {
-            ((global::System.Reflection.FieldInfo)(this.ValueField)).SetValue(t, v);
+            ((global::System.Reflection.FieldInfo)(this.ValueField)).SetValue(t, v == null ? null : Convert.ChangeType(v, ((global::System.Reflection.FieldInfo)(this.ValueField)).FieldType));
         }
 
         return ((object)(t));

@@ -55,7 +55,7 @@ public class PrimitiveTypeValueAssigner : AFunction {
             // FieldInfo.SetValue on a boxed value type changes the box in place. Returning that
             // same box is how the write reaches the next reduce step and the caller.
             if (key == (object)ValueKeyword) {
-                ((FieldInfo)ValueField).SetValue(target, value);
+                ((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
             }
             break;
         }
@@ -350,7 +350,7 @@ public class CameraClearFlagsAssigner : AFunction {
         switch (Util.hash(key)) {
         case 847938644:
             if (key == (object)ValueKeyword) {
-                ((FieldInfo)ValueField).SetValue(target, value);
+                ((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
             }
             break;
         }
@@ -481,7 +481,7 @@ public class AudioReverbPresetAssigner : AFunction {
         switch (Util.hash(key)) {
         case 847938644:
             if (key == (object)ValueKeyword) {
-                ((FieldInfo)ValueField).SetValue(target, value);
+                ((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
             }
             break;
         }
@@ -608,7 +608,7 @@ public class UserStateAssigner : AFunction {
         switch (Util.hash(key)) {
         case 847938644:
             if (key == (object)ValueKeyword) {
-                ((FieldInfo)ValueField).SetValue(target, value);
+                ((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
             }
             break;
         }
@@ -846,7 +846,7 @@ public class ValueFieldAssigner : AFunction {
             // Keyword identity decides the match, and the hash case only pre-filters. Any other
             // key leaves the target unchanged.
             if (key == (object)ValueKeyword) {
-                ((FieldInfo)ValueField).SetValue(target, value);
+                ((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
             }
             break;
         }

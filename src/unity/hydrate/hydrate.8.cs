@@ -177,7 +177,7 @@ public class ThreadPriorityFieldSetter : AFunction
             {
                 if (key == (object)ValueKeyword)
                 {
-                    ((FieldInfo)ValueField).SetValue(obj, val);
+                    ((FieldInfo)ValueField).SetValue(obj, val == null ? null : Convert.ChangeType(val, ((FieldInfo)ValueField).FieldType));
                 }
                 break;
             }
@@ -577,7 +577,7 @@ public class PlatformSelectionFieldSetter : AFunction
             {
                 if (key == (object)ValueKeyword)
                 {
-                    ((FieldInfo)ValueField).SetValue(obj, val);
+                    ((FieldInfo)ValueField).SetValue(obj, val == null ? null : Convert.ChangeType(val, ((FieldInfo)ValueField).FieldType));
                 }
                 break;
             }
@@ -872,7 +872,7 @@ public class HumanParameterFieldSetter : AFunction
             {
                 if (key == (object)ValueKeyword)
                 {
-                    ((FieldInfo)ValueField).SetValue(obj, val);
+                    ((FieldInfo)ValueField).SetValue(obj, val == null ? null : Convert.ChangeType(val, ((FieldInfo)ValueField).FieldType));
                 }
                 break;
             }
@@ -1039,7 +1039,7 @@ public class UserScopeValueSetter : AFunction
             {
                 if (key == (object)ValueKeyword)
                 {
-                    ((FieldInfo)ValueField).SetValue(obj, val);
+                    ((FieldInfo)ValueField).SetValue(obj, val == null ? null : Convert.ChangeType(val, ((FieldInfo)ValueField).FieldType));
                 }
                 break;
             }

@@ -208,7 +208,7 @@ public class NetworkDisconnectionValueSetter : AFunction {
         switch (Util.hash(key)) {
         case 847938644:
             if (Util.identical(key, ValueKeyword))
-                ((FieldInfo)ValueField).SetValue(target, value);
+                ((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
             break;
         }
         return target;

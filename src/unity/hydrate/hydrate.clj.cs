@@ -21,7 +21,7 @@ public class LightmapsModeValueSetter : clojure.lang.AFunction {
         // Keywords are interned, so reference equality is enough to match the value__ key; a
         // string or symbol spelled the same does not match and is skipped.
         if (key == (object)ValueKeyword) {
-            ((System.Reflection.FieldInfo)ValueField).SetValue(f, value);
+            ((System.Reflection.FieldInfo)ValueField).SetValue(f, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
         }
         // The accumulator is returned whether or not the key matched, so a map without value__
         // yields the default enum value, which is whatever member has the underlying value 0.
@@ -198,7 +198,7 @@ public class ComputeBufferTypeValueSetter : clojure.lang.AFunction {
     public override object invoke(object f,object n,object value) {
         object key = n;
         if (key == (object)ValueKeyword) {
-            ((System.Reflection.FieldInfo)ValueField).SetValue(f, value);
+            ((System.Reflection.FieldInfo)ValueField).SetValue(f, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
         }
         return f;
     }
@@ -349,7 +349,7 @@ public class ProceduralOutputTypeValueSetter : clojure.lang.AFunction {
     public override object invoke(object f,object n,object value) {
         object key = n;
         if (key == (object)ValueKeyword) {
-            ((System.Reflection.FieldInfo)ValueField).SetValue(f, value);
+            ((System.Reflection.FieldInfo)ValueField).SetValue(f, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
         }
         return f;
     }
@@ -498,7 +498,7 @@ public class CollisionDetectionMode2DValueSetter : clojure.lang.AFunction {
     public override object invoke(object f,object n,object value) {
         object key = n;
         if (key == (object)ValueKeyword) {
-            ((System.Reflection.FieldInfo)ValueField).SetValue(f, value);
+            ((System.Reflection.FieldInfo)ValueField).SetValue(f, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
         }
         return f;
     }
@@ -647,7 +647,7 @@ public class EventModifiersValueSetter : clojure.lang.AFunction {
     public override object invoke(object f,object n,object value) {
         object key = n;
         if (key == (object)ValueKeyword) {
-            ((System.Reflection.FieldInfo)ValueField).SetValue(f, value);
+            ((System.Reflection.FieldInfo)ValueField).SetValue(f, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
         }
         return f;
     }
@@ -797,7 +797,7 @@ public class CubemapFaceValueSetter : clojure.lang.AFunction {
     public override object invoke(object f,object n,object value) {
         object key = n;
         if (key == (object)ValueKeyword) {
-            ((System.Reflection.FieldInfo)ValueField).SetValue(f, value);
+            ((System.Reflection.FieldInfo)ValueField).SetValue(f, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
         }
         return f;
     }
@@ -947,7 +947,7 @@ public class EnumValueFieldSetter2 : clojure.lang.AFunction {
     public override object invoke(object f,object n,object value) {
         object key = n;
         if (key == (object)ValueKeyword) {
-            ((System.Reflection.FieldInfo)ValueField).SetValue(f, value);
+            ((System.Reflection.FieldInfo)ValueField).SetValue(f, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
         }
         return f;
     }

@@ -215,7 +215,7 @@ public class IPhoneScreenOrientationFieldSetter : AFunction
         {
         case 847938644:
             if (key == (object)ValueKey)
-                ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
+                ((System.Reflection.FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
             break;
         }
         return target;
@@ -404,7 +404,7 @@ public class ScreenOrientationFieldSetter : AFunction
         {
         case 847938644:
             if (key == (object)ValueKey)
-                ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
+                ((System.Reflection.FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
             break;
         }
         return target;
@@ -590,7 +590,7 @@ public class NetworkStateSyncFieldSetter : AFunction
         {
         case 847938644:
             if (key == (object)ValueKey)
-                ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
+                ((System.Reflection.FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
             break;
         }
         return target;
@@ -1006,7 +1006,7 @@ public class TextureFormatFieldSetter : AFunction
         {
         case 847938644:
             if (key == (object)ValueKey)
-                ((System.Reflection.FieldInfo)ValueField).SetValue(target, value);
+                ((System.Reflection.FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((System.Reflection.FieldInfo)ValueField).FieldType));
             break;
         }
         return target;

@@ -88,7 +88,7 @@ public class AudioRolloffValueSetter : AFunction {
     /// </summary>
     public override object invoke(object target, object key, object value) {
         if (key == (object)ValueKeyword)
-            ((FieldInfo)ValueField).SetValue(target, value);
+            ((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
         // The same box is returned so reduce-kv passes it on as the accumulator. Callers must use
         // the returned object, because an unboxed original is never touched.
         return target;
@@ -171,7 +171,7 @@ public class RigidbodyConstraintsValueSetter : AFunction {
         // RigidbodyConstraints is a flags enum, so the number written can be any combination of
         // its bits. The whole value is replaced, not merged with the bits already set.
         if (key == (object)ValueKeyword)
-            ((FieldInfo)ValueField).SetValue(target, value);
+            ((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
         return target;
     }
 
@@ -610,7 +610,7 @@ public class JointDriveModeValueSetter : AFunction {
 
     public override object invoke(object target, object key, object value) {
         if (key == (object)ValueKeyword)
-            ((FieldInfo)ValueField).SetValue(target, value);
+            ((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
         return target;
     }
 
@@ -685,7 +685,7 @@ public class AvatarIKGoalValueSetter : AFunction {
 
     public override object invoke(object target, object key, object value) {
         if (key == (object)ValueKeyword)
-            ((FieldInfo)ValueField).SetValue(target, value);
+            ((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
         return target;
     }
 
@@ -760,7 +760,7 @@ public class TransparencySortModeValueSetter : AFunction {
 
     public override object invoke(object target, object key, object value) {
         if (key == (object)ValueKeyword)
-            ((FieldInfo)ValueField).SetValue(target, value);
+            ((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
         return target;
     }
 
@@ -945,7 +945,7 @@ public class UserAuthorizationValueSetter : AFunction {
 
     public override object invoke(object target, object key, object value) {
         if (key == (object)ValueKeyword)
-            ((FieldInfo)ValueField).SetValue(target, value);
+            ((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
         return target;
     }
 
@@ -1022,7 +1022,7 @@ public class ValueFieldSetter : AFunction {
     public override object invoke(object target, object key, object value) {
         // A FieldInfo from a different enum than the target's makes SetValue throw.
         if (key == (object)ValueKeyword)
-            ((FieldInfo)ValueField).SetValue(target, value);
+            ((FieldInfo)ValueField).SetValue(target, value == null ? null : Convert.ChangeType(value, ((FieldInfo)ValueField).FieldType));
         return target;
     }
 

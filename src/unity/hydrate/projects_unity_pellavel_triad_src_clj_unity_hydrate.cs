@@ -39,7 +39,7 @@ public class ParticleRenderModeValueSetter : clojure.lang.AFunction {
                 // Keywords are interned, so reference equality is enough here; a symbol or string
                 // spelled the same way does not match.
                 if (key == ValueKeyword)
-                    ((FieldInfo)this.ValueField).SetValue(dehydrated, value);
+                    ((FieldInfo)this.ValueField).SetValue(dehydrated, value == null ? null : Convert.ChangeType(value, ((FieldInfo)this.ValueField).FieldType));
                 break;
         }
         return dehydrated;
@@ -177,7 +177,7 @@ public class LocationStatusValueSetter : clojure.lang.AFunction {
                 // Reference comparison works because keywords are interned; a same-named string or
                 // symbol key never matches.
                 if (key == ValueKeyword)
-                    ((FieldInfo)this.ValueField).SetValue(dehydrated, value);
+                    ((FieldInfo)this.ValueField).SetValue(dehydrated, value == null ? null : Convert.ChangeType(value, ((FieldInfo)this.ValueField).FieldType));
                 break;
         }
         return dehydrated;

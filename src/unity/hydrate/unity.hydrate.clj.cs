@@ -131,7 +131,7 @@ public class ValueSetter : clojure.lang.AFunction {
             case 847938644:
                 if (key == (object)ValueKeyword)
                 {
-                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, value);
+                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)this.ValueField).FieldType));
                 }
                 break;
         }
@@ -183,7 +183,7 @@ public class TouchPhaseValueReducerStep : clojure.lang.AFunction {
             case 847938644:
                 if (key == (object)ValueKeyword)
                 {
-                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, value);
+                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)this.ValueField).FieldType));
                 }
                 break;
         }
@@ -231,7 +231,7 @@ public class EnumValueReducerStep : clojure.lang.AFunction {
             case 847938644:
                 if (key == (object)ValueKeyword)
                 {
-                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, value);
+                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)this.ValueField).FieldType));
                 }
                 break;
         }
@@ -368,7 +368,7 @@ public class NetworkLogLevelValueReducerStep : clojure.lang.AFunction {
             case 847938644:
                 if (key == (object)ValueKeyword)
                 {
-                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, value);
+                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)this.ValueField).FieldType));
                 }
                 break;
         }
@@ -460,7 +460,7 @@ public class AnimationCullingValueSetter : clojure.lang.AFunction {
             case 847938644:
                 if (key == (object)ValueKeyword)
                 {
-                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, value);
+                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)this.ValueField).FieldType));
                 }
                 break;
         }
@@ -625,7 +625,7 @@ public class AnisotropicFilteringValueSetter : clojure.lang.AFunction {
             case 847938644:
                 if (key == (object)ValueKeyword)
                 {
-                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, value);
+                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)this.ValueField).FieldType));
                 }
                 break;
         }
@@ -671,7 +671,7 @@ public class RenderTextureFormatValueSetter : clojure.lang.AFunction {
             case 847938644:
                 if (key == (object)ValueKeyword)
                 {
-                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, value);
+                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)this.ValueField).FieldType));
                 }
                 break;
         }
@@ -717,7 +717,7 @@ public class UnboundValueSetter : clojure.lang.AFunction {
             case 847938644:
                 if (key == (object)ValueKeyword)
                 {
-                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, value);
+                    ((System.Reflection.FieldInfo)this.ValueField).SetValue(target, value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)this.ValueField).FieldType));
                 }
                 break;
         }

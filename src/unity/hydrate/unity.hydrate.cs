@@ -50,7 +50,7 @@ public override object invoke(object target, object key, object value){
 switch(clojure.lang.Util.hash(key)){
 case 847938644:
 if (key == (object)ValueKeyword){
-((System.Reflection.FieldInfo)this.ValueField).SetValue(target,value);
+((System.Reflection.FieldInfo)this.ValueField).SetValue(target,value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)this.ValueField).FieldType));
 }
 break;
 }
@@ -196,7 +196,7 @@ public override object invoke(object target,object key,object value){
 switch(clojure.lang.Util.hash(key)){
 case 847938644:
 if (key == (object)ValueKeyword){
-((System.Reflection.FieldInfo)this.ValueField).SetValue(target,value);
+((System.Reflection.FieldInfo)this.ValueField).SetValue(target,value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)this.ValueField).FieldType));
 }
 break;
 }
@@ -322,7 +322,7 @@ public override object invoke(object target,object key,object value){
 switch(clojure.lang.Util.hash(key)){
 case 847938644:
 if (key == (object)ValueKeyword){
-((System.Reflection.FieldInfo)this.ValueField).SetValue(target,value);
+((System.Reflection.FieldInfo)this.ValueField).SetValue(target,value == null ? null : System.Convert.ChangeType(value, ((System.Reflection.FieldInfo)this.ValueField).FieldType));
 }
 break;
 }

@@ -103,7 +103,7 @@ public class ParticleSystemRenderModeSetter : AFunction {
     if(Util.identical(k,ValueKeyword))
     {
         var x = v;
-        ((FieldInfo)ValueField).SetValue(obj, x);
+        ((FieldInfo)ValueField).SetValue(obj, x == null ? null : Convert.ChangeType(x, ((FieldInfo)ValueField).FieldType));
     }
     return obj;
   }
@@ -297,7 +297,7 @@ public class SpriteMeshTypeSetter : AFunction {
     if(Util.identical(k,ValueKeyword))
     {
         var x = v;
-        ((FieldInfo)ValueField).SetValue(obj, x);
+        ((FieldInfo)ValueField).SetValue(obj, x == null ? null : Convert.ChangeType(x, ((FieldInfo)ValueField).FieldType));
     }
     return obj;
   }
@@ -392,7 +392,7 @@ public class WrapModeSetter : AFunction {
     if(Util.identical(k,ValueKeyword))
     {
         var x = v;
-        ((FieldInfo)ValueField).SetValue(obj, x);
+        ((FieldInfo)ValueField).SetValue(obj, x == null ? null : Convert.ChangeType(x, ((FieldInfo)ValueField).FieldType));
     }
     return obj;
   }
@@ -487,7 +487,7 @@ public class WindZoneModeSetter : AFunction {
     if(Util.identical(k,ValueKeyword))
     {
         var x = v;
-        ((FieldInfo)ValueField).SetValue(obj, x);
+        ((FieldInfo)ValueField).SetValue(obj, x == null ? null : Convert.ChangeType(x, ((FieldInfo)ValueField).FieldType));
     }
     return obj;
   }
@@ -790,7 +790,7 @@ public class CalendarUnitSetter : AFunction {
     if(Util.identical(k,ValueKeyword))
     {
         var x = v;
-        ((FieldInfo)ValueField).SetValue(obj, x);
+        ((FieldInfo)ValueField).SetValue(obj, x == null ? null : Convert.ChangeType(x, ((FieldInfo)ValueField).FieldType));
     }
     return obj;
   }
@@ -885,7 +885,7 @@ public class MasterServerEventSetter : AFunction {
     if(Util.identical(k,ValueKeyword))
     {
         var x = v;
-        ((FieldInfo)ValueField).SetValue(obj, x);
+        ((FieldInfo)ValueField).SetValue(obj, x == null ? null : Convert.ChangeType(x, ((FieldInfo)ValueField).FieldType));
     }
     return obj;
   }
@@ -980,7 +980,7 @@ public class ProceduralLoadingBehaviorSetter : AFunction {
     if(Util.identical(k,ValueKeyword))
     {
         var x = v;
-        ((FieldInfo)ValueField).SetValue(obj, x);
+        ((FieldInfo)ValueField).SetValue(obj, x == null ? null : Convert.ChangeType(x, ((FieldInfo)ValueField).FieldType));
     }
     return obj;
   }
@@ -1075,7 +1075,7 @@ public class IMECompositionModeSetter : AFunction {
     if(Util.identical(k,ValueKeyword))
     {
         var x = v;
-        ((FieldInfo)ValueField).SetValue(obj, x);
+        ((FieldInfo)ValueField).SetValue(obj, x == null ? null : Convert.ChangeType(x, ((FieldInfo)ValueField).FieldType));
     }
     return obj;
   }
@@ -1343,7 +1343,7 @@ public class UnboundValueFieldSetter : AFunction {
     if(Util.identical(k,ValueKeyword))
     {
         var x = v;
-        ((FieldInfo)ValueField).SetValue(obj, x);
+        ((FieldInfo)ValueField).SetValue(obj, x == null ? null : Convert.ChangeType(x, ((FieldInfo)ValueField).FieldType));
     }
     return obj;
   }
