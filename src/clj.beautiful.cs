@@ -359,15 +359,15 @@ public class VertexColorUpdater : AFunction
         // class load, so the passed object must carry a MeshFilter or the chain below has nothing
         // to read.
         object meshFilter = VertexColorUpdater.GetComponent(component, VertexColorUpdater.MeshFilterType); // (.GetComponent m MeshFilter)
-        // The mesh is read once here as the target of the write; the normal count used to size the
-        // colours array, one per vertex, is read from the same mesh further down.
+        // The mesh is read once here as the target of the write; the normal count, one per vertex,
+        // is read through a separate call further down, so both reads go to the filter's mesh property.
         object mesh = Reflector.GetInstanceFieldOrProperty(meshFilter, "mesh"); // (.mesh mf)
         string propertyName = "colors";
         IFn intoArray = (IFn) VertexColorUpdater.IntoArrayVar.getRawRoot();
         IFn vec = (IFn) VertexColorUpdater.VecVar.getRawRoot();
         object iterator = (object) new NormalsSeqFactory(meshFilter, mapper);
         // (set! (.colors (.mesh mf)) (into-array (vec (iter (range (count (.normals (.mesh mf))))))))
-        Reflector.SetInstanceFieldOrProperty(mesh, propertyName, (object) intoArray.invoke((object) vec.invoke((object) ((IFn) iterator).invoke((object) ((IFn) VertexColorUpdater.RangeVar.getRawRoot()).invoke((object) RT.count(Reflector.GetInstanceFieldOrProperty(mesh, "normals")))))));
+        Reflector.SetInstanceFieldOrProperty(mesh, propertyName, (object) intoArray.invoke((object) vec.invoke((object) ((IFn) iterator).invoke((object) ((IFn) VertexColorUpdater.RangeVar.getRawRoot()).invoke((object) RT.count((object) NormalsLazySeqBuilder.GetNormals(VertexColorUpdater.GetMesh(meshFilter))))))));
         return (object) true;
     }
 
@@ -375,12 +375,6 @@ public class VertexColorUpdater : AFunction
     {
         var site = VertexColorUpdaterSites.GetComponentSite;
         return site.Target(site, obj, componentType);
-    }
-
-    public static object GetColors(object obj)
-    {
-        var site = VertexColorUpdaterSites.ColorsSite;
-        return site.Target(site, obj);
     }
 
     public static object GetMesh(object obj)
@@ -403,24 +397,17 @@ public class VertexColorUpdater : AFunction
 public class VertexColorUpdaterSites
 {
     public static CallSite<ComponentInvokeDelegate> GetComponentSite;
-    public static CallSite<Func<CallSite, object, object>> ColorsSite;
     public static CallSite<Func<CallSite, object, object>> MeshSite;
 
     static VertexColorUpdaterSites()
     {
         VertexColorUpdaterSites.CreateGetComponentSite();
-        VertexColorUpdaterSites.CreateColorsSite();
         VertexColorUpdaterSites.CreateMeshSite();
     }
 
     public static CallSite<ComponentInvokeDelegate> CreateGetComponentSite()
     {
         return VertexColorUpdaterSites.GetComponentSite = CallSite<ComponentInvokeDelegate>.Create((CallSiteBinder) ClojureInvokeMemberBinder.CreateMe(global::clojure.lang.Runtime.ClojureContext.Default, "GetComponent", 2, false));
-    }
-
-    public static CallSite<Func<CallSite, object, object>> CreateColorsSite()
-    {
-        return VertexColorUpdaterSites.ColorsSite = CallSite<Func<CallSite, object, object>>.Create((CallSiteBinder) ClojureGetZeroArityMemberBinder.CreateMe(global::clojure.lang.Runtime.ClojureContext.Default, "colors", false));
     }
 
     public static CallSite<Func<CallSite, object, object>> CreateMeshSite()
