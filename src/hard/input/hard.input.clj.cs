@@ -62,12 +62,10 @@ public class InputGetAxisSites {
         CreateGetAxisSite();
     }
     public static CallSite<UnityEngine.Input__GetAxis__callsite_t> CreateGetAxisSite() {
-        // The 10 differs from the 2 given for the key queries; it is passed unchanged to the
-        // binder.
         return GetAxisSite = CallSite<UnityEngine.Input__GetAxis__callsite_t>.Create(clojure.lang.Runtime.Binding.ClojureInvokeMemberBinder.CreateMe(
                                                                                  clojure.lang.Runtime.ClojureContext.Default,
                                                                                  "GetAxis",
-                                                                                 10,
+                                                                                 2,
                                                                                  true));
     }
 }
